@@ -1,0 +1,15 @@
+using UnityEngine;
+using GOEntityStructs;
+
+public class ACRankingData {
+
+    public int koUid;
+    public int ranking;
+    public int playerId;
+    public string playerName;
+    public int playerIcon;
+    public int serverid;
+    public int teamid;
+    public int nkill;
+
+}

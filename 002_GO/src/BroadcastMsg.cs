@@ -1,0 +1,11 @@
+using o_Json;
+
+public class BroadcastMsg
+{
+    public int type;
+
+    public string text;
+
+    public float delay;
+
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using LuaInterface;
+
+public class FamilySigningDatasWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(FamilySigningDatas), typeof(System.Object), "FamilySigningDatas");
+		L.RegFunction("GetDatas", GetDatas);
+		L.RegFunction("GetData", GetData);
+		L.RegFunction("New", _CreateFamilySigningDatas);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("dict", get_dict, set_dict);
+		L.EndClass();
+	}
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int _CreateFamilySigningDatas(IntPtr L)
+    {
+        try
+        {
+            int count = LuaDLL.lua_gettop(L);
+
+            if (count == 0)
+            {
+                FamilySigningDatas obj = new FamilySigningDatas();
+                ToLua.PushObject(L, obj);
+                return 1;
+            }
+            else
+            {
+                return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: FamilySigningDatas.New");
+            }
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int GetDatas(IntPtr L)
+    {
+        try
+        {
+            ToLua.CheckArgsCount(L, 1);
+            FamilySigningDatas obj = (FamilySigningDatas)ToLua.CheckObject<FamilySigningDatas>(L, 1);
+            FamilySigningDatas o = obj.GetDatas();
+            ToLua.PushObject(L, o);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int GetData(IntPtr L)
+    {
+        try
+        {
+            ToLua.CheckArgsCount(L, 2);
+            FamilySigningDatas obj = (FamilySigningDatas)ToLua.CheckObject<FamilySigningDatas>(L, 1);
+            int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+            List<FamilySigningData> o = obj.GetData(arg0);
+            ToLua.PushSealed(L, o);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int get_dict(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            FamilySigningDatas obj = (FamilySigningDatas)o;
+            Dictionary<int, List<FamilySigningData>> ret = obj.dict;
+            ToLua.PushSealed(L, ret);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index dict on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int set_dict(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            FamilySigningDatas obj = (FamilySigningDatas)o;
+            Dictionary<int, List<FamilySigningData>> arg0 = (Dictionary<int, List<FamilySigningData>>)ToLua.CheckObject(L, 2, typeof(Dictionary<int, List<FamilySigningData>>));
+            obj.dict = arg0;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index dict on a nil value");
+        }
+    }
+}

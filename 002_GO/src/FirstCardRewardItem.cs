@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FirstCardRewardItem : MakeLuaPanel {
+	public GameObject reward1;
+	public GameObject reward2;
+}

@@ -1,0 +1,6 @@
+public partial class GONetworkManagerWrap
+{
+    public GONetworkManagerWrap()
+    {
+    }
+}

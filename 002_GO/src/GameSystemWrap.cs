@@ -1,0 +1,10 @@
+using BeltaVel;
+using KSFramework;
+using UnityEngine;
+
+public partial class GameSystemWrap
+{
+    public GameSystemWrap()
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GroupArenaDetailBattleInfoPanel : MakeLuaPanel
+{
+    public UIGrid grid;
+    public UIEventTrigger closeTrigger;
+}

@@ -1,0 +1,1105 @@
+/*
+ * Lets Lua scripts read and write members of the start screen. Each static callback takes its
+ * target object from Lua stack slot 1 and reads or writes one InitialUI member. It returns how
+ * many values it left on the stack: 1 for a getter and 0 for a setter. Getters push the member
+ * with the helper that fits its type. Setters take the new value from slot 2 after a type check.
+ * Every callback catches exceptions and hands them to toluaL_exception, so a failure reaches the
+ * script as a Lua error instead of crossing back into native code.
+ */
+using System;
+using System.Collections.Generic;
+using LuaInterface;
+using UnityEngine;
+
+public partial class InitialUIWrap
+{
+	/// <summary>
+	/// The attribute marks the method as a native Lua callback that the Lua runtime can call in
+	/// ahead-of-time builds. If slot 1 does not resolve to an object, obj is null and reading the
+	/// member throws. If slot 1 holds an object of another type, the cast throws. In both cases the
+	/// catch reports o together with the nil-index message.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			LoginState ret = obj.loginState;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginState on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The float timer reaches Lua as an ordinary Lua number through lua_pushnumber, so scripts can
+	/// compare it with plain numeric literals.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_asdkLoginingTimer(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			float ret = obj.asdkLoginingTimer;
+			LuaDLL.lua_pushnumber(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index asdkLoginingTimer on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The flag is pushed as a Lua boolean rather than a number, so scripts test it directly and
+	/// not against 0 or 1.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_checkLoadingExecuted(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			bool ret = obj.checkLoadingExecuted;
+			LuaDLL.lua_pushboolean(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index checkLoadingExecuted on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The string is pushed exactly as it is stored; this getter does not put an empty string in
+	/// place of an unset field.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_versionUpdateUrl(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			string ret = obj.versionUpdateUrl;
+			LuaDLL.lua_pushstring(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index versionUpdateUrl on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The getters for serverListJsonData and noticeJsonData below follow this same pattern through
+	/// PushObject. They differ only in which JsonArray field they read.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_areaListJsonData(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			SimpleJson.JsonArray ret = obj.areaListJsonData;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index areaListJsonData on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_serverListJsonData(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			SimpleJson.JsonArray ret = obj.serverListJsonData;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index serverListJsonData on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_noticeJsonData(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			SimpleJson.JsonArray ret = obj.noticeJsonData;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index noticeJsonData on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The list is pushed with PushSealed, as are the GameObject, server-data list and AssetBundle
+	/// getters, while the enum and array getters use Push.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_recommendAreaList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			List<int> ret = obj.recommendAreaList;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index recommendAreaList on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Reads a static field, so it never looks at slot 1. With no object to report, it calls
+	/// toluaL_exception without the nil-index message.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_prefabLoaded(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, InitialUI.prefabLoaded);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_logoTexture(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.logoTexture;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index logoTexture on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Returns the screen's State enum value through the Push overload, the same way get_loginState
+	/// returns the LoginState enum.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_state(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			InitialUI.State ret = obj.state;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index state on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Reads the public field directly. get_HasShowNotice reads the same value through the property
+	/// getter, so the two always return the same result.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_hasShowNotice(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			bool ret = obj.hasShowNotice;
+			LuaDLL.lua_pushboolean(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index hasShowNotice on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Like get_prefabLoaded, this reads a static flag shared by all screens and ignores slot 1.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_firstLoadUserName(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, InitialUI.firstLoadUserName);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_recommendSetverDataList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			List<ServerData> ret = obj.recommendSetverDataList;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index recommendSetverDataList on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Pushes whatever the static handle holds at the moment of the call, so a later set_instance
+	/// shows up on the script's next read.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Instance(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, InitialUI.Instance);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	/// <summary>
+	/// The property getter only returns the field. The logging in HasShowNotice happens only on
+	/// writes, and no writer for it is exposed here.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HasShowNotice(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			bool ret = obj.HasShowNotice;
+			LuaDLL.lua_pushboolean(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index HasShowNotice on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Returns the same JsonArray as get_noticeJsonData, read through the property instead of the
+	/// field.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_NoticeJsonData(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			SimpleJson.JsonArray ret = obj.NoticeJsonData;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index NoticeJsonData on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Reads the same backing field as get_loginState. The two names differ only in the case of
+	/// their first letter.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LoginState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			LoginState ret = obj.LoginState;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index LoginState on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The flag is recomputed from the three platform login-way flags on every call, so a script
+	/// sees a change on its next read.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_IsExternalSdkLogin(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, InitialUI.IsExternalSdkLogin);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	/// <summary>
+	/// Returns the private asset bundle reference through its read-only property. Scripts have no
+	/// way to assign it here.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AssetBundle(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			AssetBundle ret = obj.AssetBundle;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index AssetBundle on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The first read through this getter triggers the child sprite scan in InitialUI.Sprites.
+	/// Later reads return the cached array until set_sprites replaces it.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Sprites(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite[] ret = obj.Sprites;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Sprites on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Setters take the value from slot 2 because slot 1 holds the table or object being assigned.
+	/// CheckObject&lt;InitialUI&gt; rejects a value of the wrong type before the static field
+	/// changes. The callback returns 0 because it pushes nothing.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_instance(IntPtr L)
+	{
+		try
+		{
+			InitialUI arg0 = (InitialUI)ToLua.CheckObject<InitialUI>(L, 2);
+			InitialUI.instance = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	/// <summary>
+	/// The (int) cast truncates toward zero, so a script value of 3.9 stores 3 and -2.5 stores -2.
+	/// luaL_checknumber raises a Lua error when slot 2 is not a number.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_KEEP_SERVER_ID_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			InitialUI.KEEP_SERVER_ID_COUNT = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	/// <summary>
+	/// Replaces the shared static value for every later reader. The new text comes from slot 2
+	/// through CheckString.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_GUEST_PASSWORD(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			InitialUI.GUEST_PASSWORD = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	/// <summary>
+	/// recycle has only a setter on InitialUI, so scripts can assign the transform but cannot read
+	/// it back through this bridge.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_recycle(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			Transform arg0 = (Transform)ToLua.CheckObject<Transform>(L, 2);
+			obj.recycle = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index recycle on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Replaces the array that Sprites caches. While the assigned array is non-null, Sprites
+	/// returns it and skips the child scan.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_sprites(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite[] arg0 = ToLua.CheckObjectArray<UISprite>(L, 2);
+			obj.sprites = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index sprites on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// GameObject fields use the CheckObject overload that takes a Type, while component fields use
+	/// CheckObject&lt;T&gt;. Either way, a value of the wrong type throws before the field is
+	/// assigned.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginPage(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.loginPage = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPage on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Only the page reference changes. This setter does not activate, hide or reparent the page.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_serverListPage(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.serverListPage = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index serverListPage on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Swapping the label reference only redirects the field. The old label keeps its text and the
+	/// new one is not updated by this setter.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_currentServerLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.currentServerLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index currentServerLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_currentUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.currentUserNameLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index currentUserNameLabel on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Same pattern for the version label: the new UILabel is type-checked from slot 2 and stored,
+	/// and nothing is pushed.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_versionCode(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.versionCode = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index versionCode on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_firstRegisterPromptText(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.firstRegisterPromptText = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index firstRegisterPromptText on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_buttonChooseServer(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.buttonChooseServer = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index buttonChooseServer on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerRegion(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.registerRegion = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerRegion on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginRegion(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.loginRegion = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginRegion on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The tab background sprites and the tab state components that follow are separate fields for
+	/// the register and login tabs, so each one must be assigned on its own.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerTabBG(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite arg0 = (UISprite)ToLua.CheckObject<UISprite>(L, 2);
+			obj.registerTabBG = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerTabBG on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginTabBG(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite arg0 = (UISprite)ToLua.CheckObject<UISprite>(L, 2);
+			obj.loginTabBG = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginTabBG on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerTabState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIButtonStateEx arg0 = (UIButtonStateEx)ToLua.CheckObject<UIButtonStateEx>(L, 2);
+			obj.registerTabState = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerTabState on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginTabState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIButtonStateEx arg0 = (UIButtonStateEx)ToLua.CheckObject<UIButtonStateEx>(L, 2);
+			obj.loginTabState = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginTabState on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The register inputs are separate references from the login inputs set further below, so
+	/// replacing one leaves the other region's widgets unchanged.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerUserNameInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput arg0 = (UIInput)ToLua.CheckObject<UIInput>(L, 2);
+			obj.registerUserNameInput = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerUserNameInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerPasswordInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput arg0 = (UIInput)ToLua.CheckObject<UIInput>(L, 2);
+			obj.registerPasswordInput = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordInput on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// This sets the second register password input, kept apart from registerPasswordInput; each of
+	/// the two needs its own assignment.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerPasswordInput2(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput arg0 = (UIInput)ToLua.CheckObject<UIInput>(L, 2);
+			obj.registerPasswordInput2 = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordInput2 on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.registerUserNameLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerUserNameLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerPasswordLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.registerPasswordLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerPasswordLabel2(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.registerPasswordLabel2 = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordLabel2 on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The login user-name input gets the same UIInput type check as the register inputs before it
+	/// is stored.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginUserNameInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput arg0 = (UIInput)ToLua.CheckObject<UIInput>(L, 2);
+			obj.loginUserNameInput = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginUserNameInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginPasswordInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput arg0 = (UIInput)ToLua.CheckObject<UIInput>(L, 2);
+			obj.loginPasswordInput = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPasswordInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.loginUserNameLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginUserNameLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_loginPasswordLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.loginPasswordLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPasswordLabel on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// Stores the label reference shared by the register and login button; this setter does not
+	/// change its text.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_registerLoginButtonLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel arg0 = (UILabel)ToLua.CheckObject<UILabel>(L, 2);
+			obj.registerLoginButtonLabel = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerLoginButtonLabel on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// As with the other GameObject setters, only the reference is stored; whether the object is
+	/// shown stays as it was.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_showPasswordDot(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.showPasswordDot = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index showPasswordDot on a nil value");
+		}
+	}
+
+	/// <summary>
+	/// The last setter follows the same pattern: slot 1 gives the screen, slot 2 the new button,
+	/// and 0 is returned because nothing is pushed.
+	/// </summary>
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_guestLoginButton(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			obj.guestLoginButton = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index guestLoginButton on a nil value");
+		}
+	}
+}

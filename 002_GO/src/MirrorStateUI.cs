@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MirrorStateUI : MakeLuaPanel
+{
+    public GameObject rewardObject;
+    public UIButtonStateEx mirrorButtonStateEx;
+}

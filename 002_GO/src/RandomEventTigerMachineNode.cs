@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class RandomEventTigerMachineNode : MonoBehaviour {
+	public UISprite nodeSprite;
+	public string NodeSpriteName
+	{
+		get { return nodeSprite.spriteName; }
+		set 
+		{
+			nodeSprite.spriteName = value;
+			nodeSprite.MakePixelPerfect();
+			
+		}
+	}
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	}
+}

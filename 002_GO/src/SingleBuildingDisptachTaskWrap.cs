@@ -1,0 +1,188 @@
+using System;
+using LuaInterface;
+
+public class SingleBuildingDisptachTaskWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(SingleBuildingDisptachTask), typeof(SingleBaseDispatchTask), "SingleBuildingDisptachTask");
+		L.RegFunction("Run", Run);
+		L.RegFunction("NextTask", NextTask);
+		L.RegFunction("OnError", OnError);
+		L.RegFunction("New", _CreateSingleBuildingDisptachTask);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("mBuildingId", get_mBuildingId, set_mBuildingId);
+		L.RegVar("mHeroList", get_mHeroList, set_mHeroList);
+		L.RegVar("DispatchedHeroList", get_DispatchedHeroList, null);
+		L.EndClass();
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int _CreateSingleBuildingDisptachTask(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				BuildingId arg0 = (BuildingId)ToLua.CheckObject(L, 1, typeof(BuildingId));
+				System.Collections.Generic.List<Hero> arg1 = (System.Collections.Generic.List<Hero>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<Hero>));
+				SingleBuildingDisptachTask obj = new SingleBuildingDisptachTask(arg0, arg1);
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: SingleBuildingDisptachTask.New");
+			}
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Run(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)ToLua.CheckObject<SingleBuildingDisptachTask>(L, 1);
+			obj.Run();
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int NextTask(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)ToLua.CheckObject<SingleBuildingDisptachTask>(L, 1);
+			obj.NextTask();
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int OnError(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)ToLua.CheckObject<SingleBuildingDisptachTask>(L, 1);
+			obj.OnError();
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_mBuildingId(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)o;
+			BuildingId ret = obj.mBuildingId;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index mBuildingId on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_mHeroList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)o;
+			System.Collections.Generic.List<Hero> ret = obj.mHeroList;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index mHeroList on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_DispatchedHeroList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)o;
+			System.Collections.Generic.List<Hero> ret = obj.DispatchedHeroList;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index DispatchedHeroList on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_mBuildingId(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)o;
+			BuildingId arg0 = (BuildingId)ToLua.CheckObject(L, 2, typeof(BuildingId));
+			obj.mBuildingId = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index mBuildingId on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_mHeroList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			SingleBuildingDisptachTask obj = (SingleBuildingDisptachTask)o;
+			System.Collections.Generic.List<Hero> arg0 = (System.Collections.Generic.List<Hero>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<Hero>));
+			obj.mHeroList = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index mHeroList on a nil value");
+		}
+	}
+}

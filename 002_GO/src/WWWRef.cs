@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class WWWRef
+{
+    public WWW www;
+    public int refCount;
+}
