@@ -1,5 +1,4 @@
 using UnityEngine;
-using GOEntityStructs;
 
 public class ACRankingData {
 

@@ -48,50 +48,6 @@ public class AdjustNumberControl : MonoBehaviour
     // 2. Always remember it is a package provide with Event function
     //    you have to send alert function or transform function subscribe.
 
-    public class AdjustUnit
-    {
-        // call TransformInternal function would invoke this object's 2 function
-        public AdjustUnit(
-            Func<object, int> _getCurrentAmountFun,
-            Func<object, int> _getLowerLimitFun,
-            Func<object, int> _getUpperLimitFun,
-            int _rate
-        )
-        {
-            getCurrentAmount = _getCurrentAmountFun;
-            getLowerLimit = _getLowerLimitFun;
-            getUpperLimit = _getUpperLimitFun;
-            rate = _rate;
-            unitObject = null;
-        }
-
-        // you should add some reference to get current amount from a unit object when you pass this form to init an AdjustUnit
-        public AdjustUnit(
-            Func<object, int> _getCurrentAmountFun,
-            Func<object, int> _getLowerLimitFun,
-            Func<object, int> _getUpperLimitFun,
-            int _rate,
-            object _unitObject
-        )
-        {
-            getCurrentAmount = _getCurrentAmountFun;
-            getLowerLimit = _getLowerLimitFun;
-            getUpperLimit = _getUpperLimitFun;
-            rate = _rate;
-            unitObject = _unitObject;
-        }
-
-        public Func<object, int> getCurrentAmount;
-        public Func<object, int> getLowerLimit;
-        public Func<object, int> getUpperLimit;
-        /// <summary>
-        /// This parameter means the number of transform unit is increase or decrease whenever your adjust number is increase or decrease.
-        /// </summary>
-        public int rate;
-        // pass the unit object to the three functions defined above
-        public object unitObject;
-    }
-
     public const float AUTO_CHANGE_BEGIN_TIME = 0.4f;
     public const float AUTO_CHANGE_INTERVAL = 0.07f;
 

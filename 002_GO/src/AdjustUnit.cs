@@ -8,6 +8,7 @@ using System;
 
 public class AdjustUnit
 {
+    // pass the unit object to the three functions defined above
     public object unitObject;
 
     /// <summary>
@@ -23,5 +24,41 @@ public class AdjustUnit
     /// </summary>
     public System.Func<object, int> getUpperLimit;
 
+    /// <summary>
+    /// This parameter means the number of transform unit is increase or decrease whenever your adjust number is increase or decrease.
+    /// </summary>
     public int rate = 1;
+
+    public AdjustUnit() { }
+
+    // call TransformInternal function would invoke this object's 2 function
+    public AdjustUnit(
+        Func<object, int> _getCurrentAmountFun,
+        Func<object, int> _getLowerLimitFun,
+        Func<object, int> _getUpperLimitFun,
+        int _rate
+    )
+    {
+        getCurrentAmount = _getCurrentAmountFun;
+        getLowerLimit = _getLowerLimitFun;
+        getUpperLimit = _getUpperLimitFun;
+        rate = _rate;
+        unitObject = null;
+    }
+
+    // you should add some reference to get current amount from a unit object when you pass this form to init an AdjustUnit
+    public AdjustUnit(
+        Func<object, int> _getCurrentAmountFun,
+        Func<object, int> _getLowerLimitFun,
+        Func<object, int> _getUpperLimitFun,
+        int _rate,
+        object _unitObject
+    )
+    {
+        getCurrentAmount = _getCurrentAmountFun;
+        getLowerLimit = _getLowerLimitFun;
+        getUpperLimit = _getUpperLimitFun;
+        rate = _rate;
+        unitObject = _unitObject;
+    }
 }

@@ -7,7 +7,6 @@ using Spine.Unity;
 using BeltaVel.Tool;
 using System.Collections.ObjectModel;
 using AssetBundles;
-using GameLibrary;
 using LuaInterface;
 using LuaFramework;
 

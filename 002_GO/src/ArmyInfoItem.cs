@@ -481,7 +481,7 @@ public class ArmyInfoItem : MonoBehaviour
 		if(LuaInject.HasPatch("ArmyInfoItem", "AlertMsgHandler")) {    object returnObj2688 = LuaInject.CallPatch("ArmyInfoItem", "AlertMsgHandler", new object[] {this, msg, eventObject}); return; }
 
 
-		        if (msg == AlertMsg.NoneMsg)
+		        if (msg == AlertMsg.OK)
         {
             return;
         }

@@ -5,11 +5,12 @@ using UnityEngine;
 public enum AttackCityState
 {
 	Close,
-	Apply,
-	Confirm,
-	Prepare,
+	Declare,
+	SendArmy,
+	PreWar,
 	InWar,
-	Result
+	Result,
+	Truce
 }
 
 public class AttackCityModel

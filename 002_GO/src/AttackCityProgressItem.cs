@@ -136,7 +136,7 @@ public class AttackCityProgressItem : MonoBehaviour
     {
 		if (LuaInject.HasPatch("AttackCityProgressItem", "PvpReplayFinish")) { object v = LuaInject.CallPatch("AttackCityProgressItem", "PvpReplayFinish", new object[] { this,data }); return; } int code = System.Convert.ToInt32(data["code"]);
         Debug.Log(string.Format("PvpReplayFinish --------------- with code:{0} data:{1}", code, data));
-        if (GONetworkManager.CODE_OK == code)
+        if (BaseNetworkManager.CODE_OK == code)
         {
             UISystem.Instance.attackCityUI.ShowPKLog = true;
             int peerUid = System.Convert.ToInt32(data["peerUid"]);

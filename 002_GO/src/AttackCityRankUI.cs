@@ -104,7 +104,7 @@ public class AttackCityRankUI : MonoBehaviour
         attackCityRankDatas.Clear();
         int code = Convert.ToInt32(data["code"]);
         Debug.Log(string.Format("AcRankDataFinish --------------- with code:{0} data:{1}", code, data));
-        if (GONetworkManager.CODE_OK == code)
+        if (BaseNetworkManager.CODE_OK == code)
         {
             JsonArray rankArray = data["rank"] as JsonArray;
             if(rankArray.Count != 0)

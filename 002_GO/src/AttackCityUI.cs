@@ -6,7 +6,6 @@
  * is set up.
  */
 using UnityEngine;
-using GDataDefine;
 using LuaInterface;
 
 /// <summary>

@@ -17,44 +17,6 @@ public enum FightDataType{
 	start,
 }
 
-public class FightSkillData{
-	public FightDataType dataType;
-	
-	public int id;
-	public bool isAtkSkill;
-	public int aLossNum;
-	public int aNewNum;
-	public int aFullNum;
-	
-	public int dLossNum;
-	public int dNewNum;
-	public int dFullNum;
-	
-	public IdWithPos attackId = new IdWithPos();
-	public IdWithPos defenceId = new IdWithPos();
-	
-	public FightType fightType;
-	public bool aIsCrit = false;
-	public bool dIsCrit = false;
-	
-	public SkillEffectData[] effects;
-	
-	//From JSON skillData
-	public bool launchSuccess;
-	public int launchHeroId;
-	public IdWithPos launchSoldierId = new IdWithPos();
-	public int launchIndex;
-	public int xParam;
-}
-
-//跳过战斗记录、固有技能效果、生产技能效果
-public class BattleEvents{
-	//key = soldierId
-	//key2 = pos
-	//value = vfxId
-	public Dictionary<int, Dictionary<IdWithPos,List<int>>> events = new Dictionary<int, Dictionary<IdWithPos,List<int>>>();
-};
-
 public enum BattleState{
 	EnterBattleField,//两支部队进入场地
 	
@@ -647,7 +609,7 @@ public class BattleField : MonoBehaviour {
 		
 		for(int i = 0;i < leftTroops.Length;i++){
 			if(leftTroops[i] != null && leftTroops[i].gameObject.activeSelf){
-				if(leftTroops[i].BattleState == SoldierActor.SoldierBattleState.None || leftTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
+				if(leftTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || leftTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
 					leftTroops[i].RunToFight = true;
 				}
 			}
@@ -655,7 +617,7 @@ public class BattleField : MonoBehaviour {
 		
 		for(int i = 0;i < rightTroops.Length;i++){
 			if(rightTroops[i] != null && rightTroops[i].gameObject.activeSelf){
-				if(rightTroops[i].BattleState == SoldierActor.SoldierBattleState.None || rightTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
+				if(rightTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || rightTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
 					rightTroops[i].RunToFight = true;
 				}
 			}
@@ -2277,7 +2239,7 @@ public class BattleField : MonoBehaviour {
 			//设置状态
 			BattleManager.iJoinBattle = true;
 			
-			BattleManager.SetLeftRightArmys();
+			BattleManager.SetLeftRightArmys(true);
 			
 			//刷新英雄技能军情
 			GameSystem.UpdateBattleFieldMyArmys();
@@ -2400,7 +2362,7 @@ public class BattleField : MonoBehaviour {
 		Debug.Log(string.Format("TutorialFightCallback --------------- with code:{0} data:{1}",errorCode,data));
 		
 		if(errorCode == BaseNetworkManager.CODE_OK){
-			BattleManager.SetLeftRightArmys();
+			BattleManager.SetLeftRightArmys(true);
 			FightCallback(data);
 		}
 	}

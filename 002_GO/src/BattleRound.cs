@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Debugger;
 
 //一回合
 public class BattleRound

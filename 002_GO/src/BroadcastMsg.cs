@@ -1,4 +1,3 @@
-using o_Json;
 
 public class BroadcastMsg
 {

@@ -146,7 +146,7 @@ public class BuildingItem : MonoBehaviour
         if (LuaInject.HasPatch("BuildingItem", "RefreshLevelUpVFX")){object func = LuaInject.CallPatch("BuildingItem", "RefreshLevelUpVFX", this);return;}
         if (building != null)
         {
-            if (building.BuildState == Building.BuildingState.Building)
+            if (building.BuildState == BuildState.Building)
             {
                 ShowLevelUpVFX();
             }

@@ -582,7 +582,7 @@ public class CityUI : BaseUI
         if (LuaInject.HasPatch("CityUI", "GetUnderConstructionBuilding")) { object ret = LuaInject.CallPatch("CityUI", "GetUnderConstructionBuilding", this);  return (Building)ret; }
         foreach (CityBuildingItem item in BuildingItemList)
         {
-            if (item.Building.BuildState == Building.BuildingState.Upgrading)
+            if (item.Building.BuildState == BuildState.Building)
             {
                 return item.Building;
             }
@@ -664,7 +664,7 @@ public class CityUI : BaseUI
         bool showBuildingUIFlag = false;
         foreach (KeyValuePair<BuildingId, Building> item in GameSystem.Buildings)
         {
-            if (item.Value.BuildState == Building.BuildingState.Upgrading)
+            if (item.Value.BuildState == BuildState.Building)
             {
                 showBuildingUIFlag = true;
                 toBuild = item.Value;

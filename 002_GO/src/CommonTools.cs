@@ -7,7 +7,6 @@ using System.IO;
 using System.Timers;
 
 using JsonFx.Json;
-using BeltaVel.MVC;
 using BeltaVel.ExtendType;
 
 using ICSharpCode.SharpZipLib.Core;

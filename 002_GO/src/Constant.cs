@@ -7,6 +7,36 @@ using LuaFramework;
 using LuaInterface;
 
 public class Constant {
+    // 启动流程节点（GOGameManager 上报）
+    public enum GameNodeID
+    {
+        VersionDownload,
+        VersionDownloadCancel,
+        InitLuaFramework,
+        InitLua,
+        InitResourceFinish,
+        CreateUI_InitialUI,
+        CreateUI_NoticeUI,
+        InitLoginUI,
+        LoadingText,
+        StartLogin,
+        LoadingTable,
+        LoadingResidentScene,
+        GameServerSucceed,
+        GameServerFailed,
+        UILoaded,
+        ServerTimeSucceed,
+        UserInfo,
+        UserInfo_2,
+        UserInfoFailed,
+        GetInitInfoSucceed,
+        ContinueInit,
+        UILoading2,
+        ReqHeadIcon,
+        ReqMyArmyGroup,
+        InGame,
+    }
+
     /// <summary>
     /// 屏幕宽高
     /// </summary>

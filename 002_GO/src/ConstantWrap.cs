@@ -1,6 +1,10 @@
 using System;
 using LuaInterface;
 using UnityEngine;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using SimpleJson;
+using LuaFramework;
 
 public partial class ConstantWrap
 {
@@ -205,4 +209,4855 @@ public partial class ConstantWrap
         L.RegVar("networkRequestSendJustOne", get_networkRequestSendJustOne, set_networkRequestSendJustOne);
         L.EndClass();
     }
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Initialize(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			Constant.Initialize();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TimeToDiamondCost(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			float arg0 = (float)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TimeToDiamondCost(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SyncGlobalData(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			JsonObject arg0 = (JsonObject)ToLua.CheckObject(L, 1, typeof(JsonObject));
+			Constant.SyncGlobalData(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateSkillIndexToUnlockedLevel(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TranslateSkillIndexToUnlockedLevel(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ColorByteToFloat(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				byte arg0 = (byte)LuaDLL.luaL_checknumber(L, 1);
+				byte arg1 = (byte)LuaDLL.luaL_checknumber(L, 2);
+				byte arg2 = (byte)LuaDLL.luaL_checknumber(L, 3);
+				Color o = Constant.ColorByteToFloat(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				byte arg0 = (byte)LuaDLL.luaL_checknumber(L, 1);
+				byte arg1 = (byte)LuaDLL.luaL_checknumber(L, 2);
+				byte arg2 = (byte)LuaDLL.luaL_checknumber(L, 3);
+				byte arg3 = (byte)LuaDLL.luaL_checknumber(L, 4);
+				Color o = Constant.ColorByteToFloat(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: Constant.ColorByteToFloat");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetStringHashCode(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			string arg0 = ToLua.CheckString(L, 1);
+			int o = Constant.GetStringHashCode(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimer(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			string o = Constant.TranslateTimer(arg0);
+			LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalHeroPropertyMaxValue(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.CalHeroPropertyMaxValue(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalHeroPropertyQuotient(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.CalHeroPropertyQuotient(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalHeroRadarChartMaxValue(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.CalHeroRadarChartMaxValue(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalMaxValue(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 1, typeof(List<int>));
+			int o = Constant.CalMaxValue(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyTeamStartHour(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TranslateTimeStampToFamilyTeamStartHour(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyTeamEndHour(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TranslateTimeStampToFamilyTeamEndHour(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyFightTeamStartHour(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TranslateTimeStampToFamilyFightTeamStartHour(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyFightTeamStartTimeStamp(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			long o = Constant.TranslateTimeStampToFamilyFightTeamStartTimeStamp(arg0);
+			LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyFightTeamEndHour(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			int o = Constant.TranslateTimeStampToFamilyFightTeamEndHour(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TranslateTimeStampToFamilyFightTeamEndTimeStamp(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			long o = Constant.TranslateTimeStampToFamilyFightTeamEndTimeStamp(arg0);
+			LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int StampToDateTime(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 1);
+			DateTime o = Constant.StampToDateTime(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ProcessFamilyTime(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			Constant.ProcessFamilyTime();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ProcessTimeExpression(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			string arg0 = ToLua.CheckString(L, 1);
+			List<int> arg1 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			List<int> arg2 = (List<int>)ToLua.CheckObject(L, 3, typeof(List<int>));
+			Constant.ProcessTimeExpression(arg0, ref arg1, ref arg2);
+			ToLua.PushObject(L, arg1);
+			ToLua.PushObject(L, arg2);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetDefaultFamilyTeamSchedule(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			Constant.SetDefaultFamilyTeamSchedule();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetDefaultFamilyFightTeamSchedule(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			Constant.SetDefaultFamilyFightTeamSchedule();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortIntInc(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaDLL.luaL_checknumber(L, 2);
+			int o = Constant.SortIntInc(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetMacro(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			string o = Constant.GetMacro();
+			LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TransforLegionToJson(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			Legion arg0 = (Legion)ToLua.CheckObject(L, 1, typeof(Legion));
+			JsonArray o = Constant.TransforLegionToJson(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TransforArmyGroupToJson(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			ArmyGroup arg0 = (ArmyGroup)ToLua.CheckObject(L, 1, typeof(ArmyGroup));
+			JsonObject o = Constant.TransforArmyGroupToJson(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateConstant(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			Constant obj = new Constant();
+			ToLua.PushObject(L, obj);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_IS_IN_REVIEW(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, Constant.IS_IN_REVIEW);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_IS_IN_REVIEW(IntPtr L)
+	{
+		try
+		{
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			Constant.IS_IN_REVIEW = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_HERO_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_HERO_GET_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_HERO_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_HERO_GET_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_HERO_OWN_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_HERO_OWN_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_HERO_OWN_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_HERO_OWN_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_HERO_UPGRADE_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_HERO_UPGRADE_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_HERO_UPGRADE_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_HERO_UPGRADE_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_RESOURCE_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_RESOURCE_GET_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_RESOURCE_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_RESOURCE_GET_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_PROP_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_PROP_GET_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_PROP_GET_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_PROP_GET_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_RESOURCE_GET2_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_RESOURCE_GET2_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_RESOURCE_GET2_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_RESOURCE_GET2_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_ROBBER_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_ROBBER_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_ROBBER_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_ROBBER_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_SECRET_SHOP_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_SECRET_SHOP_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_SECRET_SHOP_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_SECRET_SHOP_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_NOTHING_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_NOTHING_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_NOTHING_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_NOTHING_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_COLLECTION_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_COLLECTION_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_COLLECTION_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_COLLECTION_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_COMPLETE_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_COMPLETE_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_COMPLETE_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_COMPLETE_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_DISCOUNT_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_DISCOUNT_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_DISCOUNT_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_DISCOUNT_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_KILL_ROBBER_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_KILL_ROBBER_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_KILL_ROBBER_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_KILL_ROBBER_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_EVENT_GOT_TASK_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_EVENT_GOT_TASK_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_EVENT_GOT_TASK_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_EVENT_GOT_TASK_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_TAX_NOTE3_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_TAX_NOTE3_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_TAX_NOTE3_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_TAX_NOTE3_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_TAX_NOTE4_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_TAX_NOTE4_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_TAX_NOTE4_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_TAX_NOTE4_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LOC_WELCOME_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LOC_WELCOME_MAX_NUMBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LOC_WELCOME_MAX_NUMBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LOC_WELCOME_MAX_NUMBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_IS_SDKPAY_CLOSE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, Constant.IS_SDKPAY_CLOSE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_IS_SDKPAY_CLOSE(IntPtr L)
+	{
+		try
+		{
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			Constant.IS_SDKPAY_CLOSE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLLECT_TAX_INTERVAL_OLD(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushnumber(L, Constant.COLLECT_TAX_INTERVAL_OLD);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLLECT_TAX_INTERVAL_OLD(IntPtr L)
+	{
+		try
+		{
+			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+			Constant.COLLECT_TAX_INTERVAL_OLD = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLLECT_TAX_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushnumber(L, Constant.COLLECT_TAX_INTERVAL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLLECT_TAX_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+			Constant.COLLECT_TAX_INTERVAL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_BUY_AP_PRICE_PARAM(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.BUY_AP_PRICE_PARAM);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_BUY_AP_PRICE_PARAM(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.BUY_AP_PRICE_PARAM = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_YUAN_BAO_COST_OF_REFRESH_SHOP(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.YUAN_BAO_COST_OF_REFRESH_SHOP);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_YUAN_BAO_COST_OF_REFRESH_SHOP(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.YUAN_BAO_COST_OF_REFRESH_SHOP = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_COST_OF_STROLL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_COST_OF_STROLL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_COST_OF_STROLL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_COST_OF_STROLL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_COST_OF_ROBBER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_COST_OF_ROBBER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_COST_OF_ROBBER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_COST_OF_ROBBER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_COST_OF_ROBBER_BOSS(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_COST_OF_ROBBER_BOSS);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_COST_OF_ROBBER_BOSS(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_COST_OF_ROBBER_BOSS = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_COST_OF_ARENA_MATCH(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_COST_OF_ARENA_MATCH);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_COST_OF_ARENA_MATCH(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_COST_OF_ARENA_MATCH = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_COST_OF_INVADE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_COST_OF_INVADE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_COST_OF_INVADE(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_COST_OF_INVADE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_MAX_BUY_CCOUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_MAX_BUY_CCOUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_MAX_BUY_CCOUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_MAX_BUY_CCOUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_RECOVER_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_RECOVER_INTERVAL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_RECOVER_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_RECOVER_INTERVAL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AP_REFRESH_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AP_REFRESH_INTERVAL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AP_REFRESH_INTERVAL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AP_REFRESH_INTERVAL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLOR_S(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.COLOR_S);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLOR_S(IntPtr L)
+	{
+		try
+		{
+			Color arg0 = ToLua.ToColor(L, 2);
+			Constant.COLOR_S = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLOR_A(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.COLOR_A);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLOR_A(IntPtr L)
+	{
+		try
+		{
+			Color arg0 = ToLua.ToColor(L, 2);
+			Constant.COLOR_A = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLOR_B(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.COLOR_B);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLOR_B(IntPtr L)
+	{
+		try
+		{
+			Color arg0 = ToLua.ToColor(L, 2);
+			Constant.COLOR_B = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_COLOR_C(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.COLOR_C);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_COLOR_C(IntPtr L)
+	{
+		try
+		{
+			Color arg0 = ToLua.ToColor(L, 2);
+			Constant.COLOR_C = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_QUALITY_COLOR_ARRAY(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.HERO_QUALITY_COLOR_ARRAY);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_QUALITY_COLOR_ARRAY(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.HERO_QUALITY_COLOR_ARRAY = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_QUALITY_COLOR_DARK_ARRAY(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.HERO_QUALITY_COLOR_DARK_ARRAY);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_QUALITY_COLOR_DARK_ARRAY(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.HERO_QUALITY_COLOR_DARK_ARRAY = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_heroFillTopColorArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.heroFillTopColorArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_heroFillTopColorArray(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.heroFillTopColorArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_heroFillBottomColorArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.heroFillBottomColorArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_heroFillBottomColorArray(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.heroFillBottomColorArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_heroEvoDecorationColorArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.heroEvoDecorationColorArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_heroEvoDecorationColorArray(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.heroEvoDecorationColorArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Str_COLOR_S(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.Str_COLOR_S);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Str_COLOR_S(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.Str_COLOR_S = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Str_COLOR_A(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.Str_COLOR_A);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Str_COLOR_A(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.Str_COLOR_A = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Str_COLOR_B(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.Str_COLOR_B);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Str_COLOR_B(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.Str_COLOR_B = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Str_COLOR_C(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.Str_COLOR_C);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Str_COLOR_C(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.Str_COLOR_C = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Str_COLOR_Prepare(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.Str_COLOR_Prepare);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Str_COLOR_Prepare(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.Str_COLOR_Prepare = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_green_font_color(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.green_font_color);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_green_font_color(IntPtr L)
+	{
+		try
+		{
+			Color arg0 = ToLua.ToColor(L, 2);
+			Constant.green_font_color = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_qualityOutlineSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.qualityOutlineSpriteNameArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_qualityOutlineSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.qualityOutlineSpriteNameArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_qualityOutlineSpriteNameArray2(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.qualityOutlineSpriteNameArray2);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_qualityOutlineSpriteNameArray2(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.qualityOutlineSpriteNameArray2 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_soulTopSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.soulTopSpriteNameArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_soulTopSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.soulTopSpriteNameArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_soulBottomSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.soulBottomSpriteNameArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_soulBottomSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.soulBottomSpriteNameArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_propItemTopColorArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.propItemTopColorArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_propItemTopColorArray(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.propItemTopColorArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_propItemBottomColorArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.propItemBottomColorArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_propItemBottomColorArray(IntPtr L)
+	{
+		try
+		{
+			Color[] arg0 = (Color[])ToLua.CheckObject(L, 2, typeof(Color[]));
+			Constant.propItemBottomColorArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_evolutionOnceDecorationSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.evolutionOnceDecorationSpriteNameArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_evolutionOnceDecorationSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.evolutionOnceDecorationSpriteNameArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_evolutionTwiceDexorationSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, Constant.evolutionTwiceDexorationSpriteNameArray);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_evolutionTwiceDexorationSpriteNameArray(IntPtr L)
+	{
+		try
+		{
+			string[] arg0 = (string[])ToLua.CheckObject(L, 2, typeof(string[]));
+			Constant.evolutionTwiceDexorationSpriteNameArray = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_PK_ARMY_MAX_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.PK_ARMY_MAX_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_PK_ARMY_MAX_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.PK_ARMY_MAX_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_PK_ARMY_HERO_MAX_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.PK_ARMY_HERO_MAX_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_PK_ARMY_HERO_MAX_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.PK_ARMY_HERO_MAX_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MONTH_CARD_RECHARGE_ID(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MONTH_CARD_RECHARGE_ID);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MONTH_CARD_RECHARGE_ID(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MONTH_CARD_RECHARGE_ID = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MONTH_CARD_RECHARGE_ID2(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MONTH_CARD_RECHARGE_ID2);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MONTH_CARD_RECHARGE_ID2(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MONTH_CARD_RECHARGE_ID2 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_1(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_1);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_1(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_1 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_2(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_2);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_2(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_2 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_3(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_3);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_NEW_PLAYER_GIFT_BAG_RECHARGE_ID_3(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.NEW_PLAYER_GIFT_BAG_RECHARGE_ID_3 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_SOLDIER_TRAIN_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_SOLDIER_TRAIN_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_SOLDIER_TRAIN_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_SOLDIER_TRAIN_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_LEVEL_Q1(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_LEVEL_Q1);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_LEVEL_Q1(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_LEVEL_Q1 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_LEVEL_Q2(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_LEVEL_Q2);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_LEVEL_Q2(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_LEVEL_Q2 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_LEVEL_Q3(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_LEVEL_Q3);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_LEVEL_Q3(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_LEVEL_Q3 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_LEVEL_Q4(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_LEVEL_Q4);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_LEVEL_Q4(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_LEVEL_Q4 = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_BUILDING_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_BUILDING_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_BUILDING_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_BUILDING_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_SKILL_UNLOCKED_LEVEL_LIST(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Constant.HERO_SKILL_UNLOCKED_LEVEL_LIST);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_SKILL_UNLOCKED_LEVEL_LIST(IntPtr L)
+	{
+		try
+		{
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			Constant.HERO_SKILL_UNLOCKED_LEVEL_LIST = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_START_TRAIN_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.HERO_START_TRAIN_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_START_TRAIN_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.HERO_START_TRAIN_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_CDKEY_SWITCH(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushboolean(L, Constant.CDKEY_SWITCH);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_CDKEY_SWITCH(IntPtr L)
+	{
+		try
+		{
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			Constant.CDKEY_SWITCH = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TAX_AVAILABLE_ROBBER_THRESHOLD(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TAX_AVAILABLE_ROBBER_THRESHOLD);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TAX_AVAILABLE_ROBBER_THRESHOLD(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TAX_AVAILABLE_ROBBER_THRESHOLD = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TOURNAMENT_FIGHT_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TOURNAMENT_FIGHT_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TOURNAMENT_FIGHT_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TOURNAMENT_FIGHT_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TOURNAMENT_RESET_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TOURNAMENT_RESET_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TOURNAMENT_RESET_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TOURNAMENT_RESET_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_ENABLE_FAMILY_TEAM(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.ENABLE_FAMILY_TEAM);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_ENABLE_FAMILY_TEAM(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.ENABLE_FAMILY_TEAM = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_ENTER_FAMILY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.ENTER_FAMILY_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_ENTER_FAMILY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.ENTER_FAMILY_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_SEND_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AC_SEND_TROOP_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_SEND_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_SEND_TROOP_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_GATE_ATTACK_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AC_GATE_ATTACK_TROOP_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_GATE_ATTACK_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_GATE_ATTACK_TROOP_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_GATE_DEFENCE_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AC_GATE_DEFENCE_TROOP_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_GATE_DEFENCE_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_GATE_DEFENCE_TROOP_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_GATE_SEND_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AC_GATE_SEND_TROOP_COUNT_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_GATE_SEND_TROOP_COUNT_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_GATE_SEND_TROOP_COUNT_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_SIEGE_PLAYER_NUM_PER_TROOP(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AC_SIEGE_PLAYER_NUM_PER_TROOP);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_SIEGE_PLAYER_NUM_PER_TROOP(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_SIEGE_PLAYER_NUM_PER_TROOP = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AC_Open_Time(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.tolua_pushint64(L, Constant.AC_Open_Time);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AC_Open_Time(IntPtr L)
+	{
+		try
+		{
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AC_Open_Time = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TIGER_MACHINE_AP_CONSUMPTION(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TIGER_MACHINE_AP_CONSUMPTION);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TIGER_MACHINE_AP_CONSUMPTION(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TIGER_MACHINE_AP_CONSUMPTION = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_EANBLE_OUTLOG(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.EANBLE_OUTLOG);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_EANBLE_OUTLOG(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.EANBLE_OUTLOG = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_CREATE_FAMILY_COST(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.CREATE_FAMILY_COST);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_CREATE_FAMILY_COST(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.CREATE_FAMILY_COST = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_CHANGE_FAMILY_NAME_COST(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.CHANGE_FAMILY_NAME_COST);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_CHANGE_FAMILY_NAME_COST(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.CHANGE_FAMILY_NAME_COST = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TRADER_PRICE_PARAM(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TRADER_PRICE_PARAM);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TRADER_PRICE_PARAM(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TRADER_PRICE_PARAM = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_TRADER_BUY_MAX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.TRADER_BUY_MAX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_TRADER_BUY_MAX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.TRADER_BUY_MAX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_VIP_JUMP_WAR(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.VIP_JUMP_WAR);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_VIP_JUMP_WAR(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.VIP_JUMP_WAR = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_VIP_AUTO_STROLL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.VIP_AUTO_STROLL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_VIP_AUTO_STROLL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.VIP_AUTO_STROLL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_VIP_FAST_RECRUIT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.VIP_FAST_RECRUIT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_VIP_FAST_RECRUIT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.VIP_FAST_RECRUIT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_AUTO_TIGER_MACHINE_CITY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.AUTO_TIGER_MACHINE_CITY_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_AUTO_TIGER_MACHINE_CITY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.AUTO_TIGER_MACHINE_CITY_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_CITY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_CITY_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_CITY_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_CITY_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_FAMILY_SHOP_REFRESH_COST(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.FAMILY_SHOP_REFRESH_COST);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_FAMILY_SHOP_REFRESH_COST(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.FAMILY_SHOP_REFRESH_COST = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_FAMILY_SHOP_REFRESH_COST_ADD(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.FAMILY_SHOP_REFRESH_COST_ADD);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_FAMILY_SHOP_REFRESH_COST_ADD(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.FAMILY_SHOP_REFRESH_COST_ADD = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MONEY_PACKET_VIP_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MONEY_PACKET_VIP_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MONEY_PACKET_VIP_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MONEY_PACKET_VIP_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_GROW_FUND_YB_PRICE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.GROW_FUND_YB_PRICE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_GROW_FUND_YB_PRICE(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.GROW_FUND_YB_PRICE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_GROW_FUND_NEED_VIP_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.GROW_FUND_NEED_VIP_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_GROW_FUND_NEED_VIP_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.GROW_FUND_NEED_VIP_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_EVOLVE_LEVEL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_EVOLVE_LEVEL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_EVOLVE_LEVEL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_EVOLVE_LEVEL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_WORLD_CHAT_DATA_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_WORLD_CHAT_DATA_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_WORLD_CHAT_DATA_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_WORLD_CHAT_DATA_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_PRIVATE_CHAT_DATA_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_PRIVATE_CHAT_DATA_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_PRIVATE_CHAT_DATA_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_PRIVATE_CHAT_DATA_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_SECRET_SHOP_DURATION(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.tolua_pushint64(L, Constant.SECRET_SHOP_DURATION);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_SECRET_SHOP_DURATION(IntPtr L)
+	{
+		try
+		{
+			long arg0 = (long)LuaDLL.luaL_checknumber(L, 2);
+			Constant.SECRET_SHOP_DURATION = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_ENABLE_WX_SHARE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.ENABLE_WX_SHARE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_ENABLE_WX_SHARE(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.ENABLE_WX_SHARE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_PAY_MIN_JIFEN(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.HERO_PAY_MIN_JIFEN);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_PAY_MIN_JIFEN(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.HERO_PAY_MIN_JIFEN = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_PRE_ATTACK_CITY_FIGHT_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_PRE_ATTACK_CITY_FIGHT_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_PRE_ATTACK_CITY_FIGHT_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_PRE_ATTACK_CITY_FIGHT_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_HERO_GROUP_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_HERO_GROUP_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_HERO_GROUP_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_HERO_GROUP_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_LUCK_FULL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.LUCK_FULL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_LUCK_FULL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.LUCK_FULL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_GEM_FULL(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.GEM_FULL);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_GEM_FULL(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.GEM_FULL = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_CURRENT_ARMY_STORAGE_INDEX(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.CURRENT_ARMY_STORAGE_INDEX);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_CURRENT_ARMY_STORAGE_INDEX(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.CURRENT_ARMY_STORAGE_INDEX = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_NOT_OPEN_LEVEL_ID(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.NOT_OPEN_LEVEL_ID);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_NOT_OPEN_LEVEL_ID(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.NOT_OPEN_LEVEL_ID = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_MAX_LEGION_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.MAX_LEGION_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_MAX_LEGION_COUNT(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.MAX_LEGION_COUNT = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_ATRRIBUTE_MAX_VALUE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.HERO_ATRRIBUTE_MAX_VALUE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_ATRRIBUTE_MAX_VALUE(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.HERO_ATRRIBUTE_MAX_VALUE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_ATTRIBUTE_RADAR_MAX_VALUE(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.HERO_ATTRIBUTE_RADAR_MAX_VALUE);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_ATTRIBUTE_RADAR_MAX_VALUE(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.HERO_ATTRIBUTE_RADAR_MAX_VALUE = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_HERO_STAR2_TRANSFER(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.HERO_STAR2_TRANSFER);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_HERO_STAR2_TRANSFER(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.HERO_STAR2_TRANSFER = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionTroopCreatePrice(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionTroopCreatePrice);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionTroopCreatePrice(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionTroopCreatePrice = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionBuffPrice(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionBuffPrice);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionBuffPrice(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionBuffPrice = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionBuffTotal(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionBuffTotal);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionBuffTotal(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionBuffTotal = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionCycleMove(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionCycleMove);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionCycleMove(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionCycleMove = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionCycleRest(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionCycleRest);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionCycleRest(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionCycleRest = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_factionMinPower(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.factionMinPower);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_factionMinPower(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.factionMinPower = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_invadeGoldUnit(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.invadeGoldUnit);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_invadeGoldUnit(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.invadeGoldUnit = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_houseLevyCoinBase(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.houseLevyCoinBase);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_houseLevyCoinBase(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.houseLevyCoinBase = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_levyNum(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.levyNum);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_levyNum(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.levyNum = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_invadeFindDuration(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.invadeFindDuration);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_invadeFindDuration(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.invadeFindDuration = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_invadeBeginClose(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.invadeBeginClose);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_invadeBeginClose(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.invadeBeginClose = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_invadeEndClose(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.invadeEndClose);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_invadeEndClose(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.invadeEndClose = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_ResourcePointTime(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.ResourcePointTime);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_ResourcePointTime(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.ResourcePointTime = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_realmChatLevel(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.realmChatLevel);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_realmChatLevel(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.realmChatLevel = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_traderRefreshYB(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.traderRefreshYB);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_traderRefreshYB(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.traderRefreshYB = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_robberCityLevel(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.robberCityLevel);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_robberCityLevel(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.robberCityLevel = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_leadArmyTimes(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.leadArmyTimes);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_leadArmyTimes(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.leadArmyTimes = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_strollDelegateLevel(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.strollDelegateLevel);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_strollDelegateLevel(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.strollDelegateLevel = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_STROLL_EVENT_KILL_ROBBER_NUM(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.STROLL_EVENT_KILL_ROBBER_NUM);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_STROLL_EVENT_KILL_ROBBER_NUM(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.STROLL_EVENT_KILL_ROBBER_NUM = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_unlockModuleStroll(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.unlockModuleStroll);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_unlockModuleStroll(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.unlockModuleStroll = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_unlockModuleBuild(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.unlockModuleBuild);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_unlockModuleBuild(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.unlockModuleBuild = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_unlockModuleTrain(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.unlockModuleTrain);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_unlockModuleTrain(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.unlockModuleTrain = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_unlockModuleInstitute(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.unlockModuleInstitute);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_unlockModuleInstitute(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.unlockModuleInstitute = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Hero_Max_Star_Count(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.Hero_Max_Star_Count);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Hero_Max_Star_Count(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.Hero_Max_Star_Count = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_User_March_Token_Max(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.User_March_Token_Max);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_User_March_Token_Max(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.User_March_Token_Max = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Family_Siege_Level(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.Family_Siege_Level);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Family_Siege_Level(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.Family_Siege_Level = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Siege_Daily_Atk_Send(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.Siege_Daily_Atk_Send);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Siege_Daily_Atk_Send(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.Siege_Daily_Atk_Send = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Siege_Daily_Def_Send(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.Siege_Daily_Def_Send);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Siege_Daily_Def_Send(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.Siege_Daily_Def_Send = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Siege_City_Daily_Send(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.Siege_City_Daily_Send);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_Siege_City_Daily_Send(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.Siege_City_Daily_Send = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_FAMILY_TEAM_TIME(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.FAMILY_TEAM_TIME);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_FAMILY_TEAM_TIME(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.FAMILY_TEAM_TIME = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_FAMILY_FIGHT_TEAM_TIME(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, Constant.FAMILY_FIGHT_TEAM_TIME);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_FAMILY_FIGHT_TEAM_TIME(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			Constant.FAMILY_FIGHT_TEAM_TIME = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_familyTeamStartHourList(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Constant.familyTeamStartHourList);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_familyTeamStartHourList(IntPtr L)
+	{
+		try
+		{
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			Constant.familyTeamStartHourList = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_familyTeamEndHourList(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Constant.familyTeamEndHourList);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_familyTeamEndHourList(IntPtr L)
+	{
+		try
+		{
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			Constant.familyTeamEndHourList = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_familyFightTeamEndHourList(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Constant.familyFightTeamEndHourList);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_familyFightTeamEndHourList(IntPtr L)
+	{
+		try
+		{
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			Constant.familyFightTeamEndHourList = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_familyFightTeamStartHourList(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Constant.familyFightTeamStartHourList);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_familyFightTeamStartHourList(IntPtr L)
+	{
+		try
+		{
+			List<int> arg0 = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
+			Constant.familyFightTeamStartHourList = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_networkRequestSendJustOne(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, Constant.networkRequestSendJustOne);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_networkRequestSendJustOne(IntPtr L)
+	{
+		try
+		{
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			Constant.networkRequestSendJustOne = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }

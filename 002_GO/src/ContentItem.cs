@@ -1,5 +1,4 @@
 using System;
-using Zallalia;
 using LuaFramework;
 using UnityEngine;
 

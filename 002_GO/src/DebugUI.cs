@@ -1,9 +1,7 @@
 using UnityEngine;
 using BeltaVel;
 using BeltaVel.Tool;
-using PellaVex.Prompt;
 using LuaInterface;
-using AssetPipeline;
 
 
 #if UNITY_EDITOR

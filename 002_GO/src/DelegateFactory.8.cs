@@ -4,7 +4,6 @@ using BeltaVel.ExtendType;
 using Spine.Unity;
 using Spine;
 #if UNITY_5_5_OR_NEWER
-using UnityEngine.Profiling;
 #endif
 using LuaInterface;
 

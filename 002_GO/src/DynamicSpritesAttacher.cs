@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using BeltaVel.AssetBundles;
 using Object = UnityEngine.Object;
 
 

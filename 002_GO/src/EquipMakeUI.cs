@@ -112,7 +112,7 @@ public class EquipmentItem : MonoBehaviour
 	public void ButtonBuild()
 	{
 		//每点击一次造船就弹出询问框
-		UISystem.Instance.saveDialog.SetContent(LocalizationTool.GetText("please_order"));
+		UISystem.Instance.saveDialog.SetContent(LocalizationTool.GetText("please_order"), null);
 		SoundSystem.Instance.PlayUISFX("sfx_button_press", false);
 		if (EquipPlaneMgr.gridparentnum < EquipPlaneMgr.equipMaxNum)
 		{
@@ -298,13 +298,13 @@ public class EquipmentItem : MonoBehaviour
 	public void AmountChangeHandler(int amount)
 	{
 		Resource resource;
-		bool ret = WorkShop.Instance.ProduceEquip(equipment.Id, amount, out resource);
+		int ret = WorkShop.Instance.ProduceEquip(equipment.Id, amount, out resource);
 		CountChanged(null);
 	}
 
 	public void AlertMsgHandler(AlertMsg msg, object eventObject)
 	{
-		if (msg == AlertMsg.NoProcess)
+		if (msg == AlertMsg.OK)
 		{
 		}
 		else if (msg == AlertMsg.AdjustNumberResumed)

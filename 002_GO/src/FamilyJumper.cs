@@ -1,7 +1,6 @@
 /*
  * Task jumper whose Jump only runs BaseTaskJumper's own behaviour.
  */
-using Debugger;
 using UnityEngine;
 
 /// <summary>

@@ -67,6 +67,7 @@ public class FightSkillData : FightData
 	public int id;
 	public bool isAtkSkill;
 	public int xParam = int.MaxValue;
+	//From JSON skillData
 	public int launchHeroId;
 	public bool launchSuccess;
 	
@@ -74,8 +75,12 @@ public class FightSkillData : FightData
 	public int launchIndex;
 	public IdWithPos launchSoldierId = new IdWithPos();
 }
+//跳过战斗记录、固有技能效果、生产技能效果
 public class BattleEvents
 {
+	//key = soldierId
+	//key2 = pos
+	//value = vfxId
 	public Dictionary<int, Dictionary<IdWithPos,List<int>>> events = new Dictionary<int, Dictionary<IdWithPos, List<int>>>();
 }
 public class IdWithPos

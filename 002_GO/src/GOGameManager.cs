@@ -4,14 +4,12 @@ using UnityEngine;
 using System.IO;
 using System;
 using System.Diagnostics;
-using Assets.Scripts.Game.GlobalServices;
 using LuaInterface;
 using LuaFramework;
 using AssetBundles;
 using SimpleJson;
 using Assets.Scripts.Game.GameSystem;
 using CsAsync;
-using Debugger;
 
 public class GOGameManager : MonoBehaviour
 {

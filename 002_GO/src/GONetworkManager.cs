@@ -7,6 +7,16 @@ using SimpleJson;
 
 public class GONetworkManager
 {
+	// 公告界面上报的 PreEnterGame 节点（ServerItem 另报 14）
+	public static class PreEnterGame
+	{
+		public const int NoticeUIMainBulletin = 1;
+		public const int NoticeUIDownloadBulletin = 2;
+		public const int NoticeUISupportBulleting = 3;
+		public const int NoticeUIConnect = 4;
+		public const int NoticeUIClose = 5;
+	}
+
 	public static GONetworkManager instance;
 
     public static int CODE_FA_USERNAME_INVALID = 2002;

@@ -1,4 +1,3 @@
-using Zallalia;
 using LuaFramework;
 using UnityEngine;
 
@@ -39,11 +38,11 @@ public class GameInitialUI : MonoBehaviour
             bool is4GNetwork = NetworkUtil.Is4GNetwork();
             if (is4GNetwork)
             {
-                networkTypeLabel.text = Zallalia.TextManager.GetText("NetworkType_4G");
+                networkTypeLabel.text = TextManager.GetText("NetworkType_4G");
             }
             else
             {
-                networkTypeLabel.text = Zallalia.TextManager.GetText("NetworkType_LAN");
+                networkTypeLabel.text = TextManager.GetText("NetworkType_LAN");
             }
         }
     }

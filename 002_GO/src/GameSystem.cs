@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using BeltaVel.Tool;
 using BeltaVel.ExtendType;
-using BeltaVel.ExtendUnity;
 using BeltaVel;
 using System;
 

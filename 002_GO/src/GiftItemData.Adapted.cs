@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using StaticAtlasEnum = UISystem.StaticAtlasEnum;
 
 public class HeroAdaptedItemData:BaseAdaptedItemData
 {
@@ -161,6 +162,11 @@ public class SoldierAdaptedItemData : BaseAdaptedItemData
         {
             return mSoldier.SimpleNameText;
         }
+    }
+
+    public override int Count
+    {
+        get { return mArmyGroup.SoldierCount; }
     }
 
     public override void ShowInfoDialog()

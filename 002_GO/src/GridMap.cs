@@ -177,7 +177,7 @@ public class GridMap : UnityEngine.MonoBehaviour {
         for (int row = 0; row < this.mapHeight; row = row + 1) {
             for (int col = 0; col < this.mapWidth; col = col + 1) {
                 MapNode cell1 = cellDatasRC[row, col];
-                if (cell1.terrainId != TerrainId.Null) {
+                if (cell1.TerrainId != TerrainId.Null) {
                     TerrainData terrain = data.dict[cell1.terrainId];
                     cell1.Init(terrain);
                     if (row == 0) {

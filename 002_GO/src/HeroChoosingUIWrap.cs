@@ -1,3 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using SimpleJson;
+using UnityEngine;
+using System.Collections;
+using System.Linq;
+using LuaInterface;
+
 public partial class HeroChoosingUIWrap
 {
 	public static void Register(LuaInterface.LuaState L)
@@ -329,6 +338,2385 @@ public partial class HeroChoosingUIWrap
 		catch (System.Exception e)
 		{
 			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ParseParam(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			string arg0 = ToLua.CheckString(L, 2);
+			IHeroStorage arg1;
+			obj.ParseParam(arg0, out arg1);
+			ToLua.PushObject(L, arg1);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetParam(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			string o = obj.GetParam();
+			LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddToKingList(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			Dictionary<int, Hero> arg1 = (Dictionary<int, Hero>)ToLua.CheckObject(L, 3, typeof(Dictionary<int, Hero>));
+			obj.AddToKingList(arg0, arg1);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshTitleLabel(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.RefreshTitleLabel(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshRelatedChoosingItem(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.RefreshRelatedChoosingItem();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int InitIntermediateDict(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.InitIntermediateDict();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ClearIntermediateDict(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ClearIntermediateDict();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Init(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.Init();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int InitSwitchNameItem(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.InitSwitchNameItem();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int InitFilterLabels(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.InitFilterLabels();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SwitchSelectionMode(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			obj.SwitchSelectionMode(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshFilterLabels(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.RefreshFilterLabels();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshHeroTable(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.RefreshHeroTable();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshHeroList(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				List<HeroChoosingIntermediate> arg0 = (List<HeroChoosingIntermediate>)ToLua.CheckObject(L, 2, typeof(List<HeroChoosingIntermediate>));
+				obj.RefreshHeroList(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				List<HeroChoosingIntermediate> arg0 = (List<HeroChoosingIntermediate>)ToLua.CheckObject(L, 2, typeof(List<HeroChoosingIntermediate>));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.RefreshHeroList(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: HeroChoosingUI.RefreshHeroList");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshOutlineArray(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				obj.RefreshOutlineArray();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				obj.RefreshOutlineArray(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: HeroChoosingUI.RefreshOutlineArray");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshOneKeySprite(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				obj.RefreshOneKeySprite();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				obj.RefreshOneKeySprite(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: HeroChoosingUI.RefreshOneKeySprite");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshLockArray(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.RefreshLockArray();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshSlotNameLabel(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			obj.RefreshSlotNameLabel(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddItem(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingItem o = obj.AddItem();
+			ToLua.Push(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RecycleItem(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.RecycleItem();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int EnterMeWithStorage(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IHeroStorage arg0 = (IHeroStorage)ToLua.CheckObject(L, 2, typeof(IHeroStorage));
+			obj.EnterMeWithStorage(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int DelaySort(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IHeroStorage arg0 = (IHeroStorage)ToLua.CheckObject(L, 2, typeof(IHeroStorage));
+			IEnumerator o = obj.DelaySort(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ShowAllHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ShowAllHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowAllFreeHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowAllFreeHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowBuildingHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowBuildingHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowFirstArmyGroupHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowFirstArmyGroupHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowSecondArmyGroupHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowSecondArmyGroupHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowThirdArmyGroupHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowThirdArmyGroupHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowFourthArmyGroupHeroOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowFourthArmyGroupHeroOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonDefaultSortOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonDefaultSortOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonClosePopListOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonClosePopListOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RefreshButtonStateEx(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			UIButtonStateEx arg0 = (UIButtonStateEx)ToLua.CheckObject(L, 2, typeof(UIButtonStateEx));
+			obj.RefreshButtonStateEx(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonShowSortTypeOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonShowSortTypeOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalRelatedArmyGroupHeros(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.CalRelatedArmyGroupHeros();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int OneKeyDispatchHero(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.OneKeyDispatchHero();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckHeroSkillMatch(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+			bool o = obj.CheckHeroSkillMatch(arg0, arg1);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckMatchFinish(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int[] arg0 = (int[])ToLua.CheckObject(L, 2, typeof(int[]));
+			bool o = obj.CheckMatchFinish(arg0);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckContain(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int[] arg0 = (int[])ToLua.CheckObject(L, 2, typeof(int[]));
+			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+			bool o = obj.CheckContain(arg0, arg1);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalculateSelectHero(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int[] arg0;
+			obj.CalculateSelectHero(out arg0);
+			ToLua.Push(L, arg0);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ResetSlot(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			List<Hero> arg0 = (List<Hero>)ToLua.CheckObject(L, 2, typeof(List<Hero>));
+			obj.ResetSlot(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetIntermediateByHeroIDForKing(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			HeroChoosingIntermediate o = obj.GetIntermediateByHeroIDForKing(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ApplyToSelect(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int[] arg0 = (int[])ToLua.CheckObject(L, 2, typeof(int[]));
+			obj.ApplyToSelect(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int OneKeyConfirm(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 4);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			int[] arg1 = (int[])ToLua.CheckObject(L, 3, typeof(int[]));
+			List<Hero> arg2 = (List<Hero>)ToLua.CheckObject(L, 4, typeof(List<Hero>));
+			obj.OneKeyConfirm(arg0, arg1, arg2);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SelectedDelay(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.SelectedDelay();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CalSlotIndex(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.CalSlotIndex(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckOneKeyResult(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			int[] arg0 = (int[])ToLua.CheckObject(L, 2, typeof(int[]));
+			bool o = obj.CheckOneKeyResult(arg0);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int InitializeItem(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 4);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			GameObject arg0 = (GameObject)ToLua.CheckObject(L, 2, typeof(GameObject));
+			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+			obj.InitializeItem(arg0, arg1, arg2);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddHeroToTable(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			obj.AddHeroToTable(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddToSortList(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroSortType arg0 = (HeroSortType)ToLua.CheckObject(L, 2, typeof(HeroSortType));
+			List<HeroSortType> arg1 = (List<HeroSortType>)ToLua.CheckObject(L, 3, typeof(List<HeroSortType>));
+			List<HeroSortType> o = obj.AddToSortList(arg0, arg1);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetHeroSortType(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			List<HeroSortType> o = obj.GetHeroSortType(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddIntermediateToDict(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroSortType arg0 = (HeroSortType)ToLua.CheckObject(L, 2, typeof(HeroSortType));
+			Hero arg1 = (Hero)ToLua.CheckObject(L, 3, typeof(Hero));
+			obj.AddIntermediateToDict(arg0, arg1);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RemoveIntermediateFromDict(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroSortType arg0 = (HeroSortType)ToLua.CheckObject(L, 2, typeof(HeroSortType));
+			Hero arg1 = (Hero)ToLua.CheckObject(L, 3, typeof(Hero));
+			obj.RemoveIntermediateFromDict(arg0, arg1);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetHeroInmediate(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			HeroChoosingIntermediate o = obj.GetHeroInmediate(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckIsSelected(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			int o = obj.CheckIsSelected(arg0);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int TrySelectOneMoreHero(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+			bool o = obj.TrySelectOneMoreHero(arg0, arg1);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEmptySlot(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool o = obj.GetEmptySlot();
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ReSetBuildingHeroIndex(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IHeroStorage arg0 = (IHeroStorage)ToLua.CheckObject(L, 2, typeof(IHeroStorage));
+			obj.ReSetBuildingHeroIndex(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RenewSelectedHeroChoosingItems(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IHeroStorage arg0 = (IHeroStorage)ToLua.CheckObject(L, 2, typeof(IHeroStorage));
+			obj.RenewSelectedHeroChoosingItems(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddHeroToSelectedHeroItemList(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			obj.AddHeroToSelectedHeroItemList(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ResetSelectedHeroItemList(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IList<Hero> arg0 = (IList<Hero>)ToLua.CheckObject(L, 2, typeof(IList<Hero>));
+			obj.ResetSelectedHeroItemList(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RemoveHeroToSelectedHeroItemList(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			obj.RemoveHeroToSelectedHeroItemList(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonCloseOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonCloseOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ConfirmDispatchSelectedHeros(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ConfirmDispatchSelectedHeros();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ClearChooseHeroEvent(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 0);
+			HeroChoosingUI.ClearChooseHeroEvent();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SaveMulBuilding(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Building arg0 = (Building)ToLua.CheckObject(L, 2, typeof(Building));
+			IEnumerator o = obj.SaveMulBuilding(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SaveMulGroup(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			IEnumerator o = obj.SaveMulGroup(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SaveSoldierPos(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			List<Hero> arg0 = (List<Hero>)ToLua.CheckObject(L, 2, typeof(List<Hero>));
+			obj.SaveSoldierPos(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetPreTroopFinish(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.SetPreTroopFinish();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SelectHeroForTraining(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			obj.SelectHeroForTraining(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SelectHeroForAltar(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			obj.SelectHeroForAltar(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SelectHeroForFamilyTeam(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Hero arg0 = (Hero)ToLua.CheckObject(L, 2, typeof(Hero));
+			obj.SelectHeroForFamilyTeam(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int DispatchSuccess(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			IHeroStorage arg0 = (IHeroStorage)ToLua.CheckObject(L, 2, typeof(IHeroStorage));
+			List<Hero> arg1 = (List<Hero>)ToLua.CheckObject(L, 3, typeof(List<Hero>));
+			obj.DispatchSuccess(arg0, arg1);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ButtonCancelOnClick(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.ButtonCancelOnClick();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SaveDialogCallback(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			obj.SaveDialogCallback(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int UpdateSaveDialogStateForHeroChoosingUI(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			obj.UpdateSaveDialogStateForHeroChoosingUI();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int CheckIsSameHeroGroup(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			bool o = obj.CheckIsSameHeroGroup();
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int DispatchHeroToBuildingCallback(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			JsonObject arg0 = (JsonObject)ToLua.CheckObject(L, 2, typeof(JsonObject));
+			obj.DispatchHeroToBuildingCallback(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByPositionAQuality(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			Transform arg0 = (Transform)ToLua.CheckObject(L, 2, typeof(Transform));
+			Transform arg1 = (Transform)ToLua.CheckObject(L, 3, typeof(Transform));
+			int o = obj.SortByPositionAQuality(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByLeadership(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByLeadership(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByWisdom(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByWisdom(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByLeadershipAndHeroStateBackup(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByLeadershipAndHeroStateBackup(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByLeadershipAndHeroState(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByLeadershipAndHeroState(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortForFamilyFightTeam(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortForFamilyFightTeam(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByLeadershipAndHeroStateForHeroGroup(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByLeadershipAndHeroStateForHeroGroup(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByWisdomAndHeroState(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByWisdomAndHeroState(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortByQualityAndId(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortByQualityAndId(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortForFamilyTeam(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortForFamilyTeam(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SortBySkillAndPolity(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			HeroChoosingIntermediate arg0 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 2, typeof(HeroChoosingIntermediate));
+			HeroChoosingIntermediate arg1 = (HeroChoosingIntermediate)ToLua.CheckObject(L, 3, typeof(HeroChoosingIntermediate));
+			int o = obj.SortBySkillAndPolity(arg0, arg1);
+			LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int LoadAtlasAsync(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			HeroChoosingUI obj = (HeroChoosingUI)ToLua.CheckObject<HeroChoosingUI>(L, 1);
+			System.Action arg0 = (System.Action)ToLua.CheckDelegate<System.Action>(L, 2);
+			IEnumerator o = obj.LoadAtlasAsync(arg0);
+			ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int op_Equality(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_multiSelectTitlePos(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, HeroChoosingUI.multiSelectTitlePos);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_singleSelectTitlePos(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, HeroChoosingUI.singleSelectTitlePos);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_multiSelectBackgroundHeight(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, HeroChoosingUI.multiSelectBackgroundHeight);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_singleSelectBackgroundHeight(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, HeroChoosingUI.singleSelectBackgroundHeight);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_multiSelectBackgroundPos(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, HeroChoosingUI.multiSelectBackgroundPos);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_singleSelectBackgroundPos(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, HeroChoosingUI.singleSelectBackgroundPos);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Event_ChooseHeroFinished(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, HeroChoosingUI.Event_ChooseHeroFinished);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Event_IHeroStorage_Changed(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			System.Action<IHeroStorage> ret = obj.Event_IHeroStorage_Changed;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Event_IHeroStorage_Changed on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_switchSelectOption(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			SwitchVerticalName ret = obj.switchSelectOption;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index switchSelectOption on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_titleLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel ret = obj.titleLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index titleLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_table(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UITable ret = obj.table;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index table on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_scrollview(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIScrollView ret = obj.scrollview;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index scrollview on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_panel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIPanel ret = obj.panel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index panel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_recycle(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			Transform ret = obj.recycle;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index recycle on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_oneKeyButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.oneKeyButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index oneKeyButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_popListScaleTween(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			TweenScale ret = obj.popListScaleTween;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index popListScaleTween on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_freeButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.freeButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index freeButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_relatedArmyButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.relatedArmyButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index relatedArmyButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_defaultButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.defaultButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index defaultButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_buildingButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.buildingButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index buildingButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_firstArmyGroupButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.firstArmyGroupButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index firstArmyGroupButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_secondArmyGroupButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.secondArmyGroupButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index secondArmyGroupButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_thirdArmyGroupButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.thirdArmyGroupButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index thirdArmyGroupButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_fourthArmyGroupButtonEx(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UIButtonStateEx ret = obj.fourthArmyGroupButtonEx;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index fourthArmyGroupButtonEx on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_isPopListExpended(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			bool ret = obj.isPopListExpended;
+			LuaDLL.lua_pushboolean(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index isPopListExpended on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_heroSortType(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			HeroSortType ret = obj.heroSortType;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index heroSortType on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_spriteFilterBg(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UISprite ret = obj.spriteFilterBg;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index spriteFilterBg on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_defaultFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.defaultFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index defaultFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_firstGroupFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.firstGroupFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index firstGroupFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_secondGroupFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.secondGroupFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index secondGroupFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_thirdGroupFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.thirdGroupFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index thirdGroupFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_fourthGroupFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.fourthGroupFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index fourthGroupFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_buildingFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.buildingFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index buildingFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_freeFilterLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UILabel[] ret = obj.freeFilterLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index freeFilterLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_filterLabelsDict(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			Dictionary<HeroSortType, UILabel[]> ret = obj.filterLabelsDict;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index filterLabelsDict on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_selectedHeroItemList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			List<SelectedHeroItem> ret = obj.selectedHeroItemList;
+			ToLua.PushObject(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index selectedHeroItemList on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_slotNameLabels(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			GameObject[] ret = obj.slotNameLabels;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index slotNameLabels on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_selectedOutlineArray(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			GameObject[] ret = obj.selectedOutlineArray;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index selectedOutlineArray on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_lockSpriteArray(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			GameObject[] ret = obj.lockSpriteArray;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index lockSpriteArray on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_outlineSpriteArray(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			UISprite[] ret = obj.outlineSpriteArray;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index outlineSpriteArray on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_outlineSpriteName(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			string[] ret = obj.outlineSpriteName;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index outlineSpriteName on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_copy_keys(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			string[] ret = obj.copy_keys;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index copy_keys on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_multiSelectContent(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			HeroChoosingUI obj = (HeroChoosingUI)o;
+			GameObject ret = obj.multiSelectContent;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index multiSelectContent on a nil value");
 		}
 	}
 }

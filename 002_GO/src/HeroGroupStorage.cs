@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using CClient;
 using System;
 using BeltaVel;
-using GameData;
 using LuaInterface;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SimpleJson;
 using UnityEngine;
-using Cracker;
 
 public class IAPManager : MonoBehaviour
 {

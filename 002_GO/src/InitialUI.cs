@@ -8,8 +8,7 @@
 using UnityEngine;
 using SimpleJson;
 using System.Collections.Generic;
-using GameStateMachine;
-public class InitialUI : MonoBehaviour
+public partial class InitialUI : BaseUI
 {
 	public static bool prefabLoaded = false;
     public static bool firstLoadUserName = true;
@@ -92,6 +91,10 @@ public class InitialUI : MonoBehaviour
 		{
 			return this._state;
 		}
+		set
+		{
+			this._state = value;
+		}
 	}
 
 	public bool checkLoadingExecuted
@@ -99,6 +102,10 @@ public class InitialUI : MonoBehaviour
 		get
 		{
 			return this._checkLoadingExecuted;
+		}
+		set
+		{
+			this._checkLoadingExecuted = value;
 		}
 	}
 
@@ -108,6 +115,10 @@ public class InitialUI : MonoBehaviour
 		{
 			return this._asdkLoginingTimer;
 		}
+		set
+		{
+			this._asdkLoginingTimer = value;
+		}
 	}
 
 	public LoginState loginState
@@ -115,6 +126,10 @@ public class InitialUI : MonoBehaviour
 		get
 		{
 			return this._loginState;
+		}
+		set
+		{
+			this._loginState = value;
 		}
 	}
 
@@ -136,10 +151,18 @@ public class InitialUI : MonoBehaviour
 		{
 			return instance;
 		}
+		set
+		{
+			instance = value;
+		}
 	}
 
 	public Transform recycle
 	{
+		get
+		{
+			return this._recycle;
+		}
 		set
 		{
 			this._recycle = value;
@@ -165,6 +188,10 @@ public class InitialUI : MonoBehaviour
 	
 	public UISprite[] sprites
 	{
+		get
+		{
+			return this._sprites;
+		}
 		set
 		{
 			this._sprites=value;
@@ -176,6 +203,10 @@ public class InitialUI : MonoBehaviour
 		get
 		{
 			return this._assetBundle;
+		}
+		set
+		{
+			this._assetBundle = value;
 		}
 	}
 

@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using LuaInterface;
 using UnityEngine;
+using SimpleJson;
 
 public partial class InitialUIWrap
 {
@@ -1098,6 +1099,598 @@ public partial class InitialUIWrap
 			return 0;
 		}
 		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index guestLoginButton on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int op_Equality(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_instance(IntPtr L)
+	{
+		try
+		{
+			ToLua.Push(L, InitialUI.instance);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_KEEP_SERVER_ID_COUNT(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushinteger(L, InitialUI.KEEP_SERVER_ID_COUNT);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_GUEST_PASSWORD(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, InitialUI.GUEST_PASSWORD);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_recycle(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			Transform ret = obj.recycle;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index recycle on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_sprites(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite[] ret = obj.sprites;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index sprites on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginPage(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.loginPage;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPage on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_serverListPage(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.serverListPage;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index serverListPage on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_currentServerLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.currentServerLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index currentServerLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_currentUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.currentUserNameLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index currentUserNameLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_versionCode(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.versionCode;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index versionCode on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_firstRegisterPromptText(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.firstRegisterPromptText;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index firstRegisterPromptText on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_buttonChooseServer(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.buttonChooseServer;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index buttonChooseServer on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerRegion(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.registerRegion;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerRegion on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginRegion(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.loginRegion;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginRegion on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerTabBG(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite ret = obj.registerTabBG;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerTabBG on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginTabBG(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UISprite ret = obj.loginTabBG;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginTabBG on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerTabState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIButtonStateEx ret = obj.registerTabState;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerTabState on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginTabState(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIButtonStateEx ret = obj.loginTabState;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginTabState on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerUserNameInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput ret = obj.registerUserNameInput;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerUserNameInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerPasswordInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput ret = obj.registerPasswordInput;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerPasswordInput2(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput ret = obj.registerPasswordInput2;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordInput2 on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.registerUserNameLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerUserNameLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerPasswordLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.registerPasswordLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerPasswordLabel2(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.registerPasswordLabel2;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerPasswordLabel2 on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginUserNameInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput ret = obj.loginUserNameInput;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginUserNameInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginPasswordInput(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UIInput ret = obj.loginPasswordInput;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPasswordInput on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginUserNameLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.loginUserNameLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginUserNameLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_loginPasswordLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.loginPasswordLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index loginPasswordLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_registerLoginButtonLabel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			UILabel ret = obj.registerLoginButtonLabel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index registerLoginButtonLabel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_showPasswordDot(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.showPasswordDot;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index showPasswordDot on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_guestLoginButton(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			InitialUI obj = (InitialUI)o;
+			GameObject ret = obj.guestLoginButton;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e, o, "attempt to index guestLoginButton on a nil value");
 		}

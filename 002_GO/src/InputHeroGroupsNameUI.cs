@@ -1,5 +1,4 @@
 using UnityEngine;
-using CClient;
 using BeltaVel;
 using System;
 using LuaInterface;

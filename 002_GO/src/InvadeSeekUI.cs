@@ -1,6 +1,4 @@
-using GOEngine;
 using UnityEngine;
-using BeltaVel.n_Tool;
 using Holoville.HOTween;
 
 public class InvadeSeekUI : MakeLuaPanel

@@ -1,8 +1,4 @@
-using GOEngine;
-using o_Json;
-using BeltaVel.n_Tool;
 using UnityEngine;
-using BeltaVel.Event;
 
 public class InvadeUI : MakeLuaPanel
 {

@@ -564,7 +564,7 @@ public class Legion {
         // stays unchanged, so IsPosChanged stays true.
         int code = System.Convert.ToInt32(data["code"]);
         UnityEngine.Debug.Log("SetArmyGroupPosCallback --------------- with code:" + code + " data:" + data);
-        if(code == GONetworkManager.CODE_OK) {
+        if(code == BaseNetworkManager.CODE_OK) {
             foreach (var item in mArmyGroupPosDict)
             {
                 item.Key.Pos = item.Value;

@@ -1,6 +1,5 @@
 using UnityEngine;
-using GOEngine;
-using BeltaVel;
+using Tool = BeltaVel.Tool;
 public class LoadingUI : MonoBehaviour
 {
     #region 图片相关

@@ -1,5 +1,3 @@
-using CustomLitJson;
-using Torbedex.Net;
 using JsonFx.Json;
 using LuaFramework;
 using LuaInterface;
@@ -354,7 +352,7 @@ public class MainUI : BaseUI
 
 		bool findBuildingFlag = false;
 		foreach (KeyValuePair<BuildingId, Building> iter in GameSystem.Buildings) {
-			if (iter.Value.BuildState == BuildState.IsBuilding) {
+			if (iter.Value.BuildState == BuildState.Building) {
 				findBuildingFlag = true;
 				building = iter.Value;
 				break;

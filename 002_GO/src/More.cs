@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Holoville.HOTween;
+using Path = Holoville.HOTween.Path;
 using LuaFramework;
 using UnityEngine;
 

@@ -60,7 +60,7 @@ public class NotificationManager
         {
             if (building != null)
             {
-                if (building.BuildState == Building.BUILDING_STATE.UPGRADING)
+                if (building.BuildState == BuildState.Building)
                 {
                     string message = string.Format(TextManager.GetText("notification_build_finish"), building.NameText);
                     DateTime newDate = DateTime.Now.AddSeconds(building.BuildingRemainingTime);

@@ -6,7 +6,7 @@ using Beebyte.Obfuscator;
 public class OnlineRewardData {
 
 	public int ID;
-	public int Time;
+	public int OnlineSecond;
 	public int Reward1Type;
 	public int Reward1;
 	public int Reward1Count;
@@ -27,6 +27,12 @@ public class OnlineRewardData {
 	public List<int> DayList = new List<int>();
 
 	public void Arrange() {
+        if (LuaInject.HasPatch("OnlineRewardData", "Arrange"))
+        {
+            LuaInject.CallPatch("OnlineRewardData", "Arrange", new object[] { this });
+            return;
+        }
+        
 		if (RewardIdList.Count == 0) {
 			
 			if(Reward1 != 0){

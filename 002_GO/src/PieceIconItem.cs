@@ -1,5 +1,3 @@
-using Game.UI;
-using GOGUI;
 using UnityEngine ;
 
 //武将碎片 icon 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameDataEditor;
 
 public class PlayerInfoContent : MonoBehaviour {
 	public HeadIconForScaleItem	myHeadIconItem;

@@ -86,7 +86,7 @@ public class PreAttackCityDetailContent : MonoBehaviour
     {
 		if (LuaInject.HasPatch("PreAttackCityDetailContent", "AttackCityPreFightCallback")) { object v = LuaInject.CallPatch("PreAttackCityDetailContent", "AttackCityPreFightCallback", new object[] { this,data,msg }); return; } int code = Convert.ToInt32(data["code"]);
         Debug.Log(string.Format("AttackCityPreFightCallback --------------- with code:{0} data:{1}", code, data));
-        if (GONetworkManager.CODE_OK == code)
+        if (BaseNetworkManager.CODE_OK == code)
         {
             JsonObject battleInfo = data["battleInfo"] as JsonObject;
             JsonObject rewardInfo = data["reward"] as JsonObject;
@@ -130,7 +130,7 @@ public class PreAttackCityDetailContent : MonoBehaviour
     {
 		if (LuaInject.HasPatch("PreAttackCityDetailContent", "UpdatePreFightWinnerForceCallback")) { object v = LuaInject.CallPatch("PreAttackCityDetailContent", "UpdatePreFightWinnerForceCallback", new object[] { this,data }); return; } int code = Convert.ToInt32(data["code"]);
         Debug.Log(string.Format("UpdatePreFightWinnerForceCallback --------------- with code:{0} data:{1}", code, data));
-        if (GONetworkManager.CODE_OK == code)
+        if (BaseNetworkManager.CODE_OK == code)
         {
             this.gameObject.SetActive(false);
             UISystem.Instance.attackCityUI.ShowArmysPage();

@@ -430,7 +430,7 @@ public class PreBattleUI : BaseUI
         }
         int code = Convert.ToInt32(data["code"]);
         Debug.Log(string.Format("GetRobberInfoFinish --------------- with code:{0} data:{1}", code, data));
-        if (GONetworkManager.CODE_OK == code)
+        if (BaseNetworkManager.CODE_OK == code)
         {
            
             UISystem.Instance.cityUI.RobberCount = Convert.ToInt32(data["robberTotal"]);
@@ -655,7 +655,7 @@ public class PreBattleUI : BaseUI
         GONetworkManager.RobberSweep(Convert.ToInt64(id), (data) =>
         {
             int code = Convert.ToInt32(data["code"]);
-            if (GONetworkManager.CODE_OK == code)
+            if (BaseNetworkManager.CODE_OK == code)
             {
                 PlayForwardAlphaGridForSweep();
                 SoundSystem.Instance.PlayUISFX("sfx_battle1_2");
@@ -779,7 +779,7 @@ public class PreBattleUI : BaseUI
 
         BattleManager.LegionIndex = index;
         BattleManager.iJoinBattle = true;
-        BattleManager.SetLeftRightArmys();
+        BattleManager.SetLeftRightArmys(true);
         GameSystem.UpdateBattleFieldMyArmys();
         BattleManager.CurrentOriginRightArmys.Clear();
         BattleManager.CurrentRightArmys.Clear();

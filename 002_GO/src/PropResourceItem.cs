@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using BeltaVel.Tool;
-using DataTable;
 
 public class PropResourceItem : MonoBehaviour {
     /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using Msg;
 
 public class RankingItem : MakeLuaPanel
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using ProtoBuf;
-using Msg;
 
 public class RankingUI : MakeLuaPanel
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using LuaInterface;
 using LuaFramework;
 using SimpleJson;
-using CodeStage.AntiCheat.ObscuredTypes;
 
 public class RechargeTool
 {

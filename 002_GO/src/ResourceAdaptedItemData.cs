@@ -1,6 +1,7 @@
 using UnityEngine;
 
 using LuaInterface;
+using StaticAtlasEnum = UISystem.StaticAtlasEnum;
 
 public class ResourceAdaptedItemData : BaseAdaptedItemData
 {

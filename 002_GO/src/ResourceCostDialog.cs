@@ -1,4 +1,3 @@
-using GameStruct;
 using System;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using BeltaVel.Tool;
-using Debugger = BeltaVel.Common.Debugger;
 using System.Collections;
 
 using ResData = System.Collections.Generic.Dictionary<int, int>;

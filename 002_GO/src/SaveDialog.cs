@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using BeltaVel.Tool;
-using BeltaVel.UI;
 using BeltaVel.Common;
 
 public class SaveDialog : FixedDialog

@@ -236,7 +236,7 @@ public class StateMapPage : MonoBehaviour
                     }
                 }
 
-                if (cityData.CityType == (int)eCityType.Pass && !passDict.ContainsKey(cityData.ID))
+                if (cityData.CityType == (int)CityType.Pass && !passDict.ContainsKey(cityData.ID))
                 {
                     passDict.Add(cityData.ID, cityProperty);
                 }
@@ -558,7 +558,7 @@ public class StateMapPage : MonoBehaviour
             if (cityProperty.MapCell.siteId == siteId)
             {
                 CityData cityData = DataManager.GetCityData(cityProperty.CityId);
-                if (cityData.CityType == (int)eCityType.Capital)
+                if (cityData.CityType == (int)CityType.Capital)
                 {
                     return true;
                 }
@@ -581,7 +581,7 @@ public class StateMapPage : MonoBehaviour
             if (cityProperty.MapCell.siteId == siteId)
             {
                 CityData cityData = DataManager.GetCityData(cityProperty.CityId);
-                if (cityData.CityType == (int)eCityType.Pass)
+                if (cityData.CityType == (int)CityType.Pass)
                 {
                     return true;
                 }

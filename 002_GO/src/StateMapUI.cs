@@ -7,6 +7,13 @@ using BeltaVel.Tool;
 
 public class StateMapUI : BaseUI
 {
+	// Init 参数第二段：1 城市 id，2 攻城返回，3 部队位置
+	public enum CenterType
+	{
+		City = 1,
+		Troop = 3,
+	}
+
 	public string pageName = "StateMapUI";
 	public string enterPage = string.Empty;
 	public GameObject mapPageParent;
@@ -985,7 +992,7 @@ public class StateMapUI : BaseUI
 			LuaInject.CallPatch("StateMapUI", "RefreshACState", this);
 			return;
 		}
-		if(AttackCityModel.AttackCityState > AttackCityState.Closed)
+		if(AttackCityModel.AttackCityState > AttackCityState.Close)
 		{
 			string stateStr = AttackCityModel.GetACStateStr();
 			if(stateStr != string.Empty)

@@ -1,4 +1,5 @@
 using LuaInterface;
+using StaticAtlasEnum = UISystem.StaticAtlasEnum;
 
 public class StaticAtlasEnumWrap
 {

@@ -1,4 +1,5 @@
 using LuaInterface;
+using StaticFontEnum = UISystem.StaticFontEnum;
 
 public class StaticFontEnumWrap
 {

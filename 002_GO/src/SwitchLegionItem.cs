@@ -76,7 +76,7 @@ public class SwitchLegionItem : MonoBehaviour
         {
             return Convert.ToInt32(LuaInject.CallPatch("SwitchLegionItem", "GetCurrentLegionIndex", new object[] { this }));
         }
-        if (mLegion != null && mLegion.DispatchState == ENUM_DispatchState.IDLE)
+        if (mLegion != null && mLegion.DispatchState == LegionDispatchState.none)
         {
             return mLegion.LegionIndex;
         }

@@ -4,7 +4,6 @@ using System.Collections;
 using SimpleJson;
 using AssetBundles;
 using System;
-using BeltaVel.Extension;
 using BeltaVel.Tool;
 using System.Collections.Generic;
 using LuaFramework;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Debug = Debugger;
 public class TroopSummaryItem : MonoBehaviour {
 
 	public static Dictionary<int, int> soldierOffset = new Dictionary<int, int> ();

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Beebyte.Obfuscator;
-using DataDefinition;
 using JsonFx.Json;
 
 public class TutorialDatas

@@ -1,7 +1,6 @@
 using System;
 using LuaInterface;
 using SimpleJson;
-using UIRuntimeSystem;
 using UnityEngine;
 
 /// <summary>

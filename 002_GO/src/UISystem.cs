@@ -25,7 +25,13 @@ public class UISystem : MonoBehaviour
     {
         Main,
         MainGray,
-        Resource
+        Resource,
+        Battle,
+        Person,
+        PersonAnimation,
+        StableUse,
+        Task,
+        VIP
     }
 
     [System.Serializable]

@@ -1,3 +1,4 @@
+using StaticAtlasEnum = UISystem.StaticAtlasEnum;
 public partial class UISystemWrap
 {
 	/// <summary>

@@ -8,6 +8,8 @@
  */
 using System;
 using LuaInterface;
+using StaticAtlasEnum = UISystem.StaticAtlasEnum;
+using StaticFontEnum = UISystem.StaticFontEnum;
 
 public partial class UISystemWrap
 {

@@ -9,7 +9,6 @@ using Object=UnityEngine.Object;
 using Random=UnityEngine.Random;
 using BeltaVel.ExtendType;
 
-using GDBase;
 using BeltaVel;
 
 

@@ -4,7 +4,6 @@ using System;
 using BeltaVel.ExtendType;
 using LuaInterface;
 using SimpleJson;
-using EBSocket;
 
 public class WorkShop {
     public static WorkShop instance;

@@ -191,7 +191,7 @@ public class WorkerItem : MonoBehaviour
 
         if (LuaInject.HasPatch("WorkerItem", "AlertMsgHandler")) { LuaInject.CallPatch("WorkerItem", "AlertMsgHandler", new object[] { this, msg, eventObject }); return; }
 
-        if (msg == AlertMsg.None)
+        if (msg == AlertMsg.OK)
         {
             //do nothing.
         }

@@ -1,0 +1,8 @@
+-- The red-bag (gift money) dialog that UISystem loads.
+RedBagDialog = { root = nil }
+
+function RedBagDialog.InitDialog(root)
+    RedBagDialog.root = root
+end
+
+return RedBagDialog

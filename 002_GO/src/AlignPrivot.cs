@@ -1,0 +1,5 @@
+public enum AlignPrivot
+{
+    Top,
+    Bottom,
+}

@@ -1,0 +1,5 @@
+public enum ArmyAcademyResearchName
+{
+    Research_SoldierTransfer,
+    Research_SoldierSkill,
+}

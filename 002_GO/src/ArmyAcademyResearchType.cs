@@ -1,0 +1,7 @@
+public enum ArmyAcademyResearchType
+{
+    locked,
+    available,
+    process,
+    finished,
+}

@@ -1,0 +1,10 @@
+public enum ArmyId
+{
+    MingBingArmy,
+    TouMaoBingArmy,
+    DunPaiBingArmy,
+    QiangBingArmy,
+    GongBingArmy,
+    DaoDunBingArmy,
+    QingQiBingArmy,
+}

@@ -1,0 +1,8 @@
+public enum ArmyType
+{
+    QiangBing,
+    Archer,
+    DunBing,
+    Knight,
+    Mage,
+}

@@ -1,0 +1,7 @@
+public enum ArrowState
+{
+    init,
+    hidding,
+    showing,
+    loop,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class BaseAdaptedItemDataWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(BaseAdaptedItemData), typeof(System.Object), "BaseAdaptedItemData");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class BaseNetworkManagerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(BaseNetworkManager), typeof(System.Object), "BaseNetworkManager");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,6 @@
+public enum BattleFieldSceneId
+{
+    Hill,
+    Arena,
+    AttackCity,
+}

@@ -1,0 +1,6 @@
+public enum BattlePageFlow
+{
+    End,
+    Battle,
+    Result,
+}

@@ -1,0 +1,7 @@
+public enum BuildState
+{
+    Building,
+    IsBuilding,
+    Built,
+    None,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class BuildStateWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(BuildState), "BuildState");
+		L.EndEnum();
+	}
+}

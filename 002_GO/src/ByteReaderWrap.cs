@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class ByteReaderWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(ByteReader), typeof(System.Object), "ByteReader");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class CellPhoneOutLogWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(CellPhoneOutLog), typeof(UnityEngine.MonoBehaviour), "CellPhoneOutLog");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class ChatTypeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(ChatType), "ChatType");
+		L.EndEnum();
+	}
+}

@@ -1,0 +1,5 @@
+public enum Cheer
+{
+    NoCheer,
+    Cheering,
+}

@@ -1,0 +1,6 @@
+public enum CityBelong
+{
+    None,
+    Self,
+    Other,
+}

@@ -1,0 +1,8 @@
+public enum CityType
+{
+    Capital,
+    StateCapital,
+    City,
+    Pass,
+    Castle,
+}

@@ -1,0 +1,6 @@
+public enum ConfirmStyle
+{
+    NoButton,
+    Yes,
+    YesNo,
+}

@@ -1,0 +1,6 @@
+public enum CountDownState
+{
+    Finish,
+    Idle,
+    CountDown,
+}

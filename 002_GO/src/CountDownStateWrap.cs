@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class CountDownStateWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(CountDownState), "CountDownState");
+		L.EndEnum();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class DebugUIWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(DebugUI), typeof(BaseUI), "DebugUI");
+		L.EndClass();
+	}
+}

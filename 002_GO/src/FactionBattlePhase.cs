@@ -1,0 +1,8 @@
+public enum FactionBattlePhase
+{
+    Join,
+    Fight,
+    Operate,
+    Reward,
+    Rest,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class FactionIDWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(FactionID), "FactionID");
+		L.EndEnum();
+	}
+}

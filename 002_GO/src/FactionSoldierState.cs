@@ -1,0 +1,7 @@
+public enum FactionSoldierState
+{
+    Idle,
+    MoveLeft,
+    MoveRight,
+    Fight,
+}

@@ -1,0 +1,12 @@
+public enum FamilyPermission
+{
+    setting,
+    announce,
+    slogan,
+    mail,
+    declareWar,
+    levelUp,
+    dismiss,
+    kickMember,
+    appoint,
+}

@@ -1,0 +1,12 @@
+public enum FamilyShopItemType
+{
+    Resource,
+    Hero,
+    Soldier,
+    YuanBao,
+    Ap,
+    Contribution,
+    VipLevel,
+    VipExp,
+    Prop,
+}

@@ -1,0 +1,6 @@
+public enum FamilyTeamState
+{
+    Ready,
+    Process,
+    Finished,
+}

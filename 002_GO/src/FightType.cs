@@ -1,0 +1,8 @@
+public enum FightType
+{
+    None,
+    SoldierToSoldier,
+    HeroToSoldier,
+    SoldierToHero,
+    HeroToHero,
+}

@@ -1,0 +1,9 @@
+public enum Formation
+{
+    Square,
+    SmallSquare,
+    ReverseArrow,
+    Arrow,
+    Fan,
+    Moon,
+}

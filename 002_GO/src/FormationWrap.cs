@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class FormationWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(Formation), "Formation");
+		L.EndEnum();
+	}
+}

@@ -1,0 +1,10 @@
+public enum GameState
+{
+    All,
+    None,
+    Login,
+    City,
+    GlobalMap,
+    Battle,
+    AttackCity,
+}

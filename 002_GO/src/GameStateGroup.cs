@@ -1,0 +1,11 @@
+public enum GameStateGroup
+{
+    InitState,
+    MainState,
+    PackageState,
+    ExtractState,
+    PreEnterGame,
+    TutorialState,
+    InGame,
+    OtherState,
+}

@@ -1,0 +1,5 @@
+public static class GameStateIndex
+{
+    public const int Tutorial_Start = 0;
+    public const int Tutorial_End = 1;
+}

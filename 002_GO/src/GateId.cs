@@ -1,0 +1,8 @@
+public enum GateId
+{
+    EastGate,
+    SouthGate,
+    WestGate,
+    NorthGate,
+    InnerCity,
+}

@@ -1,0 +1,7 @@
+public enum GridMapType
+{
+    FactionMap,
+    StateMap,
+    NormalGridMapType,
+    BuildMap,
+}

@@ -1,0 +1,6 @@
+public enum HeroBusyState
+{
+    Team,
+    AttackCity,
+    Prison,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class HeroEquipmentDatasWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(HeroEquipmentDatas), typeof(System.Object), "HeroEquipmentDatas");
+		L.EndClass();
+	}
+}

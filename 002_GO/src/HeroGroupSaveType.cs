@@ -1,0 +1,5 @@
+public enum HeroGroupSaveType
+{
+    ForInvade,
+    ForAttackCity,
+}

@@ -1,0 +1,7 @@
+public enum HerpDispatchPossibility
+{
+    dispatchable,
+    needSetFree,
+    undispatchable,
+    alright,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class HttpDownLoadWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(HttpDownLoad), typeof(System.Object), "HttpDownLoad");
+		L.EndClass();
+	}
+}

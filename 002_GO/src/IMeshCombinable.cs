@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public interface IMeshCombinable
+{
+    string spriteName { get; }
+    MeshFilter MeshFilter { get; }
+}

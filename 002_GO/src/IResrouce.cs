@@ -1,0 +1,5 @@
+public interface IResrouce
+{
+    int Id { get; }
+    ItemType Type { get; }
+}

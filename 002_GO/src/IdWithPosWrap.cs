@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class IdWithPosWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(IdWithPos), typeof(System.Object), "IdWithPos");
+		L.EndClass();
+	}
+}

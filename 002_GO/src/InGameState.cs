@@ -1,0 +1,8 @@
+public enum InGameState
+{
+    ProduccingSoldier,
+    BackPackUIOpen,
+    OpenHeroUI,
+    ArmyUIOpen,
+    OpenCityUI,
+}

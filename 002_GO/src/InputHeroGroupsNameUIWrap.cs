@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class InputHeroGroupsNameUIWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(InputHeroGroupsNameUI), typeof(FixedDialog), "InputHeroGroupsNameUI");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,7 @@
+public enum IsResourceOrProp
+{
+    Resource,
+    nuil,
+    Pruduce,
+    Prop,
+}

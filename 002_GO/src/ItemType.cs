@@ -1,0 +1,17 @@
+public enum ItemType
+{
+    Resource,
+    Hero,
+    Soldier,
+    YuanBao,
+    Feat,
+    UserExp,
+    VIP,
+    VipExp,
+    Prop,
+    HeroPiece,
+    Equip,
+    Chest,
+    AP,
+    ChatBubble,
+}

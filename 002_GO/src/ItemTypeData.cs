@@ -1,0 +1,6 @@
+public class ItemTypeData
+{
+    public ItemType type;
+    public int id;
+    public int number;
+}

@@ -1,0 +1,6 @@
+public enum LegionDispatchState
+{
+    none,
+    attackCity,
+    invade,
+}

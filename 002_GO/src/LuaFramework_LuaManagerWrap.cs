@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class LuaFramework_LuaManagerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(LuaFramework.LuaManager), typeof(Manager), "LuaManager");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,5 @@
+public enum MoveDirection
+{
+    ToLeft,
+    ToRight,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class NGUIMathWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("NGUIMath");
+		L.EndStaticLibs();
+	}
+}

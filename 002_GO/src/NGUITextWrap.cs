@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class NGUITextWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("NGUIText");
+		L.EndStaticLibs();
+	}
+}

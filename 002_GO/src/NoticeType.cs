@@ -1,0 +1,8 @@
+public enum NoticeType
+{
+    News,
+    Herald,
+    Activity,
+    Connect,
+    Not,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class NullPropEffectWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(NullPropEffect), typeof(BasePropEffect), "NullPropEffect");
+		L.EndClass();
+	}
+}

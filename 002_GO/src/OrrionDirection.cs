@@ -1,0 +1,5 @@
+public enum OrrionDirection
+{
+    Left,
+    Right,
+}

@@ -1,0 +1,6 @@
+public enum PKType
+{
+    FromRank,
+    FromFamily,
+    FromTournament,
+}

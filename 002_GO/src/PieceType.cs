@@ -1,0 +1,5 @@
+public enum PieceType
+{
+    Token,
+    Card,
+}

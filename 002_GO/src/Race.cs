@@ -1,0 +1,7 @@
+public enum Race
+{
+    Human,
+    Elf,
+    Orc,
+    Dwarf,
+}

@@ -1,0 +1,23 @@
+public enum RandomEventType
+{
+    FindResource,
+    FindDoubleResource,
+    FindHero,
+    FindHeroCard,
+    FindRobber,
+    Nothing,
+    GetChest,
+    KillRobber,
+    KillFiveRobbers,
+    ShopDiscount,
+    FinishBuild,
+    FinishTrain,
+    FindFam,
+    GetTask,
+    GetProp,
+    SecretShopShow,
+    Type_Event1,
+    Type_Event2,
+    Type_Event3,
+    Type_Event4,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class RechargeToolWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(RechargeTool), typeof(System.Object), "RechargeTool");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,6 @@
+public enum RelationshipType
+{
+    self,
+    ally,
+    enemy,
+}

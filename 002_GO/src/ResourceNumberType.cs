@@ -1,0 +1,6 @@
+public enum ResourceNumberType
+{
+    SyncCount,
+    SyncProduceRate,
+    Custom,
+}

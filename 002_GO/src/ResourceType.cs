@@ -1,0 +1,13 @@
+public enum ResourceType
+{
+    Equipment,
+    Gold,
+    Military,
+    Charm,
+    HeroSoul,
+    Food,
+    Oil,
+    FOOD,
+    OIL,
+    GOLDORE,
+}

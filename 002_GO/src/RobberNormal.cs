@@ -1,0 +1,5 @@
+public enum RobberNormal
+{
+    Left,
+    Right,
+}

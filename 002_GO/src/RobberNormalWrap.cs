@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class RobberNormalWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(RobberNormal), "RobberNormal");
+		L.EndEnum();
+	}
+}

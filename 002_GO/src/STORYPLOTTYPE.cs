@@ -1,0 +1,4 @@
+public enum STORYPLOTTYPE
+{
+    TastPlot,
+}

@@ -1,0 +1,5 @@
+public enum SignType
+{
+    Login,
+    Register,
+}

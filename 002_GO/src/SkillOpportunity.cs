@@ -1,0 +1,7 @@
+public enum SkillOpportunity
+{
+    BeatBackEnemyArmy,
+    HeroBeDefeated,
+    ArmyReturnOnce,
+    ArmyReturn,
+}

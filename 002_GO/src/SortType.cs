@@ -1,0 +1,8 @@
+public enum SortType
+{
+    ByWisdom,
+    ByForce,
+    ByLeadership,
+    ByAll,
+    ByNull,
+}

@@ -1,0 +1,11 @@
+public enum SpeakerType
+{
+    Store,
+    RealmStore,
+    Robber,
+    RobberBoss,
+    FamilyShop,
+    VIPStore,
+    FactionBattle,
+    FactionShop,
+}

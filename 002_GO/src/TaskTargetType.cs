@@ -1,0 +1,16 @@
+public enum TaskTargetType
+{
+    OwnedHeroCount,
+    FamousHeroCount,
+    ArmyLevel,
+    ResourcesAmount,
+    VassalsCount,
+    CityLevel,
+    FamilyMemberCount,
+    BuildingProductionAmount,
+    ClearBanditCount,
+    InvadeCount,
+    EliminateRandomEventCount,
+    UpgradeSpecifyHero,
+    HeroCount,
+}

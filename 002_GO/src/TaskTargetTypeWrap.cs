@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class TaskTargetTypeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(TaskTargetType), "TaskTargetType");
+		L.EndEnum();
+	}
+}

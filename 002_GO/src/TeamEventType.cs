@@ -1,0 +1,8 @@
+public enum TeamEventType
+{
+    nothing,
+    robber,
+    army,
+    package,
+    civilian,
+}

@@ -1,0 +1,9 @@
+public enum TerrainCityColor
+{
+    None,
+    Blue,
+    Red,
+    Yellow,
+    Green,
+    White,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class TrainingItemWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(TrainingItem), typeof(UnityEngine.MonoBehaviour), "TrainingItem");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class TweenTransformWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(TweenTransform), typeof(UITweener), "TweenTransform");
+		L.EndClass();
+	}
+}

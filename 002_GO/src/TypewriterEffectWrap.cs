@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class TypewriterEffectWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(TypewriterEffect), typeof(UnityEngine.MonoBehaviour), "TypewriterEffect");
+		L.EndClass();
+	}
+}

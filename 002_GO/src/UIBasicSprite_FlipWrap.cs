@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UIBasicSprite_FlipWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(UIBasicSprite.Flip), "Flip");
+		L.EndEnum();
+	}
+}

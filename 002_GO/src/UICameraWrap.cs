@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UICameraWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UICamera), typeof(UnityEngine.MonoBehaviour), "UICamera");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UIDraggableCameraWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UIDraggableCamera), typeof(UnityEngine.MonoBehaviour), "UIDraggableCamera");
+		L.EndClass();
+	}
+}

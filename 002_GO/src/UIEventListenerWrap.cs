@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UIEventListenerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UIEventListener), typeof(UnityEngine.MonoBehaviour), "UIEventListener");
+		L.EndClass();
+	}
+}

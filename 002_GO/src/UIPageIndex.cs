@@ -1,0 +1,11 @@
+public enum UIPageIndex
+{
+    None,
+    Building,
+    Hero,
+    Training,
+    Workshop,
+    Vassal,
+    CityDetail,
+    Family,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UIPlayTweenWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UIPlayTween), typeof(UnityEngine.MonoBehaviour), "UIPlayTween");
+		L.EndClass();
+	}
+}

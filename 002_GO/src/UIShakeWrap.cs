@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UIShakeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UIShake), typeof(UnityEngine.MonoBehaviour), "UIShake");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UITweenerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UITweener), typeof(UnityEngine.MonoBehaviour), "UITweener");
+		L.EndClass();
+	}
+}

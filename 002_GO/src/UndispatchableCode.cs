@@ -1,0 +1,10 @@
+public enum UndispatchableCode
+{
+    none,
+    noHero,
+    heroInAttackCity,
+    heroInFamilyTeamProcess,
+    heroInFamilyTeamFinished,
+    heroInDispatchedLegion,
+    unknown,
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_ApplicationWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("Application");
+		L.EndStaticLibs();
+	}
+}

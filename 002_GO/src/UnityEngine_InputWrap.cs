@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_InputWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("Input");
+		L.EndStaticLibs();
+	}
+}

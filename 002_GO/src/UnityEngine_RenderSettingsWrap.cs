@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_RenderSettingsWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("RenderSettings");
+		L.EndStaticLibs();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_ResourcesWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("Resources");
+		L.EndStaticLibs();
+	}
+}

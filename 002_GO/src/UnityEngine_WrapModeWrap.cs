@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_WrapModeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(UnityEngine.WrapMode), "WrapMode");
+		L.EndEnum();
+	}
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class WarInformationItemWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(WarInformationItem), typeof(UnityEngine.MonoBehaviour), "WarInformationItem");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,9 @@
+public enum WordsType
+{
+    buy,
+    click,
+    count,
+    idle,
+    rap,
+    refresh,
+}

@@ -1,0 +1,6 @@
+public enum XiaoChanStyle
+{
+    auto,
+    normal,
+    naughty,
+}
