@@ -67,7 +67,7 @@ public class AdvancedPomeloClientWrap
 			else if(count == 2 && TypeChecker.CheckTypes<Action<SimpleJson.JsonObject>>(L, 2))
 			{
 				AdvancedPomeloClient obj = (AdvancedPomeloClient)ToLua.CheckObject<AdvancedPomeloClient>(L, 1);
-				Action<SimpleJson.JsonObject> arg0 = (Action<SimpleJson.JsonObject>)ToLua.ToObject(L, 2);
+				Action<SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<Action<SimpleJson.JsonObject>>(L, 2);
 				obj.connect(arg0);
 				return 0;
 			}

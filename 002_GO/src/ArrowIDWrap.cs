@@ -32,14 +32,14 @@ public class ArrowIDWrap
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_ArrowArc(IntPtr L)
 	{
-		ToLua.Push(L, ArrowID.ArrowArc);
+		ToLua.Push(L, ArrowID.ARROW_TYPE_1);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_MagicLine(IntPtr L)
 	{
-		ToLua.Push(L, ArrowID.MagicLine);
+		ToLua.Push(L, ArrowID.MAGIC_BALL_TYPE_1);
 		return 1;
 	}
 

@@ -15,6 +15,7 @@ public enum FightDataType{
 	fight,
 	skill,
 	start,
+	events,
 }
 
 public enum BattleState{

@@ -6,17 +6,17 @@ public class BuildingItem : MonoBehaviour
 {
     public System.Action<int> Event_BuildingItemOnClick;
     [SerializeField]
-    UISprite image;
+    public UISprite image;
     [SerializeField]
-    GameObject levelUpEffct;
+    public GameObject levelUpEffct;
     [SerializeField]
-    UILabel titleLabel;
+    public UILabel titleLabel;
     [SerializeField]
-    UIDragScrollView dragScrollView;
+    public UIDragScrollView dragScrollView;
     [SerializeField]
-    GameObject ancestorLight;
+    public GameObject ancestorLight;
     [SerializeField]
-    Animation xianzumiaozhiguang;
+    public Animation xianzumiaozhiguang;
 
     public Building building;
     public List<Hero> heroForEventList = new List<Hero>();
@@ -32,7 +32,7 @@ public class BuildingItem : MonoBehaviour
     public Building Building
     {
         get { return building; }
-        private set
+        set
         {
             if(LuaInject.HasPatch("BuildingItem", "Building")){object func = LuaInject.CallPatch("BuildingItem", "Building", this, value);return;}if (building != null)
             {

@@ -78,7 +78,7 @@ public class CallBackItemWrap
 			{
 				// The To* readers convert without further checks, which is acceptable here because
 				// CheckTypes has already confirmed every slot's type.
-				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);
@@ -105,7 +105,7 @@ public class CallBackItemWrap
 				// The third four-argument form takes a one-parameter JSON delegate; it is tried
 				// only after the two-parameter delegate and Lua function forms have failed to
 				// match.
-				System.Action<SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);
@@ -146,7 +146,7 @@ public class CallBackItemWrap
 			{
 				// The one-parameter delegate with one flag is tried after the Lua-function and
 				// two-string forms.
-				System.Action<SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);
@@ -157,7 +157,7 @@ public class CallBackItemWrap
 			}
 			else if (count == 5 && TypeChecker.CheckTypes<System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>, SimpleJson.JsonObject, string, SimpleJson.JsonObject, System.Boolean>(L, 1))
 			{
-				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);
@@ -170,7 +170,7 @@ public class CallBackItemWrap
 			{
 				// Six-argument forms take two trailing booleans after the callback, JSON, string
 				// and JSON arguments. The booleans are read in stack order as slots 5 and 6.
-				System.Action<SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);
@@ -196,7 +196,7 @@ public class CallBackItemWrap
 			}
 			else if (count == 6 && TypeChecker.CheckTypes<System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>, SimpleJson.JsonObject, string, SimpleJson.JsonObject, System.Boolean, System.Boolean>(L, 1))
 			{
-				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = (System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>)ToLua.ToObject(L, 1);
+				System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject> arg0 = ToLua.CheckDelegate<System.Action<SimpleJson.JsonObject, SimpleJson.JsonObject>>(L, 1);
 				SimpleJson.JsonObject arg1 = (SimpleJson.JsonObject)ToLua.ToObject(L, 2);
 				string arg2 = ToLua.ToString(L, 3);
 				SimpleJson.JsonObject arg3 = (SimpleJson.JsonObject)ToLua.ToObject(L, 4);

@@ -135,7 +135,7 @@ public class DownloadManager
         {
             if (!token.IsCancellationRequested)
             {
-                await Task.Delay(1000);
+                await System.Threading.Tasks.Task.Delay(1000);
             }
             return e.Message;
         }

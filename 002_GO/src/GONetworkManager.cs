@@ -102,7 +102,7 @@ public class GONetworkManager
     /// 向服务器发送客户端 Log
     /// </summary>
     /// <param name="errorLog"></param>
-    public void PostErrorLogToServer(string errorLog, string stackTrace)
+    public void PostErrorLogToServer(string errorLog, string stackTrace = null)
     {
         if (string.IsNullOrEmpty(BaseNetworkManager.Instance.logServerAddress))
         {

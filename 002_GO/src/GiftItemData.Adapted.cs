@@ -666,6 +666,11 @@ public class LuaInAdaptedItemData:BaseAdaptedItemData
         get { return mLuaTable.Invoke<LuaInterface.LuaTable, string>("GetPrefabName",mLuaTable); }
     }
 
+    public override int Count
+    {
+        get { return mLuaTable.Invoke<LuaInterface.LuaTable, int>("GetCount",mLuaTable); }
+    }
+
     public override System.Collections.Generic.Dictionary<string, string> ExtraInfos
     {
         get
@@ -712,6 +717,8 @@ public class NullAdaptedItemData:BaseAdaptedItemData
             return string.Empty;
         }
     }
+
+    public override int Count { get { return 0; } }
 
     public override void ShowInfoDialog()
     {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using SimpleJson;
 
 /// <summary>
 /// 武将：数据表按 id 与等级取得，属性 = 基础属性 + 资质 * (等级 - 1) + 培养加成.
@@ -103,13 +104,13 @@ public class Hero : Population
         heroData = DataManager.GetHeroData((int)id);
         heroAttributeData = DataManager.GetHeroAttributeData((int)id);
         heroSkillData = DataManager.GetHeroSkillData((int)id);
-        heroEquipmentData = DataManager.GetHeroEquipmentData((int)id);
         gained = isGained;
         UpdateNameText();
         heroCard = new HeroCard(this, 0);
         heroCard.Event_Count_Changed += card => { if (Event_HeroCardCountChanged != null) Event_HeroCardCountChanged(this); };
         Star = star;
         Level = whichLevel;
+        UpdateHeroEquipmentData();
         InitHeroSkills();
     }
 
@@ -120,12 +121,17 @@ public class Hero : Population
         nameTextE0 = nameText;
         nameTextE1 = TextManager.GetText(key + "_1");
         nameTextE2 = TextManager.GetText(key + "_2");
-        nameText = eLevel == 2 ? nameTextE2 : eLevel == 1 ? nameTextE1 : nameTextE0;
+        SetNameTexts();
         storyText = TextManager.GetText(string.Format("hero_story_{0}", (int)id));
         string image = heroData != null ? heroData.Image : "9999";
         headSpriteNameText = string.Format("hero_head_{0}", image);
         bodySpriteNameText = string.Format("hero_body_{0}", image);
         qualitySpriteNameText = string.Format("hero_quality_{0}", heroData != null ? heroData.Quality : 0);
+    }
+
+    public void SetNameTexts()
+    {
+        nameText = eLevel == 2 ? nameTextE2 : eLevel == 1 ? nameTextE1 : nameTextE0;
     }
 
     public void InitHeroSkills()
@@ -202,7 +208,7 @@ public class Hero : Population
     {
         if (whichEquip != null && !heroEquipList.Contains(whichEquip))
             heroEquipList.Add(whichEquip);
-        canWear = heroEquipList.Count > heroWearedEquipList.Count;
+        canWear = ExistCanWear();
     }
 
     public void Gain(int whichLevel, bool notify)
@@ -217,12 +223,257 @@ public class Hero : Population
         HasNofity = notify;
     }
 
+    // 升级：与建筑 BuildStart 相同，先查条件再请求，回包里改等级
+    public bool Upgrade()
+    {
+        if (!CanUpgrade())
+            return false;
+        GONetworkManager.HeroUpgrade(id, HandleHeroUpgradeFinish);
+        return true;
+    }
+
+    public bool Upgrade(int lvNum)
+    {
+        if (!CanUpgrade())
+            return false;
+        GONetworkManager.HeroLevelUp(id, lvNum, HandleHeroLevelUpFinish);
+        return true;
+    }
+
+    public bool CanUpgrade()
+    {
+        return !IsLevelMax && GameSystem.GetResourceCount(upgradeConsumeResourceId) >= upgradeConsumeResourceCount;
+    }
+
+    public void HandleHeroUpgradeFinish(JsonObject data)
+    {
+        if (BaseNetworkManager.CODE_OK != Convert.ToInt32(data["code"]))
+            return;
+        ConsumeResource(upgradeConsumeResourceId, upgradeConsumeResourceCount);
+        Level = level + 1;
+    }
+
+    public void HandleHeroLevelUpFinish(JsonObject data)
+    {
+        if (BaseNetworkManager.CODE_OK != Convert.ToInt32(data["code"]))
+            return;
+        int newLevel = Convert.ToInt32(data["herolv"]);
+        for (int lv = level; lv < newLevel; lv++)
+        {
+            HeroUpgradeData d = DataManager.GetHeroUpgradeData(lv);
+            if (d != null)
+                ConsumeResource((ResourceId)d.ConsumeResource, d.ConsumeResourceCount);
+        }
+        Level = newLevel;
+    }
+
+    // 进化：星级每满 HERO_STAR2_TRANSFER 进化一次（同 GameSystem 同步武将时 ELevel = Star / HERO_STAR2_TRANSFER）
+    public bool Evolve()
+    {
+        if (!CanEvolve())
+            return false;
+        GONetworkManager.HeroEvolve(id, HandleHeroEvolveFinish);
+        return true;
+    }
+
+    public bool CanEvolve()
+    {
+        return !IsELevelMax && star >= (eLevel + 1) * Constant.HERO_STAR2_TRANSFER;
+    }
+
+    public void HandleHeroEvolveFinish(JsonObject data)
+    {
+        if (BaseNetworkManager.CODE_OK == Convert.ToInt32(data["code"]))
+            ELevel = eLevel + 1;
+    }
+
+    // 升星：消耗将魂与金币（HeroTransferData 下一星）
+    public bool UpStar()
+    {
+        if (!CanUpStar())
+            return false;
+        GONetworkManager.HeroStar(id, HandleHeroStarFinish);
+        return true;
+    }
+
+    public bool CanUpStar()
+    {
+        if (IsStarMax)
+            return false;
+        HeroTransferData next = DataManager.GetHeroTransferData(star + 1);
+        return heroCard.Count >= next.CardNum && GameSystem.GetResourceCount(ResourceId.Gold) >= next.QualityGold;
+    }
+
+    public void HandleHeroStarFinish(JsonObject data)
+    {
+        if (BaseNetworkManager.CODE_OK != Convert.ToInt32(data["code"]))
+            return;
+        HeroTransferData next = DataManager.GetHeroTransferData(star + 1);
+        heroCard.Count -= next.CardNum;
+        ConsumeResource(ResourceId.Gold, next.QualityGold);
+        Star = star + 1;
+        if (star / Constant.HERO_STAR2_TRANSFER != eLevel)
+            ELevel = star / Constant.HERO_STAR2_TRANSFER;
+    }
+
+    // 将魂数量达到该品质所需数量即可招募
+    public bool CanGain()
+    {
+        int need;
+        return !gained && qualityNumberDict.TryGetValue(heroData.Quality, out need) && heroCard.Count >= need;
+    }
+
+    // 官职：武将所属境界 RealmData 的三个官职（Officer、Commander、Governor）
+    public bool CanUpOffice()
+    {
+        return officeLevel < 3;
+    }
+
+    public void UpOffice()
+    {
+        if (CanUpOffice())
+            OfficeLevel = officeLevel + 1;
+    }
+
+    public RealmData OfficeData { get { return heroData != null ? DataManager.GetRealmData(heroData.Realm) : null; } }
+
+    // 装备：HeroEquipmentData 按品质给出各部位的装备
+    List<int> EquipIdList()
+    {
+        List<int> list = null;
+        if (heroEquipmentData != null && heroData != null)
+            heroEquipmentData.EquipmentList.TryGetValue(heroData.Quality - 1, out list);
+        return list ?? new List<int>();
+    }
+
+    public EquipID GetEquipID(int pos)
+    {
+        return (EquipID)EquipIdList()[pos];
+    }
+
+    public Equip GetEquip(int pos)
+    {
+        return GameSystem.Equips[GetEquipID(pos)];
+    }
+
+    public bool Weared(int pos)
+    {
+        return heroWearedEquipList.ContainsKey(pos);
+    }
+
+    public bool CanWear(int pos)
+    {
+        return !Weared(pos) && GetEquip(pos).EquipCanWear(this);
+    }
+
+    public bool ExistCanWear()
+    {
+        for (int pos = 0; pos < EquipIdList().Count; pos++)
+            if (CanWear(pos))
+                return true;
+        return false;
+    }
+
+    public void UpdateHeroEquipmentData()
+    {
+        heroEquipmentData = DataManager.GetHeroEquipmentData((int)id);
+        heroEquipList.Clear();
+    }
+
+    // 培养：HeroTrainData 按武将等级开放，属性培养加成不超过 limit
+    public static void InitHeroTrainDatas()
+    {
+        levelToHeroTrainDataDict.Clear();
+        maxPropertyToLevelDict.Clear();
+        foreach (HeroTrainData d in DataManager.GetHeroTrainDatas().dict.Values)
+        {
+            levelToHeroTrainDataDict[d.HeroLevel] = d;
+            maxPropertyToLevelDict[d.limit] = d.Level;
+        }
+    }
+
+    public static int TranslatePropertyToLimit(int property)
+    {
+        int limit = -1, max = -1;
+        foreach (int l in maxPropertyToLevelDict.Keys)
+        {
+            if (l >= property && (limit < 0 || l < limit))
+                limit = l;
+            max = Math.Max(max, l);
+        }
+        return limit < 0 ? max : limit;
+    }
+
+    public static HeroTrainData GetHeroTrainDataForAdditiveProperty(int additiveProperty)
+    {
+        int limit = TranslatePropertyToLimit(additiveProperty);
+        return limit < 0 ? null : DataManager.GetHeroTrainData(maxPropertyToLevelDict[limit]);
+    }
+
+    public void UpdateHeroTrainData()
+    {
+        if (levelToHeroTrainDataDict.Count == 0)
+            InitHeroTrainDatas();
+        HeroTrainData current = null;
+        foreach (KeyValuePair<int, HeroTrainData> p in levelToHeroTrainDataDict)
+            if (p.Key <= level && (current == null || p.Key > current.HeroLevel))
+                current = p.Value;
+        currentHeroTrainData = current;
+        if (Event_CurrentHeroTrainData_Changed != null)
+            Event_CurrentHeroTrainData_Changed();
+    }
+
+    public void Train(string whichProperty, int trainCount)
+    {
+        GONetworkManager.HeroTrain(id, whichProperty, trainCount, HeroTrainCallback);
+    }
+
+    // 回包：studyParam 为培养的属性，studyValue 为该属性的培养加成
+    public void HeroTrainCallback(JsonObject data)
+    {
+        if (BaseNetworkManager.CODE_OK != Convert.ToInt32(data["code"]))
+            return;
+        int count = Convert.ToInt32(data["studyCount"]);
+        if (currentHeroTrainData != null)
+            foreach (BeltaVel.ExtendType.Pair<int, int> r in currentHeroTrainData.ConsumeResourceList)
+                ConsumeResource((ResourceId)r.d1, r.d2 * count);
+        int value = Convert.ToInt32(data["studyValue"]);
+        switch (Convert.ToString(data["studyParam"]))
+        {
+            case "force": mFinalForce = mBaseForce + value; break;
+            case "wisdom": mFinalWisdom = mBaseWisdom + value; break;
+            case "leadership": mFinalLeadership = mBaseLeadership + value; break;
+            case "fortune": mFinalFortune = mBaseFortune + value; break;
+            case "polity": mFinalPolitice = mBasePolitice + value; break;
+        }
+        RenewHeroAttackAndDefenceAndHP();
+        if (Event_FinalPropertyChanged != null)
+            Event_FinalPropertyChanged(this);
+        if (Event_FinalPropertyUpgraded != null)
+            Event_FinalPropertyUpgraded(value > 0);
+    }
+
+    // 战斗数值：武力为攻击，智力为防御，统率为兵力
+    public void RenewHeroAttackAndDefenceAndHP()
+    {
+        attack = mFinalForce;
+        defence = mFinalWisdom;
+        HP = mFinalLeadership;
+    }
+
+    static void ConsumeResource(ResourceId rid, int count)
+    {
+        GameSystem.SetResourceCount(rid, GameSystem.GetResourceCount(rid) - count);
+        UISystem.DisplayResourceChanged(ItemType.Resource, (int)rid, -count);
+    }
+
     // 属性计算
     void RenewProperty()
     {
         int grow = Math.Max(level - 1, 0);
         HeroAttributeData a = heroAttributeData;
         int oldSum = mFinalForce + mFinalWisdom + mFinalLeadership + mFinalFortune + mFinalPolitice;
+        int dForce = ChangedForce, dWisdom = ChangedWisdom, dLeadership = ChangedLeadership, dFortune = ChangedFortune, dPolitice = ChangedPolitice;
         if (a != null)
         {
             mBaseForce = a.Force + a.Aptitude_Force * grow;
@@ -231,12 +482,13 @@ public class Hero : Population
             mBaseFortune = a.Fortune + a.Aptitude_Fortune * grow;
             mBasePolitice = a.Politics + a.Aptitude_Politics * grow;
         }
-        mFinalForce = mBaseForce;
-        mFinalWisdom = mBaseWisdom;
-        mFinalLeadership = mBaseLeadership;
-        mFinalFortune = mBaseFortune;
-        mFinalPolitice = mBasePolitice;
+        mFinalForce = mBaseForce + dForce;
+        mFinalWisdom = mBaseWisdom + dWisdom;
+        mFinalLeadership = mBaseLeadership + dLeadership;
+        mFinalFortune = mBaseFortune + dFortune;
+        mFinalPolitice = mBasePolitice + dPolitice;
         mFinalConstitution = mBaseConstitution;
+        RenewHeroAttackAndDefenceAndHP();
         if (Event_FinalPropertyChanged != null)
             Event_FinalPropertyChanged(this);
         if (Event_FinalPropertyUpgraded != null)

@@ -61,74 +61,74 @@ public class InitHelperWrap {
             int count = LuaDLL.lua_gettop(L);
 
             if (count == 1 && TypeChecker.CheckTypes<System.Action>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 InitHelper obj = new InitHelper(arg0, 0, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 1 && TypeChecker.CheckTypes<System.Action<System.Action>>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 InitHelper obj = new InitHelper(arg0, 0, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 1 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 InitHelper obj = new InitHelper(arg0, 0, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper obj = new InitHelper(arg0, arg1, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper obj = new InitHelper(arg0, arg1, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action, System.Int32>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper obj = new InitHelper(arg0, arg1, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 2 && TypeChecker.CheckTypes<Func<object>, string>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 InitHelper obj = new InitHelper(arg0, arg1, 0, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32, System.Int32>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper obj = new InitHelper(arg0, arg1, arg2, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 3 && TypeChecker.CheckTypes<Func<object>, string, int>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper obj = new InitHelper(arg0, arg1, arg2, 1, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action, System.Int32, System.Int32>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper obj = new InitHelper(arg0, arg1, arg2, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32, System.Int32>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper obj = new InitHelper(arg0, arg1, arg2, string.Empty);
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 4 && TypeChecker.CheckTypes<Func<object>, string, int, int>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 int arg3 = (int)LuaDLL.lua_tonumber(L, 4);
@@ -136,7 +136,7 @@ public class InitHelperWrap {
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);
@@ -144,7 +144,7 @@ public class InitHelperWrap {
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);
@@ -152,7 +152,7 @@ public class InitHelperWrap {
                 ToLua.PushObject(L, obj);
                 return 1;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);
@@ -278,84 +278,84 @@ public class InitHelperWrap {
             int count = LuaDLL.lua_gettop(L);
 
             if (count == 1 && TypeChecker.CheckTypes<System.Action>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 InitHelper.RegistInitialization(arg0, 0, 1, string.Empty);
                 return 0;
             } else if (count == 1 && TypeChecker.CheckTypes<System.Action<System.Action>>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 InitHelper.RegistInitialization(arg0, 0, 1, string.Empty);
                 return 0;
             } else if (count == 1 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 InitHelper.RegistInitialization(arg0, 0, 1, string.Empty);
                 return 0;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper.RegistInitialization(arg0, arg1, 1, string.Empty);
                 return 0;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper.RegistInitialization(arg0, arg1, 1, string.Empty);
                 return 0;
             } else if (count == 2 && TypeChecker.CheckTypes<System.Action, System.Int32>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 InitHelper.RegistInitialization(arg0, arg1, 1, string.Empty);
                 return 0;
             } else if (count == 2 && TypeChecker.CheckTypes<Func<object>, string>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 InitHelper.RegistInitialization(arg0, arg1, 0, 1, string.Empty);
                 return 0;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32, System.Int32>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, string.Empty);
                 return 0;
             } else if (count == 3 && TypeChecker.CheckTypes<Func<object>, string, int>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, 1, string.Empty);
                 return 0;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action, System.Int32, System.Int32>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, string.Empty);
                 return 0;
             } else if (count == 3 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32, System.Int32>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, string.Empty);
                 return 0;
             } else if (count == 4 && TypeChecker.CheckTypes<Func<object>, string, int, int>(L, 1)) {
-                Func<object> arg0 = (Func<object>)ToLua.ToObject(L, 1);
+                Func<object> arg0 = ToLua.CheckDelegate<Func<object>>(L, 1);
                 string arg1 = ToLua.ToString(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 int arg3 = (int)LuaDLL.lua_tonumber(L, 4);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, arg3, string.Empty);
                 return 0;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action<System.Action>, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action<System.Action> arg0 = (System.Action<System.Action>)ToLua.ToObject(L, 1);
+                System.Action<System.Action> arg0 = ToLua.CheckDelegate<System.Action<System.Action>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, arg3);
                 return 0;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action<System.Action<System.Single>>, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action<System.Action<System.Single>> arg0 = (System.Action<System.Action<System.Single>>)ToLua.ToObject(L, 1);
+                System.Action<System.Action<System.Single>> arg0 = ToLua.CheckDelegate<System.Action<System.Action<System.Single>>>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);
                 InitHelper.RegistInitialization(arg0, arg1, arg2, arg3);
                 return 0;
             } else if (count == 4 && TypeChecker.CheckTypes<System.Action, System.Int32, System.Int32, System.String>(L, 1)) {
-                System.Action arg0 = (System.Action)ToLua.ToObject(L, 1);
+                System.Action arg0 = ToLua.CheckDelegate<System.Action>(L, 1);
                 int arg1 = (int)LuaDLL.lua_tonumber(L, 2);
                 int arg2 = (int)LuaDLL.lua_tonumber(L, 3);
                 string arg3 = ToLua.ToString(L, 4);

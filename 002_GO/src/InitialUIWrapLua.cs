@@ -351,4 +351,1166 @@ public partial class InitialUIWrap
 			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int Start(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.Start();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int Update(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.Update();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadAssetAsyncFinish(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoadAssetAsyncFinish();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int InitLocalizationLabel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.InitLocalizationLabel();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int SetPageVisible(System.IntPtr L)
+	{
+		try
+		{
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+				bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+				obj.SetPageVisible(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+				bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+				int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+				obj.SetPageVisible(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+				bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+				int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
+				obj.SetPageVisible(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: InitialUI.SetPageVisible");
+			}
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int UpdateVesionCode(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.UpdateVesionCode();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnArtVersionChanged(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.OnArtVersionChanged(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnDataVersionChanged(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.OnDataVersionChanged(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int HideGuestLoginButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.HideGuestLoginButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnPrivacyLinkClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.OnPrivacyLinkClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnPrivacyCheckChanged(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.OnPrivacyCheckChanged();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadUserInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoadUserInfo();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ChosenServerItem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			ServerItem arg0 = (ServerItem)LuaInterface.ToLua.CheckObject<ServerItem>(L, 2);
+			obj.ChosenServerItem(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int GetServerList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.GetServerList();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ParseLastServerInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ParseLastServerInfo();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int HandleGetServerListFinished(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			SimpleJson.JsonObject arg0 = (SimpleJson.JsonObject)LuaInterface.ToLua.CheckObject<SimpleJson.JsonObject>(L, 2);
+			obj.HandleGetServerListFinished(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnSdkInited(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.OnSdkInited();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int StartLogin(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.StartLogin();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ProcessAreaServerListData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ProcessAreaServerListData();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int VersionUpdateConfirmCallback(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.VersionUpdateConfirmCallback(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int TimeOutReconnectCallback(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.TimeOutReconnectCallback(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ReGetServerList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ReGetServerList(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int EnterGameButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.EnterGameButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int GetUidFinished(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			SimpleJson.JsonObject arg0 = (SimpleJson.JsonObject)LuaInterface.ToLua.CheckObject<SimpleJson.JsonObject>(L, 2);
+			obj.GetUidFinished(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int UserNameButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.UserNameButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ChooseServerButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ChooseServerButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RegisterTabOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RegisterTabOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoginTabOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoginTabOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ShowPasswordButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ShowPasswordButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoginButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoginButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int GuestLoginButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.GuestLoginButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RegisterLogin(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RegisterLogin();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int BindWarningCallback(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.BindWarningCallback(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int HandleLoginFinished(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			SimpleJson.JsonObject arg0 = (SimpleJson.JsonObject)LuaInterface.ToLua.CheckObject<SimpleJson.JsonObject>(L, 2);
+			obj.HandleLoginFinished(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int HandleBindAccountFinish(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			SimpleJson.JsonObject arg0 = (SimpleJson.JsonObject)LuaInterface.ToLua.CheckObject<SimpleJson.JsonObject>(L, 2);
+			obj.HandleBindAccountFinish(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int HandleRegisterFinish(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			SimpleJson.JsonObject arg0 = (SimpleJson.JsonObject)LuaInterface.ToLua.CheckObject<SimpleJson.JsonObject>(L, 2);
+			obj.HandleRegisterFinish(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoginFinish(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoginFinish();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int PasswordInputOnPress(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.PasswordInputOnPress();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoginPageClose(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.LoginPageClose();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int CollectAreaServerData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.CollectAreaServerData();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RefreshServerList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.RefreshServerList(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int AddServerItem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			ServerData arg0 = (ServerData)LuaInterface.ToLua.CheckObject<ServerData>(L, 2);
+			ServerItem o = obj.AddServerItem(arg0);
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RemoveAllServerItems(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RemoveAllServerItems();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ServerAreaItemListSort(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			AreaItem arg0 = (AreaItem)LuaInterface.ToLua.CheckObject<AreaItem>(L, 2);
+			AreaItem arg1 = (AreaItem)LuaInterface.ToLua.CheckObject<AreaItem>(L, 3);
+			int o = obj.ServerAreaItemListSort(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ServerItemListSort(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			ServerItem arg0 = (ServerItem)LuaInterface.ToLua.CheckObject<ServerItem>(L, 2);
+			ServerItem arg1 = (ServerItem)LuaInterface.ToLua.CheckObject<ServerItem>(L, 3);
+			int o = obj.ServerItemListSort(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int AreaButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			AreaItem arg0 = (AreaItem)LuaInterface.ToLua.CheckObject<AreaItem>(L, 2);
+			obj.AreaButtonOnClick(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ServerButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			ServerItem arg0 = (ServerItem)LuaInterface.ToLua.CheckObject<ServerItem>(L, 2);
+			obj.ServerButtonOnClick(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ServerPageClose(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ServerPageClose();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ClearCacheFileOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ClearCacheFileOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ConfirmClearCacheFile(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ConfirmClearCacheFile(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int SettingButtonOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.SettingButtonOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int CloseSettingPage(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.CloseSettingPage();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RefreshButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RefreshButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RefreshSettingPage(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RefreshSettingPage();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int IsSwitchAccountAvailable(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool o = obj.IsSwitchAccountAvailable();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int IsBuildInAccountAvailable(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool o = obj.IsBuildInAccountAvailable();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int SwitchAccountOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.SwitchAccountOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int PlayButtonAnimation(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.PlayButtonAnimation();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ShowNoticeOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.ShowNoticeOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int SetRecommendServerNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.SetRecommendServerNum();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int RecommendAreaOnClick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.RecommendAreaOnClick();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int IsShowRecommendArea(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			bool o = obj.IsShowRecommendArea();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadAtlas(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			System.Collections.IEnumerator o = obj.LoadAtlas();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int BundleRequestFinished(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaInterface.ToLua.CheckObject<UnityEngine.GameObject>(L, 2);
+			obj.BundleRequestFinished(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int OnAtlasLoaded(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			UIAtlas arg0 = (UIAtlas)LuaInterface.ToLua.CheckObject<UIAtlas>(L, 2);
+			obj.OnAtlasLoaded(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int DelayHideLoading(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			System.Collections.IEnumerator o = obj.DelayHideLoading();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int CheckLoading(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.CheckLoading();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int UnLoadAtlas(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			obj.UnLoadAtlas();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int SetSpriteAtlas(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			InitialUI obj = (InitialUI)LuaInterface.ToLua.CheckObject<InitialUI>(L, 1);
+			UIAtlas arg0 = (UIAtlas)LuaInterface.ToLua.CheckObject<UIAtlas>(L, 2);
+			obj.SetSpriteAtlas(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using GUIText = UnityEngine.UI.Text;
 
 using BeltaVel.ExtendType;
 using SimpleJson;

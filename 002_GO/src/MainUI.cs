@@ -500,7 +500,7 @@ public class MainUI : BaseUI
 	public void ShowGlobalMap()
 	{
 		GameSystem.ChangeState(GameState.GlobalMap, true);
-		UISystem.OpenPage("GlobalMapUI");
+		UISystem.OpenPage("GlobalMapUI", string.Empty);
 	}
 
 	public void ButtonSocialOnClick()

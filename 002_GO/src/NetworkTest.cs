@@ -42,7 +42,7 @@ public class NetworkTest
         }
         while (probes.Count > 0)
         {
-            Task<string> first = await Task.WhenAny(probes);
+            Task<string> first = await System.Threading.Tasks.Task.WhenAny(probes);
             probes.Remove(first);
             if (first.Result != null)
             {

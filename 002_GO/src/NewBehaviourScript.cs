@@ -35,7 +35,7 @@ public class FactionBattleBattleFieldPage : MonoBehaviour
     public float[] standTime = new float[ARMY_COUNT_MAX];
 
 	// Use this for initialization
-	void Start () 
+	public void Start () 
     {
         instance = this;
 	}

@@ -56,7 +56,7 @@ public class PreBattleUI : BaseUI
     public List<Hero> heroList = new List<Hero>();
     public int shoutIndex = 1;
 
-    void Awake()
+    public void Awake()
 	{
         if (LuaInject.HasPatch(uiName, "Awake"))
         {

@@ -43,7 +43,7 @@ public class RandomEventTigerMachine : MonoBehaviour {
 	public float slotSpeedFactor = 0;
 	#endregion
 	
-	void Update()
+	public void Update()
 	{
 		if (isLoadResFinish == true && isStartRoll) 
 		{
@@ -104,7 +104,7 @@ public class RandomEventTigerMachine : MonoBehaviour {
 		}
 	}
 	#region Stroll相关
-	void Start()
+	public void Start()
 	{
 	}
 	#endregion

@@ -13,10 +13,10 @@ public class RandomEventTigerMachineNode : MonoBehaviour {
 		}
 	}
 	// Use this for initialization
-	void Start () {
+	public void Start () {
 	}
 	
 	// Update is called once per frame
-	void Update () {
+	public void Update () {
 	}
 }

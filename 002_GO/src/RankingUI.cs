@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using ProtoBuf;
 
 public class RankingUI : MakeLuaPanel

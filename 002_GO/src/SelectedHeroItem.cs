@@ -136,14 +136,14 @@ public class SelectedHeroItem : MonoBehaviour
             UISystem.Instance.heroChoosingUI.EmptyIndex = Constant.MAX_HERO_GROUP_COUNT - slotIndex + 1;
             UISystem.Instance.heroChoosingUI.IsRandomSelect = true;
 		    if(this.mHeroChoosingIntermediate != null){
-                UISystem.Instance.heroChoosingUI.TrySelectOneMoreHero(this.HeroChoosingIntermediate);
+                UISystem.Instance.heroChoosingUI.TrySelectOneMoreHero(this.HeroChoosingIntermediate, !this.HeroChoosingIntermediate.IsSelected);
             }
         }
         else if (slotIndex <= City.CityLevelData.DeployLimit) {
         UISystem.Instance.heroChoosingUI.EmptyIndex = this.slotIndex;
         UISystem.Instance.heroChoosingUI.IsRandomSelect = true;
 		if(this.mHeroChoosingIntermediate != null)
-		    UISystem.Instance.heroChoosingUI.TrySelectOneMoreHero(this.HeroChoosingIntermediate);      
+		    UISystem.Instance.heroChoosingUI.TrySelectOneMoreHero(this.HeroChoosingIntermediate, !this.HeroChoosingIntermediate.IsSelected);      
   }
 	}
 }

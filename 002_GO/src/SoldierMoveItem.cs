@@ -176,7 +176,7 @@ public class SoldierMoveItem : MonoBehaviour
 		
         for (int i = 0; i < soldiersActor.Length; i++)
         {
-            soldiersActor[i].PlayAnim(anim);
+            soldiersActor[i].PlayAnim(anim, true);
         }
     }
 

@@ -31,7 +31,7 @@ public class SoliderMakeEquip : MonoBehaviour
         trans,
     }
     public List<ResourceId> resourceid = new List<ResourceId>();
-    void Awake()
+    public void Awake()
     {
         parent = gameObject.transform.parent;
 
@@ -124,7 +124,7 @@ public class SoliderMakeEquip : MonoBehaviour
        }
 
    }
-    void Update()
+    public void Update()
     {
         if (san == true)
             if (issoon == true)

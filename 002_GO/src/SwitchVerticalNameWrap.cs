@@ -155,7 +155,7 @@ public class SwitchVerticalNameWrap
 			{
 				SwitchVerticalName obj = (SwitchVerticalName)ToLua.CheckObject<SwitchVerticalName>(L, 1);
 				System.Collections.Generic.Dictionary<System.Int32, System.String> arg0 = (System.Collections.Generic.Dictionary<System.Int32, System.String>)ToLua.ToObject(L, 2);
-				System.Action arg1 = (System.Action)ToLua.ToObject(L, 3);
+				System.Action arg1 = ToLua.CheckDelegate<System.Action>(L, 3);
 				obj.Init(arg0, arg1);
 				return 0;
 			}
@@ -163,7 +163,7 @@ public class SwitchVerticalNameWrap
 			{
 				SwitchVerticalName obj = (SwitchVerticalName)ToLua.CheckObject<SwitchVerticalName>(L, 1);
 				System.Collections.Generic.Dictionary<System.Int32, System.String> arg0 = (System.Collections.Generic.Dictionary<System.Int32, System.String>)ToLua.ToObject(L, 2);
-				System.Action arg1 = (System.Action)ToLua.ToObject(L, 3);
+				System.Action arg1 = ToLua.CheckDelegate<System.Action>(L, 3);
 				int arg2 = (int)LuaDLL.lua_tonumber(L, 4);
 				obj.Init(arg0, arg1, arg2);
 				return 0;

@@ -999,7 +999,7 @@ public class System_Collections_Generic_List_BeltaVel_ExtendType_Pair_int_intWra
 				System.Collections.Generic.List<BeltaVel.ExtendType.Pair<int, int>> obj = (System.Collections.Generic.List<BeltaVel.ExtendType.Pair<int, int>>)ToLua.CheckObject(L, 1, typeof(System.Collections.Generic.List<BeltaVel.ExtendType.Pair<int, int>>));
 				// A plain ToObject is enough here because the type check above has already matched
 				// a Comparison; that check runs before the comparer check.
-				System.Comparison<BeltaVel.ExtendType.Pair<int, int>> arg0 = (System.Comparison<BeltaVel.ExtendType.Pair<int, int>>)ToLua.ToObject(L, 2);
+				System.Comparison<BeltaVel.ExtendType.Pair<int, int>> arg0 = ToLua.CheckDelegate<System.Comparison<BeltaVel.ExtendType.Pair<int, int>>>(L, 2);
 				obj.Sort(arg0);
 				return 0;
 			}

@@ -380,7 +380,7 @@ public class TigerMachinePage : MonoBehaviour
                 rewardData.chestId = itemId;
             }
             SwitchEvent(rewardData, itemId, itemNum, rids);
-            tigerMachine.StartRoll(rids);
+            tigerMachine.StartRoll(rids, 1f);
             PlayReverseAnim();
             UISystem.Instance.mainUI.EnableButtons(false);
             if (TutorialManager.CurrentIndex == TutorialManager.Index_RandomEvent || TutorialManager.CurrentIndex == TutorialManager.Index_RandomEventAgain)
@@ -854,7 +854,7 @@ public class TigerMachinePage : MonoBehaviour
         Util.CallMethod("CityUICtrl", "HideHeroLogPage");//City切换，聊天面板解决方案
         PlayForwardAnim();//开启塔和侠信的动画
         randomEventPanel.SetActive(true);
-        UISystem.Instance.mainUI.RefreshRedMaskPanel();
+        UISystem.Instance.mainUI.RefreshRedMaskPanel(null);
         tipContain.SetActive(true);
 
         isGetReward = false;//是否已领取奖励
@@ -1705,7 +1705,7 @@ public class TigerMachinePage : MonoBehaviour
         tigerMachine.transform.localScale = Vector3.one;
         randomEventLogList.Clear();
         randomEventPanel.SetActive(false);
-        UISystem.Instance.mainUI.RefreshRedMaskPanel();
+        UISystem.Instance.mainUI.RefreshRedMaskPanel(null);
         tigerMachine.QuitTigerMachine();
         lastRandomEventLog = null;
         RecycleAllLogItem();

@@ -39,7 +39,7 @@ public class TroopSummaryItem : MonoBehaviour {
 		get	{return mArmyGroup;}
 	}
 
-	void Awake()
+	public void Awake()
 	{
 		if (LuaInject.HasPatch("TroopSummaryItem", "Awake")){object func = LuaInject.CallPatch("TroopSummaryItem", "Awake", this);if (func != null) return;}
 	}

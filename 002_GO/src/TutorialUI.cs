@@ -57,11 +57,11 @@ public class TutorialUI : MonoBehaviour
     
     #region Method
 
-    void Start()
+    public void Start()
     {
     }
 
-    void Update()
+    public void Update()
     {
     }
 

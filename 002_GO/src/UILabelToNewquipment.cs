@@ -7,7 +7,7 @@ public class UILabelToNewquipment : MonoBehaviour
 	public UILabel builnumtext;
 	public string localizekey;
 	public string timeover;
-	void Start ()
+	public void Start ()
 	{
         try
         {

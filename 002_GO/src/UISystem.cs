@@ -372,7 +372,7 @@ public class UISystem : MonoBehaviour
             }
             else
             {
-                loadedUI.LoadRes(uiObj, loadedUI, param);
+                loadedUI.LoadRes(uiObj, loadedUI, param, null);
             }
         }), null);
     }
@@ -1834,7 +1834,7 @@ public class UISystem : MonoBehaviour
         }
         if (!instance.saveDialog5Btn.IsVisible)
         {
-            instance.saveDialog5Btn.SetContent(content);
+            instance.saveDialog5Btn.SetContent(content, null);
             instance.saveDialog5Btn.SetButtonCallback(buttonCallback);
             instance.saveDialog5Btn.SetButton1Text(button1Text);
             instance.saveDialog5Btn.SetButton2Text(button2Text);
@@ -2128,7 +2128,7 @@ public class UISystem : MonoBehaviour
             InitShopDialog();
         }, 10);
 
-        InitHelper.StartAllInitialization();
+        InitHelper.StartAllInitialization(null);
     }
 
     public void LoadDefaultAtlasFinish()

@@ -40,7 +40,7 @@ namespace LuaInterface
         public static void lua_pushnumber(IntPtr L, double n) => S(L).PushNumber(n);
         public static void lua_pushboolean(IntPtr L, bool b) => S(L).PushBoolean(b);
         public static bool lua_toboolean(IntPtr L, int idx) => S(L).ToBoolean(idx);
-        public static bool lua_isuserdata(IntPtr L, int idx) => S(L).IsUserData(idx);
+        public static int lua_isuserdata(IntPtr L, int idx) => S(L).IsUserData(idx) ? 1 : 0;
         public static double lua_tonumber(IntPtr L, int idx) => S(L).ToNumber(idx);
 
         public static void lua_pushstring(IntPtr L, string s)
@@ -92,9 +92,9 @@ namespace LuaInterface
             return luaL_throw(L, e is LuaException ? e.Message : e.GetType().Name + ": " + e.Message);
         }
 
-        public static int toluaL_exception(IntPtr L, Exception e, object o, string msg)
+        public static int toluaL_exception(IntPtr L, Exception e, object o, string msg = null)
         {
-            if (o == null && e is NullReferenceException) return luaL_throw(L, msg);
+            if (o == null && msg != null && e is NullReferenceException) return luaL_throw(L, msg);
             return toluaL_exception(L, e);
         }
 

@@ -129,6 +129,7 @@ namespace LuaInterface
 
         public R Invoke<R>() => Ret<R>();
         public R Invoke<T1, R>(T1 a) => Ret<R>(a);
+        public R Invoke<T1, T2, T3, R>(T1 a, T2 b, T3 c) => Ret<R>(a, b, c);
 
         public T ToDelegate<T>() where T : class => DelegateTraits<T>.Create(this);
     }
@@ -170,12 +171,17 @@ namespace LuaInterface
 
         public LuaFunction GetLuaFunction(string name) => Get(name) as LuaFunction;
 
-        LuaFunction Func(string name) => GetLuaFunction(name) ?? throw new LuaException("Lua function " + name + " not exists");
+        R With<R>(string name, Func<LuaFunction, R> call)
+        {
+            LuaFunction f = GetLuaFunction(name) ?? throw new LuaException("Lua function " + name + " not exists");
+            try { return call(f); } finally { f.Dispose(); }
+        }
 
-        public void Call<T1>(string name, T1 a) => Func(name).Call(a);
-        public void Call<T1, T2>(string name, T1 a, T2 b) => Func(name).Call(a, b);
-        public R Invoke<R>(string name) => Func(name).Invoke<R>();
-        public R Invoke<T1, R>(string name, T1 a) => Func(name).Invoke<T1, R>(a);
+        public void Call<T1>(string name, T1 a) => With(name, f => { f.Call(a); return 0; });
+        public void Call<T1, T2>(string name, T1 a, T2 b) => With(name, f => { f.Call(a, b); return 0; });
+        public R Invoke<R>(string name) => With(name, f => f.Invoke<R>());
+        public R Invoke<T1, R>(string name, T1 a) => With(name, f => f.Invoke<T1, R>(a));
+        public R Invoke<T1, T2, T3, R>(string name, T1 a, T2 b, T3 c) => With(name, f => f.Invoke<T1, T2, T3, R>(a, b, c));
     }
 
     // Base of the game's generated delegate targets: the Lua function (and table) a C# delegate runs.

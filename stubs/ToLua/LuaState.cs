@@ -14,9 +14,14 @@ namespace LuaInterface
         // Lua side of the binding: guards that raise returned errors, instance/static lookup through the
         // class chain (methods, RegVar getters/setters, ".geti"/".seti" indexers), indexer proxies, paths.
         const string Boot = @"
-local ERR, gcf, tostr = ...
+local ERR, gcf, tostr, log = ...
 local rawget, rawset, type, error, select, setmetatable, getmetatable, tostring = rawget, rawset, type, error, select, setmetatable, getmetatable, tostring
 local H, G, S, B = {}, {}, {}, {}
+function print(...)
+  local t = {}
+  for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end
+  log(table.concat(t, '\t'))
+end
 local function chk(...) if ... == ERR then error(select(2, ...), 2) end return ... end
 function H.wrap(f) return function(...) return chk(f(...)) end end
 tostr = H.wrap(tostr)
@@ -92,9 +97,9 @@ return H
 
         internal Lua lua;
         IntPtr main;
-        int helpers, ubox, defaultMeta;
+        int helpers, ubox, defaultMeta, delegateMeta;
         readonly Dictionary<LuaCSFunction, KeraLua.LuaFunction> fns = new Dictionary<LuaCSFunction, KeraLua.LuaFunction>();
-        readonly Stack<int> tables = new Stack<int>();
+        readonly Stack<int> tables = new Stack<int>(), preDepth = new Stack<int>();
         readonly Dictionary<Type, int> metas = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> resolved = new Dictionary<Type, int>();
         readonly Dictionary<Type, string> preloads = new Dictionary<Type, string>();
@@ -102,24 +107,26 @@ return H
         readonly List<object> objs = new List<object>();
         readonly Stack<int> freeIds = new Stack<int>();
         readonly Dictionary<object, int> ids = new Dictionary<object, int>(new ObjComparer());
-        readonly KeraLua.LuaFunction gcFn, tostrFn;
+        readonly KeraLua.LuaFunction gcFn, tostrFn, logFn;
 
         public static string LuaDir => Path.Combine(AppContext.BaseDirectory, "Lua");
 
         public LuaState()
         {
-            lua = new Lua(true);
+            lua = new Lua(true) { Encoding = System.Text.Encoding.UTF8 };
             main = lua.Handle;
             states[main] = this;
             apis[main] = lua;
             LuaDLL.Forget();
             gcFn = OnGC;
             tostrFn = L => Guard(L, ToLua.op_ToString);
+            logFn = L => { UnityEngine.Debug.Log(LuaDLL.S(L).ToString(1, false)); return 0; };
             if (lua.LoadString(Boot, "=tolua") != LuaStatus.OK) throw new LuaException(lua.ToString(-1));
             lua.PushLightUserData(LuaDLL.ErrMark);
             lua.PushCFunction(gcFn);
             lua.PushCFunction(tostrFn);
-            lua.Call(3, 1);
+            lua.PushCFunction(logFn);
+            lua.Call(4, 1);
             helpers = lua.Ref(LuaRegistry.Index);
             lua.RawGetInteger(LuaRegistry.Index, helpers);
             lua.GetField(-1, "ubox");
@@ -129,6 +136,12 @@ return H
             HelperCall("initclass", 1, () => { lua.PushCopy(-2); lua.PushString("object"); });
             lua.Pop(1);
             defaultMeta = lua.Ref(LuaRegistry.Index);
+            lua.NewTable();
+            PushFunction(main, ToLua.CallDelegate);
+            lua.SetField(-2, "__call");
+            HelperCall("initclass", 1, () => { lua.PushCopy(-2); lua.PushString("delegate"); });
+            lua.Pop(1);
+            delegateMeta = lua.Ref(LuaRegistry.Index);
             string dir = LuaDir.Replace('\\', '/');
             DoString(string.Format("package.path = '{0}/?.lua;{0}/?/init.lua;' .. package.path", dir), "path");
         }
@@ -142,7 +155,9 @@ return H
         internal static Lua Api(IntPtr L)
         {
             if (apis.TryGetValue(L, out Lua l)) return l;
-            return apis[L] = Lua.FromIntPtr(L);
+            l = Lua.FromIntPtr(L);
+            l.Encoding = System.Text.Encoding.UTF8;
+            return apis[L] = l;
         }
 
         public void Dispose()
@@ -291,6 +306,7 @@ return H
 
         public void BeginPreModule(string name)
         {
+            preDepth.Push(tables.Count);
             lua.PushGlobalTable();
             PushOpen(lua.Ref(LuaRegistry.Index));
             foreach (string part in name.Split('.')) PushOpen(SubTable(part));
@@ -298,7 +314,7 @@ return H
 
         public void EndPreModule(IntPtr L, int reference)
         {
-            while (tables.Count > 0) tables.Pop();
+            for (int d = preDepth.Pop(); tables.Count > d;) tables.Pop();
             LinkBases();
             LuaDLL.S(L).RawGetInteger(LuaRegistry.Index, reference);
         }
@@ -346,7 +362,7 @@ return H
         {
             if (resolved.TryGetValue(t, out int r)) return r;
             r = FindMeta(t, true);
-            if (r == 0) r = defaultMeta;
+            if (r == 0) r = typeof(Delegate).IsAssignableFrom(t) ? delegateMeta : defaultMeta;
             resolved[t] = r;
             return r;
         }

@@ -29,7 +29,6 @@ namespace LuaInterface
                 case IConvertible c when o.GetType().IsPrimitive && !(o is char):
                     l.PushInteger(Convert.ToInt64(c)); return;
                 case LuaBaseRef r: r.PushRef(L); return;
-                case Delegate dg when dg.Target is LuaDelegate ld: ld.func.PushRef(L); return;
                 case Vector3 v: PushFields(L, "Vector3", "x", v.x, "y", v.y, "z", v.z); return;
                 case Vector2 v: PushFields(L, "Vector2", "x", v.x, "y", v.y); return;
                 case Vector4 v: PushFields(L, "Vector4", "x", v.x, "y", v.y, "z", v.z, "w", v.w); return;
@@ -249,6 +248,20 @@ namespace LuaInterface
             return r;
         }
 
+        // __call of a C# delegate held by Lua: converts the arguments to its parameter types.
+        internal static int CallDelegate(IntPtr L)
+        {
+            Delegate d = (Delegate)ToVarObject(L, 1);
+            System.Reflection.MethodInfo m = d.GetType().GetMethod("Invoke");
+            System.Reflection.ParameterInfo[] ps = m.GetParameters();
+            object[] args = new object[ps.Length];
+            for (int i = 0; i < ps.Length; i++) args[i] = CheckObject(L, i + 2, ps[i].ParameterType);
+            object r = d.DynamicInvoke(args);
+            if (m.ReturnType == typeof(void)) return 0;
+            Push(L, r);
+            return 1;
+        }
+
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         public static int op_ToString(IntPtr L)
         {
@@ -308,6 +321,7 @@ namespace LuaInterface
     public static class StackTraits<T>
     {
         public static Action<IntPtr, T> Push;
+        public static Func<IntPtr, int, T> Check = (L, pos) => (T)ToLua.CheckObject(L, pos, typeof(T));
     }
 
     // Makes a C# delegate of type T that runs a Lua function (the game's DelegateFactory supplies the makers).

@@ -10,5 +10,8 @@ namespace UnityEngine
     {
         public static bool GetKey(KeyCode key) => false;
         public static bool GetKeyDown(KeyCode key) => false;
+        public static bool GetMouseButton(int button) => false;
+        public static bool GetMouseButtonDown(int button) => false;
+        public static Vector3 mousePosition => Vector3.zero;
     }
 }

@@ -44,7 +44,7 @@ namespace UnityEngine
         public void Translate(Vector3 v) => position += rotation * v;
         public void LookAt(Transform target, Vector3 worldUp) => LookAt(target.position, worldUp);
         public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
-        void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
         {
             var f = worldPosition - position;
             if (f.sqrMagnitude > 0) rotation = Look(f.normalized, worldUp);

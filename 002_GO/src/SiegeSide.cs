@@ -1,0 +1,5 @@
+public enum SiegeSide
+{
+    Attacker = 1,
+    Defender = 2,
+}
