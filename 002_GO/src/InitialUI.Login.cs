@@ -1,7 +1,7 @@
 /*
  * The start screen's work: loads its art, logs the account in (the remembered user by itself, or
  * through the login/register page or an outside SDK), fetches the area and server lists, lets the
- * player pick a server, asks the account server for the uid and game-server address of that
+ * player pick a server and tap Enter, asks the account server for the uid and game-server address of that
  * server and hands over to GOGameManager's InitResource state.
  */
 using System;
@@ -544,18 +544,15 @@ public partial class InitialUI
 		GONetworkManager.Instance.Login(username, password, HandleLoginFinished);
 	}
 
-	// Logged in and the server list is here: back to the root page; the remembered user's own login goes on into the game.
+	// Logged in and the server list is here: back to the root page, where the player taps Enter.
 	public void LoginFinish()
 	{
-		bool autoLogin = _state == State.Loading;
 		LoginPageClose();
 		RefreshButton();
 		PlayButtonAnimation();
 		CheckLoading();
 		if (!hasShowNotice && noticeJsonData != null && noticeJsonData.Count > 0)
 			ShowNoticeOnClick();
-		if (autoLogin)
-			EnterGameButtonOnClick();
 	}
 
 	// The first press on a remembered password clears it for a new one.

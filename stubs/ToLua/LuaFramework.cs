@@ -73,22 +73,20 @@ namespace LuaFramework
         }
     }
 
-    // Starts the Lua side: Init binds the VM, OnResourceInited runs the entry script Lua/Main.lua.
+    // Starts the Lua side: Init binds the VM, OnResourceInited runs the entry script Lua/Main.lua; from then on the
+    // scripts are up (Initialed: the game then calls Game.Update and its script patches).
     public class GameManager : Manager
     {
         public static bool Initialed { get; private set; }
 
         static LuaManager Lua => AppFacade.Instance.GetManager<LuaManager>("LuaScriptMgr");
 
-        public void Init()
-        {
-            Lua.InitStart();
-            Initialed = true;
-        }
+        public void Init() => Lua.InitStart();
 
         public void OnResourceInited()
         {
             if (File.Exists(Path.Combine(LuaState.LuaDir, "Main.lua"))) Lua.DoFile("Main.lua");
+            Initialed = true;
         }
 
         void OnDestroy() { Initialed = false; }

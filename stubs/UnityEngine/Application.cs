@@ -16,7 +16,12 @@ namespace UnityEngine
         public delegate void AdvertisingIdentifierCallback(string advertisingId, bool trackingEnabled, string errorMsg);
 
         public static event LogCallback logMessageReceived;
-        internal static void Logged(string condition, string stackTrace, LogType type) => logMessageReceived?.Invoke(condition, stackTrace, type);
+        // As in the engine, a handler that throws is logged to the console and the log goes on.
+        internal static void Logged(string condition, string stackTrace, LogType type)
+        {
+            foreach (LogCallback handler in logMessageReceived?.GetInvocationList() ?? Array.Empty<Delegate>())
+                try { handler(condition, stackTrace, type); } catch (Exception e) { Console.WriteLine("Exception in a log handler: " + e); }
+        }
 
         public static RuntimePlatform platform =>
             OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;

@@ -1,5 +1,6 @@
 // Stands in for the content of scenes, prefabs and asset files, which are not here: blank placeholder
-// objects named after what asked for them, and the copy of an object tree that Instantiate makes.
+// objects named after what asked for them, and the copy of an object tree that Instantiate makes. The host
+// (the stand-in player) may give a blank asset the layout of a prefab the engine knows nothing of (AssetMade).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,13 +9,19 @@ using System.Runtime.CompilerServices;
 
 namespace UnityEngine
 {
-    internal static class Placeholder
+    public static class Placeholder
     {
+        public static Action<GameObject> AssetMade;
         const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         static readonly HashSet<Type> s_filling = new HashSet<Type>();
         static readonly Type[] s_core = { typeof(Object), typeof(GameObject), typeof(Component), typeof(Transform), typeof(Behaviour), typeof(MonoBehaviour), typeof(ScriptableObject) };
 
-        internal static GameObject Asset(string name) => new GameObject(name, true) { m_placeholder = true };
+        internal static GameObject Asset(string name)
+        {
+            var g = new GameObject(name, true) { m_placeholder = true };
+            AssetMade?.Invoke(g);
+            return g;
+        }
         internal static GameObject Child(GameObject parent, string name)
         {
             var g = new GameObject(name) { m_placeholder = true };

@@ -1,0 +1,52 @@
+// Boots the game on the stand-in player against the stand-in servers (needs the hosts entry for the entry
+// server's names): login, a tap on Enter once the server list is in, and on through the states to InGame.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+public class BootTests
+{
+    static Process Start(string dll, string args)
+    {
+        var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
+        { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+        return Process.Start(info);
+    }
+
+    [Fact]
+    public void BootsToInGameAndShowsTheCity()
+    {
+        string root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
+        string bin = Path.Combine("bin", "Debug", "net10.0");
+        using var server = Start(Path.Combine(root, "stubs", "Server", bin, "Server.dll"), "\"" + Path.Combine(root, "stubs", "Server", "player.json") + "\"");
+        using var player = Start(Path.Combine(root, "stubs", "Player", bin, "Player.dll"), "--until-state InGame");
+        var log = new StringBuilder();
+        player.OutputDataReceived += (s, e) =>
+        {
+            if (e.Data == null) return;
+            lock (log) log.AppendLine(e.Data);
+            if (e.Data.StartsWith("HandleGetServerListFinished")) player.StandardInput.WriteLine("InitialUI.Instance:EnterGameButtonOnClick()");
+        };
+        player.BeginOutputReadLine();
+        server.BeginOutputReadLine();
+        try
+        {
+            Assert.True(player.WaitForExit(180000), "the player did not stop:\n" + log);
+            player.WaitForExit();
+        }
+        finally
+        {
+            if (!player.HasExited) player.Kill(true);
+            server.Kill(true);
+        }
+        string text;
+        lock (log) text = log.ToString();
+        Assert.True(player.ExitCode == 0, text);
+        Assert.Contains("player: reached state InGame", text);
+        Assert.Matches(@"player: current page CityUI; pages shown: .*MainUI", text);
+    }
+}
