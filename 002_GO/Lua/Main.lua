@@ -20,3 +20,5 @@ require "ChatDialog"
 require "RedBagDialog"
 require "HeroDetailDialogLua"
 require "ShopDialogLua"
+
+SceneManager.RegisterPages()

@@ -5,4 +5,21 @@ function SceneManager.OnUISceneInit(uiObj)
     SceneManager.scenes[#SceneManager.scenes + 1] = uiObj
 end
 
+-- The C# pages that the code opens by name, registered at start as GOSceneManager.InitFrontend registers the first five.
+function SceneManager.RegisterPages()
+    local mgr = GOSceneManager.Instance
+    mgr:AddSceneToParamDict("ArmyGroupUI", "armygroupui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("ArmyInfoUI", "armyinfoui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("HeroChoosingUI", "herochoosingui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("PreBattleUI", "prebattleui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("BattleUI", "battleui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("AttackCityUI", "attackcityui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("GlobalMapUI", "globalmapui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("StateMapUI", "statemapui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("BackPackUI", "backpackui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("PopulationUI", "populationui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("equipMakeUI", "equipmakeui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("RewardDialog", "rewarddialog", 1, false, GameState.None, false)
+end
+
 return SceneManager

@@ -50,7 +50,9 @@ public abstract class UITweener : MonoBehaviour
 			if (current == this) return;
 			UITweener before = current;
 			current = this;
-			EventDelegate.Execute(onFinished);
+			var finished = new List<EventDelegate>(onFinished); // once a finish: what a callback adds waits for the next one
+			EventDelegate.Execute(new List<EventDelegate>(finished));
+			onFinished.RemoveAll(d => d != null && d.oneShot && finished.Exists(f => ReferenceEquals(f, d)));
 			if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished)) eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
 			current = before;
 		}

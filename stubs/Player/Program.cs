@@ -7,6 +7,7 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -37,24 +38,13 @@ static class Program
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
-            var page = typeof(BaseUI).Assembly.GetType(asset.name);
+            var page = typeof(BaseUI).Assembly.GetType(asset.name, false, true);
             if (page == null || !page.IsSubclassOf(typeof(BaseUI))) return;
             var ui = (BaseUI)asset.transform.Find(GOSceneManager.Instance.uiSystem.name + "/" + asset.name).gameObject.AddComponent(page);
             ui.pageGameObject = asset;
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
-            foreach (var (name, count) in PrefabArrays.Where(p => p.Item1.StartsWith(page.Name + ".")))
-            {
-                var field = page.GetField(name.Substring(page.Name.Length + 1));
-                var type = field.FieldType.GetElementType();
-                var items = Array.CreateInstance(type, count);
-                for (int i = 0; i < count; i++)
-                {
-                    var item = ui.transform.Find(field.Name + i).gameObject;
-                    items.SetValue(type == typeof(GameObject) ? item : item.GetComponent(type), i);
-                }
-                field.SetValue(ui, items);
-            }
         };
+        Placeholder.Filled = Lay;
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
             var start = DateTime.UtcNow;
@@ -128,8 +118,147 @@ static class Program
         Child(root, "Launcher").AddComponent<GameLauncher>();
     }
 
-    // The pages' element lists, as long as their code indexes them (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons).
+    // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
+    // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component.
     static readonly (string, int)[] PrefabArrays = { ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4) };
+
+    static void Lay(Component c)
+    {
+        foreach (var (name, count) in PrefabArrays.Where(p => p.Item1.StartsWith(c.GetType().Name + ".")))
+        {
+            var field = FieldOf(c.GetType(), name.Substring(c.GetType().Name.Length + 1));
+            var type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
+            var items = Array.CreateInstance(type, count);
+            for (int i = 0; i < count; i++)
+            {
+                var item = c.transform.Find(field.Name + i).gameObject;
+                items.SetValue(type == typeof(GameObject) ? item : typeof(Component).IsAssignableFrom(type) ? item.GetComponent(type)
+                    : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
+            }
+            field.SetValue(c, field.FieldType.IsArray ? items : Activator.CreateInstance(field.FieldType, items));
+        }
+    }
+
+    // The prefabs' click wiring and the screen, for a tester (Lua globals):
+    //   tap(root, "path.Method", args...) calls the method by name with the arguments, as a button's click list would;
+    //   look(root, "path") reads a member, look(root, "path", value) sets it.
+    // root is an object, or a name: the game type whose static Instance (or the first live object of that type) is
+    // taken, else the active GameObject of that name. A path is members (fields or properties, any access) joined
+    // by '.', each optionally indexed ([2], ["key"]); on a GameObject or component a name that is no member is a child.
+    const BindingFlags Member = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
+    static readonly System.Collections.Generic.HashSet<LuaInterface.LuaState> tapBound = new System.Collections.Generic.HashSet<LuaInterface.LuaState>();
+
+    static void BindTap(LuaInterface.LuaState lua)
+    {
+        if (!tapBound.Add(lua)) return;
+        lua.BeginModule(null);
+        lua.RegFunction("tap", L => Push(L, Tap(LuaInterface.ToLua.ToVarObject(L, 1), LuaInterface.ToLua.ToString(L, 2),
+            Enumerable.Range(3, Math.Max(0, LuaInterface.LuaDLL.lua_gettop(L) - 2)).Select(i => LuaInterface.ToLua.ToVarObject(L, i)).ToArray())));
+        lua.RegFunction("look", L => Push(L, Look(LuaInterface.ToLua.ToVarObject(L, 1), LuaInterface.ToLua.ToString(L, 2) ?? "",
+            LuaInterface.LuaDLL.lua_gettop(L) >= 3, LuaInterface.ToLua.ToVarObject(L, 3))));
+        lua.EndModule();
+    }
+
+    static int Push(IntPtr L, object o) { LuaInterface.ToLua.Push(L, o); return 1; }
+
+    static object Root(object root)
+    {
+        if (!(root is string name)) return root;
+        var type = typeof(BaseUI).Assembly.GetType(name);
+        var instance = type?.GetProperty("Instance", Member)?.GetValue(null) ?? type?.GetField("Instance", Member)?.GetValue(null)
+            ?? type?.GetField("instance", Member)?.GetValue(null);
+        if (instance == null && type != null && type.IsSubclassOf(typeof(Component)))
+            instance = Resources.FindObjectsOfTypeAll<Component>().FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy)
+                ?? Resources.FindObjectsOfTypeAll<Component>().FirstOrDefault(type.IsInstanceOfType);
+        return instance ?? GameObject.Find(name) ?? throw new ArgumentException("no object " + name);
+    }
+
+    static readonly System.Text.RegularExpressions.Regex Step = new System.Text.RegularExpressions.Regex(@"^([^\[]*)((?:\[[^\]]*\])*)$");
+
+    // Follows the path's members from root; the last member's name is returned apart (not read).
+    static object Walk(object o, string path, out string last)
+    {
+        var steps = path.Split('.');
+        for (int s = 0; s < steps.Length; s++)
+        {
+            var m = Step.Match(steps[s]);
+            string name = m.Groups[1].Value;
+            bool end = s == steps.Length - 1;
+            if (end && m.Groups[2].Value.Length == 0) { last = name; return o; }
+            if (name.Length > 0) o = Get(o, name);
+            foreach (System.Text.RegularExpressions.Match k in new System.Text.RegularExpressions.Regex(@"\[([^\]]*)\]").Matches(m.Groups[2].Value))
+                o = Index(o, k.Groups[1].Value.Trim('"'));
+        }
+        last = null;
+        return o;
+    }
+
+    static object Get(object o, string name)
+    {
+        var t = o.GetType();
+        var f = FieldOf(t, name);
+        if (f != null) return f.GetValue(o);
+        var p = t.GetProperty(name, Member);
+        if (p != null) return p.GetValue(o);
+        var g = (o as GameObject) ?? (o as Component)?.gameObject;
+        var child = g?.transform.Find(name);
+        if (child != null) return child.gameObject;
+        throw new MissingMemberException(t.Name, name);
+    }
+
+    static FieldInfo FieldOf(Type t, string name)
+    {
+        for (; t != null; t = t.BaseType) if (t.GetField(name, Member | BindingFlags.DeclaredOnly) is FieldInfo f) return f;
+        return null;
+    }
+
+    static object Index(object o, string key)
+    {
+        switch (o)
+        {
+            case System.Collections.IList list: return list[int.Parse(key)];
+            case System.Collections.IDictionary dict:
+                var kt = dict.GetType().GetGenericArguments()[0];
+                return dict[kt.IsEnum ? Enum.Parse(kt, key) : Convert.ChangeType(key, kt)];
+            case GameObject g: return g.transform.GetChild(int.Parse(key)).gameObject;
+            case Component c: return c.transform.GetChild(int.Parse(key)).gameObject;
+        }
+        throw new ArgumentException("cannot index " + o.GetType().Name);
+    }
+
+    static object Look(object root, string path, bool set, object value)
+    {
+        if (path.Length == 0) return Root(root);
+        var o = Walk(Root(root), path, out string last);
+        if (last == null) return o;
+        if (!set) return Get(o, last);
+        var t = o.GetType();
+        var f = FieldOf(t, last);
+        var p = f == null ? t.GetProperty(last, Member) ?? throw new MissingMemberException(t.Name, last) : null;
+        var v = ToType(value, f?.FieldType ?? p.PropertyType);
+        if (f != null) f.SetValue(o, v); else p.SetValue(o, v);
+        return v;
+    }
+
+    static object Tap(object root, string path, object[] args)
+    {
+        var o = Walk(Root(root), path, out string name);
+        var t = o.GetType();
+        var method = t.GetMethods(Member).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length)
+            ?? t.GetMethods(Member).FirstOrDefault(m => m.Name == name && m.GetParameters().Length > args.Length && m.GetParameters()[args.Length].IsOptional)
+            ?? throw new MissingMethodException(t.Name, name);
+        var ps = method.GetParameters();
+        var values = ps.Select((p, i) => i < args.Length ? ToType(args[i], p.ParameterType) : p.DefaultValue).ToArray();
+        try { return method.Invoke(method.IsStatic ? null : o, values); }
+        catch (TargetInvocationException e) { Console.WriteLine(e.InnerException.StackTrace); throw e.InnerException; }
+    }
+
+    static object ToType(object v, Type t)
+    {
+        if (v == null || t.IsInstanceOfType(v)) return v;
+        if (t.IsEnum) return v is string s ? Enum.Parse(t, s) : Enum.ToObject(t, System.Convert.ToInt64(v));
+        return System.Convert.ChangeType(v, Nullable.GetUnderlyingType(t) ?? t, System.Globalization.CultureInfo.InvariantCulture);
+    }
 
     static GameObject Child(GameObject parent, string name)
     {
@@ -148,6 +277,7 @@ static class Program
         var lua = AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaScriptMgr")?.lua;
         if (lua == null && console == null) LuaBinder.Bind(console = new LuaInterface.LuaState());
         lua ??= console;
+        BindTap(lua);
         while (lines.TryDequeue(out string line))
         {
             if (line.Trim().Length == 0) continue;

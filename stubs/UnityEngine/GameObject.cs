@@ -63,7 +63,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.m_go = this;
             m_components.Add(c);
-            if (fill) Placeholder.Fill(c);
+            if (fill) { Placeholder.Fill(c); Placeholder.Filled?.Invoke(c); }
             if (c is Behaviour b && activeInHierarchy) b.Activated();
             return c;
         }

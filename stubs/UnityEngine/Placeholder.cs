@@ -1,6 +1,7 @@
 // Stands in for the content of scenes, prefabs and asset files, which are not here: blank placeholder
 // objects named after what asked for them, and the copy of an object tree that Instantiate makes. The host
-// (the stand-in player) may give a blank asset the layout of a prefab the engine knows nothing of (AssetMade).
+// (the stand-in player) may give a blank asset the layout of a prefab the engine knows nothing of (AssetMade),
+// and a new component the element lists that a prefab would hold (Filled).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ namespace UnityEngine
     public static class Placeholder
     {
         public static Action<GameObject> AssetMade;
+        public static Action<Component> Filled;
         const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         static readonly HashSet<Type> s_filling = new HashSet<Type>();
         static readonly Type[] s_core = { typeof(Object), typeof(GameObject), typeof(Component), typeof(Transform), typeof(Behaviour), typeof(MonoBehaviour), typeof(ScriptableObject) };
@@ -52,7 +54,7 @@ namespace UnityEngine
                 foreach (var f in Serialized(type))
                 {
                     var ft = f.FieldType;
-                    if (f.IsDefined(typeof(HideInInspector)) || !(f.GetValue(c) is null)) continue;
+                    if (f.IsDefined(typeof(HideInInspector)) || !(f.GetValue(c) is null) || Unserialized(ft)) continue;
                     object v = ft == typeof(string) ? "" : ft.IsArray ? Array.CreateInstance(ft.GetElementType(), 0)
                         : ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) ? Activator.CreateInstance(ft)
                         : typeof(Object).IsAssignableFrom(ft) ? (ft.IsAbstract || ft == typeof(Object) || s_filling.Contains(ft) ? null : For(ft, f.Name, c.gameObject))
@@ -64,6 +66,8 @@ namespace UnityEngine
             finally { s_filling.Remove(type); }
         }
 
+        // Dictionaries, other generic types but List and multi-dimensional arrays are not serialised: the class's own initialiser stands.
+        static bool Unserialized(Type ft) => ft.IsArray ? ft.GetArrayRank() > 1 : ft.IsGenericType && ft.GetGenericTypeDefinition() != typeof(List<>);
         static bool IsSerialized(FieldInfo f) => !f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute)) && (f.IsPublic || f.IsDefined(typeof(SerializeField)));
         static IEnumerable<FieldInfo> Serialized(Type type)
         {
@@ -99,7 +103,7 @@ namespace UnityEngine
         internal static void CopyFields(object from, object to, Dictionary<Object, Object> map, int depth = 0)
         {
             foreach (var f in Serialized(from.GetType()))
-                if (!f.IsLiteral) f.SetValue(to, Map(f.GetValue(from), map, depth));
+                if (!f.IsLiteral && !Unserialized(f.FieldType)) f.SetValue(to, Map(f.GetValue(from), map, depth));
         }
 
         static object Map(object v, Dictionary<Object, Object> map, int depth)
@@ -123,7 +127,8 @@ namespace UnityEngine
                 return nl;
             }
             if (!t.IsDefined(typeof(SerializableAttribute), false)) return v;
-            var copy = RuntimeHelpers.GetUninitializedObject(t);
+            var copy = t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                ? Activator.CreateInstance(t, true) : RuntimeHelpers.GetUninitializedObject(t);
             CopyFields(v, copy, map, depth + 1);
             return copy;
         }
