@@ -120,7 +120,10 @@ static class Program
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
     // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component.
-    static readonly (string, int)[] PrefabArrays = { ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4) };
+    static readonly (string, int)[] PrefabArrays =
+    {
+        ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+    };
 
     static void Lay(Component c)
     {

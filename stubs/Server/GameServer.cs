@@ -1,12 +1,13 @@
 // Stands in for the game server (the Pomelo connector and its handlers) on 127.0.0.1, over the framing of
-// notes/frame-protocol.md: a 4-byte big-endian length, then UTF-8 JSON. Replies are made from the player file.
+// notes/frame-protocol.md: a 4-byte big-endian length, then UTF-8 JSON. Replies are made from the player file
+// and the state that the routes change (in memory; the file is not written).
 using System.Buffers.Binary;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json.Nodes;
 
-static class GameServer
+static partial class GameServer
 {
     public static void Start(int port)
     {
@@ -83,6 +84,9 @@ static class GameServer
             case "game.battleHandler.legionGetAll":
                 return new JsonObject { ["code"] = 200, ["data"] = Program.State["legions"]?.DeepClone() ?? new JsonArray() };
             default:
+                // The routes of each area of the game are answered by the Route* methods of the other GameServer.*.cs files.
+                foreach (var m in typeof(GameServer).GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+                    if (m.Name.StartsWith("Route") && m.Invoke(null, new object[] { route, body, game }) is JsonObject answer) return answer;
                 return new JsonObject { ["code"] = 200 };
         }
     }
