@@ -1,5 +1,5 @@
-// Stands in for the game server (the Pomelo connector and its handlers) on 127.0.0.1, over the framing of
-// notes/frame-protocol.md: a 4-byte big-endian length, then UTF-8 JSON. Replies are made from the player file
+// Stands in for the game server (the Pomelo connector and its handlers) on 127.0.0.1, over the Pomelo stand-in's
+// framing (stubs/Plugins/Pomelo): a 4-byte big-endian length, then UTF-8 JSON. Replies are made from the player file
 // and the state that the routes change (in memory; the file is not written).
 using System.Buffers.Binary;
 using System.Net;
