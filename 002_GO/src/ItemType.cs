@@ -1,6 +1,6 @@
 public enum ItemType
 {
-    Resource,
+    Resource = 1,
     Hero,
     Soldier,
     YuanBao,
