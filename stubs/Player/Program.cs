@@ -146,7 +146,7 @@ static class Program
     //   tap(root, "path.Method", args...) calls the method by name with the arguments, as a button's click list would;
     //   look(root, "path") reads a member, look(root, "path", value) sets it.
     // root is an object, or a name: the game type whose static Instance (or the first live object of that type) is
-    // taken, else the active GameObject of that name. A path is members (fields or properties, any access) joined
+    // taken, else the active GameObject of that name, else the type itself (its static members). A path is members (fields or properties, any access) joined
     // by '.', each optionally indexed ([2], ["key"]); on a GameObject or component a name that is no member is a child.
     const BindingFlags Member = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
     static readonly System.Collections.Generic.HashSet<LuaInterface.LuaState> tapBound = new System.Collections.Generic.HashSet<LuaInterface.LuaState>();
@@ -173,7 +173,7 @@ static class Program
         if (instance == null && type != null && type.IsSubclassOf(typeof(Component)))
             instance = Resources.FindObjectsOfTypeAll<Component>().FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy)
                 ?? Resources.FindObjectsOfTypeAll<Component>().FirstOrDefault(type.IsInstanceOfType);
-        return instance ?? GameObject.Find(name) ?? throw new ArgumentException("no object " + name);
+        return instance ?? GameObject.Find(name) ?? (object)type ?? throw new ArgumentException("no object " + name);
     }
 
     static readonly System.Text.RegularExpressions.Regex Step = new System.Text.RegularExpressions.Regex(@"^([^\[]*)((?:\[[^\]]*\])*)$");
@@ -198,11 +198,11 @@ static class Program
 
     static object Get(object o, string name)
     {
-        var t = o.GetType();
+        var t = o as Type ?? o.GetType();
         var f = FieldOf(t, name);
-        if (f != null) return f.GetValue(o);
+        if (f != null) return f.GetValue(f.IsStatic ? null : o);
         var p = t.GetProperty(name, Member);
-        if (p != null) return p.GetValue(o);
+        if (p != null) return p.GetValue(p.GetMethod.IsStatic ? null : o);
         var g = (o as GameObject) ?? (o as Component)?.gameObject;
         var child = g?.transform.Find(name);
         if (child != null) return child.gameObject;
@@ -235,18 +235,18 @@ static class Program
         var o = Walk(Root(root), path, out string last);
         if (last == null) return o;
         if (!set) return Get(o, last);
-        var t = o.GetType();
+        var t = o as Type ?? o.GetType();
         var f = FieldOf(t, last);
         var p = f == null ? t.GetProperty(last, Member) ?? throw new MissingMemberException(t.Name, last) : null;
         var v = ToType(value, f?.FieldType ?? p.PropertyType);
-        if (f != null) f.SetValue(o, v); else p.SetValue(o, v);
+        if (f != null) f.SetValue(f.IsStatic ? null : o, v); else p.SetValue(p.SetMethod.IsStatic ? null : o, v);
         return v;
     }
 
     static object Tap(object root, string path, object[] args)
     {
         var o = Walk(Root(root), path, out string name);
-        var t = o.GetType();
+        var t = o as Type ?? o.GetType();
         var method = t.GetMethods(Member).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length)
             ?? t.GetMethods(Member).FirstOrDefault(m => m.Name == name && m.GetParameters().Length > args.Length && m.GetParameters()[args.Length].IsOptional)
             ?? throw new MissingMethodException(t.Name, name);
