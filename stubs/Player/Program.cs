@@ -119,22 +119,26 @@ static class Program
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
-    // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component.
+    // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component,
+    // or path/field+i where the entry gives a path; an entry whose last name is no field is a child made at that path.
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("HomeButtonsCtrl.homeButtonStateEx", 5), ("HomeButtonsCtrl.homeButtonsChoosed", 5), ("HomeButtonsCtrl.homeButtonPosTween", 5), ("HomeButtonsCtrl.homeButtons", 5), ("HomeButtonsCtrl.VFX/homeButtonVFX", 5), ("HomeButtonsCtrl.homeButtonStateEx0/Choosed/Choosed", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Press/Sprite", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Release/Sprite", 1), ("ResChangeItemCtrl.resourceChangeItemList", 1), ("TigerMachinePage.eventItemList", 6), ("MapGround.groundBlocks", 80), ("StateCityProperty.battleVFXCity", 4), ("StateCityProperty.battleVFXPass", 4), ("StateCityProperty.battleVFXCityFire", 4), ("StateCityProperty.battleVFXPassFire", 4), ("RandomEventTigerMachine.slotScrollViews", 3), ("RandomEventTigerMachine.slotGrids", 3), ("RandomEventLog.heroScales", 2), ("RandomEventLog.heroTextures", 2), ("RandomEventLog.heroNameLabels", 2), ("RandomEventLog.outlineSprites", 2),
     };
 
     static void Lay(Component c)
     {
         foreach (var (name, count) in PrefabArrays.Where(p => p.Item1.StartsWith(c.GetType().Name + ".")))
         {
-            var field = FieldOf(c.GetType(), name.Substring(c.GetType().Name.Length + 1));
+            string path = name.Substring(c.GetType().Name.Length + 1);
+            var field = FieldOf(c.GetType(), path.Substring(path.LastIndexOf('/') + 1));
+            if (field == null) { c.transform.Find(path); continue; }
             var type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
             var items = Array.CreateInstance(type, count);
             for (int i = 0; i < count; i++)
             {
-                var item = c.transform.Find(field.Name + i).gameObject;
+                var item = c.transform.Find(path + i).gameObject;
                 items.SetValue(type == typeof(GameObject) ? item : typeof(Component).IsAssignableFrom(type) ? item.GetComponent(type)
                     : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
             }
