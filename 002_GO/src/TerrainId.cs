@@ -1,6 +1,6 @@
 public enum TerrainId
 {
-    Road,
+    Road = 1000,
     BlockRoad,
     Hill,
     River,
@@ -17,7 +17,7 @@ public enum TerrainId
     BarnCity,
     Mountain,
     Forest,
-    StateCapital,
+    StateCapital = 3001,
     StateCity,
     Pass,
     MultiGrass,
@@ -33,5 +33,5 @@ public enum TerrainId
     NameCAO,
     Capital,
     City,
-    Null,
+    Null = 0,
 }

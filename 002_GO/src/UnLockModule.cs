@@ -1,6 +1,6 @@
 public enum UnLockModule
 {
-    Idle,
+    Idle = 1000,
     Building,
     Task,
     TigerMachine,

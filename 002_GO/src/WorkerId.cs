@@ -1,6 +1,6 @@
 public enum WorkerId
 {
-    Civilian,
+    Civilian = 1000,
     Merchant,
     Farmer,
     Miller,
