@@ -1,5 +1,6 @@
 // Boots the game on the stand-in player against the stand-in servers (needs the hosts entry for the entry
-// server's names): login, a tap on Enter once the server list is in, and on through the states to InGame.
+// server's names): login, a tap on Enter once the server list is in, and on through the states to InGame with no
+// exception in the log.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -48,5 +49,6 @@ public class BootTests
         Assert.True(player.ExitCode == 0, text);
         Assert.Contains("player: reached state InGame", text);
         Assert.Matches(@"player: current page CityUI; pages shown: .*MainUI", text);
+        Assert.DoesNotMatch(@"\w+Exception: ", text);
     }
 }
