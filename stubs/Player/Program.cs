@@ -125,6 +125,7 @@ static class Program
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
         ("HomeButtonsCtrl.homeButtonStateEx", 5), ("HomeButtonsCtrl.homeButtonsChoosed", 5), ("HomeButtonsCtrl.homeButtonPosTween", 5), ("HomeButtonsCtrl.homeButtons", 5), ("HomeButtonsCtrl.VFX/homeButtonVFX", 5), ("HomeButtonsCtrl.homeButtonStateEx0/Choosed/Choosed", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Press/Sprite", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Release/Sprite", 1), ("ResChangeItemCtrl.resourceChangeItemList", 1), ("TigerMachinePage.eventItemList", 6), ("MapGround.groundBlocks", 80), ("StateCityProperty.battleVFXCity", 4), ("StateCityProperty.battleVFXPass", 4), ("StateCityProperty.battleVFXCityFire", 4), ("StateCityProperty.battleVFXPassFire", 4), ("RandomEventTigerMachine.slotScrollViews", 3), ("RandomEventTigerMachine.slotGrids", 3), ("RandomEventLog.heroScales", 2), ("RandomEventLog.heroTextures", 2), ("RandomEventLog.heroNameLabels", 2), ("RandomEventLog.outlineSprites", 2),
+        ("ArmyGroupUI.heroGroupButtonItemList", 4), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10),
     };
 
     static void Lay(Component c)
