@@ -123,6 +123,7 @@ static class Program
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("ResChangeItemCtrl.resourceChangeItemList", 4), ("ArmyGroupUI.heroGroupButtonItemList", 5), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyInfoItem.resourceItems", 4), ("ArmyInfoItem.heroSlotList", 4), ("AutoAddSoldierDialog.equipmentSpriteArray", 4), ("AutoAddSoldierDialog.equipmentLabelArray", 4), ("AutoAddSoldierDialog.resourceSpriteArray", 4), ("AutoAddSoldierDialog.resourceLabelArray", 4), ("EquipMakeUI.Rightmessage", 4),
     };
 
     static void Lay(Component c)
