@@ -125,7 +125,8 @@ static class Program
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
         ("HomeButtonsCtrl.homeButtonStateEx", 5), ("HomeButtonsCtrl.homeButtonsChoosed", 5), ("HomeButtonsCtrl.homeButtonPosTween", 5), ("HomeButtonsCtrl.homeButtons", 5), ("HomeButtonsCtrl.VFX/homeButtonVFX", 5), ("HomeButtonsCtrl.homeButtonStateEx0/Choosed/Choosed", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Press/Sprite", 1), ("HomeButtonsCtrl.homeButtonStateEx0/Release/Sprite", 1), ("ResChangeItemCtrl.resourceChangeItemList", 1), ("TigerMachinePage.eventItemList", 6), ("MapGround.groundBlocks", 80), ("StateCityProperty.battleVFXCity", 4), ("StateCityProperty.battleVFXPass", 4), ("StateCityProperty.battleVFXCityFire", 4), ("StateCityProperty.battleVFXPassFire", 4), ("RandomEventTigerMachine.slotScrollViews", 3), ("RandomEventTigerMachine.slotGrids", 3), ("RandomEventLog.heroScales", 2), ("RandomEventLog.heroTextures", 2), ("RandomEventLog.heroNameLabels", 2), ("RandomEventLog.outlineSprites", 2),
-        ("ArmyGroupUI.heroGroupButtonItemList", 4), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10),
+        ("ArmyGroupUI.heroGroupButtonItemList", 5), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10),
+        ("ArmyInfoItem.resourceItems", 4), ("ArmyInfoItem.heroSlotList", 4), ("AutoAddSoldierDialog.equipmentSpriteArray", 4), ("AutoAddSoldierDialog.equipmentLabelArray", 4), ("AutoAddSoldierDialog.resourceSpriteArray", 4), ("AutoAddSoldierDialog.resourceLabelArray", 4), ("EquipMakeUI.Rightmessage", 4),
     };
 
     static void Lay(Component c)
