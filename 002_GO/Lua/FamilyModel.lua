@@ -4,8 +4,18 @@ FamilyModel = {
     FamilyPermission = { declareWar = 1 },
 }
 
+-- Loads the player's family (teamHandler.info) at the game's entry; a player in no family is refused and keeps id 0.
 function FamilyModel.Init(callback)
-    callback:DoCallback(nil)
+    GONetworkManager.GetFamilyInfo(0, function(data)
+        local reply = Json.Decode(tostring(data))
+        local info = reply.info
+        if reply.code == 200 and info then
+            FamilyModel.id, FamilyModel.name, FamilyModel.level, FamilyModel.role = info.fid, info.name, info.level, info.role
+            FamilyModel.iconId, FamilyModel.outlineId, FamilyModel.garrisonId = info.icon or 0, info.outline or 0, info.garrison or 0
+            Player.FamilyId = info.fid
+        end
+        callback:DoCallback(nil)
+    end)
 end
 
 function FamilyModel.GetMyFamilyId() return FamilyModel.id end

@@ -120,6 +120,8 @@ static class Program
                 string token = Guid.NewGuid().ToString("N");
                 Tokens[token] = (int)account["uid"];
                 return Ok(("uid", (int)account["uid"]), ("token", token), ("host", Host), ("port", GamePort));
+            case "slgRechargeData":
+                return Ok(("data", Copy("recharge") ?? new JsonArray()));
             case "slgPayStart":
             case "slgPayCancel":
             case "slgPayAppstoreDone":

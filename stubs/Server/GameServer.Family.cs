@@ -1,0 +1,54 @@
+// Stands in for the game server's family and family-team handlers: the family of the player file ("family":
+// info, member, chat, and its teams with their heroes), changed in memory by the sign-up, retreat and dismissal.
+using System.Text.Json.Nodes;
+
+static partial class GameServer
+{
+    static JsonObject RouteFamily(string route, JsonObject body, JsonObject game)
+    {
+        var family = game["family"] as JsonObject;
+        switch (route)
+        {
+            case "game.teamHandler.info":
+                if (family == null) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+                return new JsonObject { ["code"] = 200, ["info"] = family["info"].DeepClone(), ["member"] = family["member"].DeepClone(), ["chat"] = family["chat"].DeepClone() };
+            case "game.teamHandler.dismiss":
+                if (family == null) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+                if ((int)family["info"]["role"] != 1) return new JsonObject { ["code"] = 3104, ["msg"] = "only the leader dismisses" };
+                foreach (var team in family["teams"].AsArray()) foreach (var hid in team["heros"].AsArray()) SetBusy(game, (int)hid, 0);
+                game.Remove("family");
+                return new JsonObject { ["code"] = 200 };
+            case "game.familyHandler.groupSignup":
+            {
+                if (family == null || (int)family["info"]["fid"] != (int)body["fid"]) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+                int hero = (int)body["heroid"];
+                long formid = (long)body["formid"];
+                var hero_ = game["heros"].AsArray().FirstOrDefault(h => (int)h["heroid"] == hero);
+                if (hero_ == null) return new JsonObject { ["code"] = 3105, ["msg"] = "no such hero" };
+                if ((int)hero_["busy"] == 3) return new JsonObject { ["code"] = 3103, ["msg"] = "the hero is in a team" };
+                var teams = family["teams"].AsArray();
+                var team = teams.FirstOrDefault(t => (long)t["formid"] == formid);
+                if (team == null && formid != 0) return new JsonObject { ["code"] = 3106, ["msg"] = "no such team" };
+                if (team == null) teams.Add(team = new JsonObject { ["formid"] = teams.Select(t => (long)t["formid"]).DefaultIfEmpty(0).Max() + 1, ["heros"] = new JsonArray() });
+                team["heros"].AsArray().Add(hero);
+                SetBusy(game, hero, 3);
+                return new JsonObject { ["code"] = 200, ["formid"] = team["formid"].DeepClone() };
+            }
+            case "game.familyHandler.groupRetreat":
+            {
+                if (family == null || (int)family["info"]["fid"] != (int)body["fid"]) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+                var team = family["teams"].AsArray().FirstOrDefault(t => t["heros"].AsArray().Count > 0);
+                if (team == null) return new JsonObject { ["code"] = 3107, ["msg"] = "not in a team" };
+                foreach (var hid in team["heros"].AsArray()) SetBusy(game, (int)hid, 0);
+                team["heros"].AsArray().Clear();
+                return new JsonObject { ["code"] = 200 };
+            }
+        }
+        return null;
+    }
+
+    static void SetBusy(JsonObject game, int hero, int busy)
+    {
+        foreach (var h in game["heros"].AsArray()) if ((int)h["heroid"] == hero) h["busy"] = busy;
+    }
+}
