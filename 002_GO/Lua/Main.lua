@@ -20,5 +20,8 @@ require "ChatDialog"
 require "RedBagDialog"
 require "HeroDetailDialogLua"
 require "ShopDialogLua"
+require "TaskWatcherInLua"
+require "TaskJumperInLua"
+require "BackPackUICtrl"
 
 SceneManager.RegisterPages()

@@ -14,6 +14,7 @@ public class CivilianRecruitmentPropEffect : BasePropEffect
             LuaInject.CallPatch("CivilianRecruitmentPropEffect", "CivilianRecruitmentPropEffect", new object[] { this, id });
             return;
         }
+        mCivilianResource = GameSystem.Resources[ResourceId.Civilian];
     }
 
     public override void DoEffect(int amount = 1)

@@ -1781,7 +1781,7 @@ public class UISystem : MonoBehaviour
                 {
                     instance.resourceDialog.SetConfirmCallback((a) =>
                     {
-                        ((resource as Prop)).DoEffect(Instance.resourceDialog.AdjustNumber);
+                        if (a) ((resource as Prop)).DoEffect(Instance.resourceDialog.AdjustNumber);
                     });
                 }
             }

@@ -123,6 +123,7 @@ static class Program
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("BackPackUI.ButtonPos", 4), ("BackPackUI.ButtonStateExList", 4), ("BackPackUI.AllGrid", 4), ("NoticeUI.stateList", 4),
     };
 
     static void Lay(Component c)
