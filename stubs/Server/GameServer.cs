@@ -48,6 +48,7 @@ static partial class GameServer
                         if (body["msgID"] != null) reply["msgID"] = body["msgID"].DeepClone();
                         Console.WriteLine($"game request {route} -> {reply["code"]}");
                         Send(s, new JsonObject { ["type"] = "response", ["id"] = msg["id"].DeepClone(), ["body"] = reply });
+                        Pushes(s, route);
                         break;
                 }
             }
