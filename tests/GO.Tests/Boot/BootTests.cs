@@ -9,7 +9,7 @@ using Xunit;
 
 public class BootTests
 {
-    static Process Start(string dll, string args)
+    internal static Process Start(string dll, string args)
     {
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
