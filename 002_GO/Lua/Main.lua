@@ -23,5 +23,8 @@ require "ChatDialog"
 require "RedBagDialog"
 require "HeroDetailDialogLua"
 require "ShopDialogLua"
+require "TaskWatcherInLua"
+require "TaskJumperInLua"
+require "BackPackUICtrl"
 
 SceneManager.RegisterPages()

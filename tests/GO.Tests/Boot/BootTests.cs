@@ -10,7 +10,7 @@ using Xunit;
 
 public class BootTests
 {
-    static Process Start(string dll, string args)
+    internal static Process Start(string dll, string args)
     {
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
