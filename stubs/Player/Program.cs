@@ -35,6 +35,7 @@ static class Program
         Console.CancelKeyPress += (s, e) => { e.Cancel = !stop; stop = true; };
         new Thread(() => { string l; while ((l = Console.ReadLine()) != null) lines.Enqueue(l); inputEnded = true; }) { IsBackground = true }.Start();
 
+        Placeholder.Filled = Lay;
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
@@ -44,7 +45,6 @@ static class Program
             ui.pageGameObject = asset;
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
         };
-        Placeholder.Filled = Lay;
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
             var start = DateTime.UtcNow;
@@ -123,6 +123,7 @@ static class Program
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("ResChangeItemCtrl.resourceChangeItemList", 1),
     };
 
     static void Lay(Component c)

@@ -1,0 +1,132 @@
+// Stands in for the game server's city routes (building upgrade and its CD, the house levy, the city level-up, the
+// workers' dispatch); costs, times and unlocks come from the game's tables in 002_GO/Data/Tables.
+using System.Text.Json.Nodes;
+
+static partial class GameServer
+{
+    static JsonObject RouteCity(string route, JsonObject body, JsonObject game)
+    {
+        JsonArray buildings = game["building"].AsArray(), upgrades = game["extra"]["BuildingUpgrade"].AsArray();
+        JsonObject player = game["player"].AsObject();
+        switch (route)
+        {
+            case "game.buildingHandler.upgrade":
+            {
+                int bid = (int)body["bid"];
+                JsonObject b = FindBy(buildings, "bid", bid), row = b == null ? null : LevelRow(bid, (int)b["Level"]);
+                if (row == null || FindBy(upgrades, "bid", bid) != null || LevelRow(bid, (int)b["Level"] + 1) == null)
+                    return new JsonObject { ["code"] = 500, ["msg"] = "this building cannot be upgraded now" };
+                JsonArray rids = new JsonArray(), nums = new JsonArray(), newNums = new JsonArray();
+                for (int i = 1; i <= 3; i++)
+                {
+                    int rid = (int)row["ConsumeResource" + i], num = (int)row["ConsumeResourceCount" + i];
+                    if (num <= 0) continue;
+                    if (ResourceOf(game, rid) < num) return new JsonObject { ["code"] = 500, ["msg"] = "resource not enough" };
+                    rids.Add(rid); nums.Add(num);
+                }
+                for (int i = 0; i < rids.Count; i++) newNums.Add(AddResource(game, (int)rids[i], -(int)nums[i]));
+                int cd = (int)row["CD"];
+                var cddata = new JsonObject { ["bid"] = bid, ["tUpgradeEnd"] = Now + cd * 1000L, ["tTotalCD"] = cd };
+                upgrades.Add(cddata.DeepClone());
+                return new JsonObject { ["code"] = 200, ["building"] = new JsonObject { ["bid"] = bid, ["Level"] = (int)b["Level"] }, ["cddata"] = cddata,
+                    ["res"] = new JsonObject { ["rids"] = rids, ["nums"] = nums, ["newNums"] = newNums } };
+            }
+            case "game.buildingHandler.finishCD":
+            {
+                int bid = (int)body["bid"], instant = (int?)body["isInstant"] ?? 0;
+                JsonObject b = FindBy(buildings, "bid", bid), up = FindBy(upgrades, "bid", bid);
+                if (b == null || up == null) return new JsonObject { ["code"] = 500, ["msg"] = "this building is not being upgraded" };
+                long left = Math.Max(0, ((long)up["tUpgradeEnd"] - Now + 999) / 1000);
+                if (instant == 1 && left > 0)
+                {
+                    int cost = DiamondCost(left), diamond = (int)player["diamond"];
+                    if (diamond < cost) return new JsonObject { ["code"] = 4051, ["msg"] = "diamond not enough" };
+                    player["diamond"] = diamond - cost;
+                    left = 0;
+                }
+                if (left > 0) return new JsonObject { ["code"] = 200, ["leftTime"] = left, ["isInstant"] = instant };
+                upgrades.Remove(up);
+                b["Level"] = (int)b["Level"] + 1;
+                return new JsonObject { ["code"] = 200, ["leftTime"] = 0, ["isInstant"] = instant, ["userdiamond"] = (int)player["diamond"],
+                    ["building"] = new JsonObject { ["bid"] = bid, ["Level"] = (int)b["Level"] } };
+            }
+            case "game.buildingHandler.levyPeopleHouse":
+            {
+                JsonObject online = game["extra"]["OnlineUser"][0].AsObject(), house = FindBy(buildings, "bid", 1);
+                int done = (int)online["levyNum"];
+                if (done >= (int)game["global"]["houseLevyMax"] || house == null || (int)house["Level"] <= 0)
+                    return new JsonObject { ["code"] = 500, ["msg"] = "no levy left today" };
+                int gold = (int)LevelRow(1, (int)house["Level"])["ProduceSpeed"];
+                online["levyNum"] = done + 1;
+                return new JsonObject { ["code"] = 200, ["levydata"] = new JsonObject { ["levyNum"] = done + 1 }, ["reward"] = new JsonObject {
+                    ["type"] = new JsonArray(0), ["id"] = new JsonArray(0), ["num"] = new JsonArray(gold), ["total"] = new JsonArray(AddResource(game, 0, gold)) } };
+            }
+            case "game.playerHandler.cityLevelUp":
+            {
+                int level = (int)player["cityLevel"];
+                var rows = CityTable("Manor/CityLevelData.json");
+                JsonObject row = FindBy(rows, "Level", level), next = FindBy(rows, "Level", level + 1);
+                bool ok = row != null && next != null && level < (int)game["global"]["maxCityLevel"]
+                    && buildings.Sum(x => (int)x["Level"]) >= (int)row["NeedProsperity"];
+                for (int i = 1; ok && i <= 2; i++)
+                {
+                    int need = (int)row["NeedBuilding" + i];
+                    ok = need == 0 || (int?)FindBy(buildings, "bid", need)?["Level"] >= (int)row["NeedBuildingLevel" + i];
+                }
+                if (!ok) return new JsonObject { ["code"] = 500, ["msg"] = "the city cannot level up yet" };
+                player["cityLevel"] = level + 1;
+                var unlockBuilding = new JsonArray();
+                foreach (var id in ((string)next["UnlockBuilding"]).Split('_').Select(int.Parse).Where(id => id != 0))
+                    unlockBuilding.Add(new JsonObject { ["bid"] = id, ["Level"] = (int?)FindBy(buildings, "bid", id)?["Level"] ?? 0 });
+                var unlockSoldier = new JsonArray();
+                if ((int)next["UnlockSoldier"] != 0) unlockSoldier.Add(new JsonObject { ["sid"] = (int)next["UnlockSoldier"] });
+                return new JsonObject { ["code"] = 200, ["cityLevel"] = level + 1, ["UnlockBuilding"] = unlockBuilding, ["UnlockSoldier"] = unlockSoldier };
+            }
+            case "game.buildingHandler.dispatchPeople":
+            {
+                var people = new JsonArray();
+                foreach (var p in body["people"].AsArray())
+                {
+                    int wid = (int)p["wid"], num = (int)p["num"];
+                    var row = buildings.Select(x => LevelRow((int)x["bid"], (int)x["Level"])).FirstOrDefault(r => r != null && (int)r["Worker"] == wid);
+                    if (row == null || num < 0 || num > (int)row["WorkerLimit"]) return new JsonObject { ["code"] = 500, ["msg"] = "too many workers" };
+                    people.Add(new JsonObject { ["wid"] = wid, ["num"] = num });
+                }
+                foreach (var p in people)
+                {
+                    var w = FindBy(game["worker"].AsArray(), "wid", (int)p["wid"]);
+                    if (w == null) game["worker"].AsArray().Add(p.DeepClone()); else w["num"] = (int)p["num"];
+                }
+                return new JsonObject { ["code"] = 200, ["lastSync"] = Now, ["people"] = people };
+            }
+        }
+        return null;
+    }
+
+    static JsonArray CityTable(string file) =>
+        JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../../002_GO/Data/Tables", file))).AsArray();
+
+    // The row of BuildinglevelData_<bid> for a level, or null.
+    static JsonObject LevelRow(int bid, int level)
+    {
+        string file = $"Manor/BuildingLevel/BuildinglevelData_{bid}.json";
+        return File.Exists(Path.Combine(AppContext.BaseDirectory, "../../../../../002_GO/Data/Tables", file)) ? FindBy(CityTable(file), "Level", level) : null;
+    }
+
+    static JsonObject FindBy(JsonArray list, string key, int value) => list.FirstOrDefault(x => (int?)x[key] == value)?.AsObject();
+
+    static int ResourceOf(JsonObject game, int rid) => (int?)FindBy(game["resource"].AsArray(), "rid", rid)?["num"] ?? 0;
+
+    // Adds to a resource of the player (a new entry when it has none) and returns the new total.
+    static int AddResource(JsonObject game, int rid, int change)
+    {
+        var r = FindBy(game["resource"].AsArray(), "rid", rid);
+        if (r == null) game["resource"].AsArray().Add(r = new JsonObject { ["rid"] = rid, ["num"] = 0 });
+        r["num"] = (int)r["num"] + change;
+        return (int)r["num"];
+    }
+
+    // The diamonds for the time left, as the client prices it (Constant.TimeToDiamondCost, RESOURCE_REFRESH_INTERVAL 60 s).
+    static int DiamondCost(long seconds) => 2 * (seconds <= 60 ? 0 : seconds <= 3600 ? (int)Math.Round((seconds - 60) / 186f + 1)
+        : seconds <= 86400 ? (int)Math.Round((seconds - 3600) / 345f + 20) : (int)Math.Round((seconds - 86400) / 700f + 260));
+}
