@@ -35,6 +35,7 @@ static class Program
         Console.CancelKeyPress += (s, e) => { e.Cancel = !stop; stop = true; };
         new Thread(() => { string l; while ((l = Console.ReadLine()) != null) lines.Enqueue(l); inputEnded = true; }) { IsBackground = true }.Start();
 
+        Placeholder.Filled = Lay;
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
@@ -44,7 +45,6 @@ static class Program
             ui.pageGameObject = asset;
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
         };
-        Placeholder.Filled = Lay;
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
             var start = DateTime.UtcNow;
