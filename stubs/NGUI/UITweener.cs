@@ -120,6 +120,7 @@ public abstract class UITweener : MonoBehaviour
 		comp.style = Style.Once;
 		comp.eventReceiver = null;
 		comp.callWhenFinished = null;
+		comp.onFinished.Clear();
 		comp.enabled = true;
 		return comp;
 	}
