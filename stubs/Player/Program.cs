@@ -35,6 +35,7 @@ static class Program
         Console.CancelKeyPress += (s, e) => { e.Cancel = !stop; stop = true; };
         new Thread(() => { string l; while ((l = Console.ReadLine()) != null) lines.Enqueue(l); inputEnded = true; }) { IsBackground = true }.Start();
 
+        Placeholder.Filled = Lay;
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
@@ -55,7 +56,6 @@ static class Program
                     labels[0].transform.SetParent(ui.transform.Find(labels[0].name + "Button"), false);
             }
         };
-        Placeholder.Filled = Lay;
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
             var start = DateTime.UtcNow;
@@ -134,6 +134,7 @@ static class Program
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("HomeButtonsCtrl.homeButtonStateEx", 5), ("HomeButtonsCtrl.homeButtonsChoosed", 5), ("HomeButtonsCtrl.homeButtonPosTween", 5), ("HomeButtonsCtrl.homeButtons", 5), ("HomeButtonsCtrl.homeButtonVFX", 5), ("ResChangeItemCtrl.resourceChangeItemList", 1),
         ("ArmyGroupUI.heroGroupButtonItemList", 4), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10), ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
     };
 
