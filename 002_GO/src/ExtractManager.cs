@@ -144,7 +144,7 @@ public class ExtractManager : MonoBehaviour
                     {
                         if (thread != null)
                         {
-                            thread.Abort();
+                            thread.Join();
                             thread = null;
                         }
                         ChangeState(RunState.Finish);
@@ -347,7 +347,7 @@ public class ExtractManager : MonoBehaviour
         {
             if (thread != null)
             {
-                thread.Abort();
+                thread.Join();
                 thread = null;
             }
             thread = new Thread(StartExtract);

@@ -638,7 +638,7 @@ public class PackageManager : MonoBehaviour
     {
 
 
-        string destPath = persistentDataPath;
+        string destPath = persistentDataPath + "/";
         string srcPlist = Path.Combine(DownloadTempPath, plistName);
         string destPlist = Path.Combine(persistentDataPath, plistName);
         if (!File.Exists(destPlist))
