@@ -29,7 +29,7 @@ static class Program
         foreach (var (variable, folder) in new[] { ("UNITY_DATA_PATH", "PlayerData"), ("UNITY_PERSISTENT_DATA_PATH", "PersistentData") })
             if (Environment.GetEnvironmentVariable(variable) == null)
                 Environment.SetEnvironmentVariable(variable, Path.Combine(AppContext.BaseDirectory, folder));
-        Install(Path.Combine(AppContext.BaseDirectory, "Data", "Tables"), Application.persistentDataPath);
+        Install(Path.Combine(AppContext.BaseDirectory, "Data", "Tables"), Application.streamingAssetsPath);
 
         Console.CancelKeyPress += (s, e) => { e.Cancel = !stop; stop = true; };
         new Thread(() => { string l; while ((l = Console.ReadLine()) != null) lines.Enqueue(l); inputEnded = true; }) { IsBackground = true }.Start();
@@ -81,22 +81,21 @@ static class Program
         return code;
     }
 
-    // What an installed player holds in its persistent folder once its assets are extracted: the tables,
-    // the file list ("path|md5|length" a line) and the bundle version that the extract step writes.
-    static void Install(string tables, string persistent)
+    // What the installed app ships in its streaming-assets folder: assets.zip (ExtractManager.PACKAGE_NAME) with the tables
+    // and the file list ("path|md5|length" a line), which the game's ExtractManager extracts into the persistent folder.
+    static void Install(string tables, string streaming)
     {
         var list = new StringBuilder();
+        Directory.CreateDirectory(streaming);
+        using var zip = new System.IO.Compression.ZipArchive(File.Create(Path.Combine(streaming, ExtractManager.PACKAGE_NAME)), System.IO.Compression.ZipArchiveMode.Create);
         foreach (var file in Directory.GetFiles(tables, "*", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal))
         {
             string relative = "Tables/" + Path.GetRelativePath(tables, file).Replace('\\', '/');
-            string target = Path.Combine(persistent, relative);
-            Directory.CreateDirectory(Path.GetDirectoryName(target));
-            File.Copy(file, target, true);
             byte[] data = File.ReadAllBytes(file);
+            using (var entry = zip.CreateEntry(relative).Open()) entry.Write(data);
             list.Append(relative).Append('|').Append(Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant()).Append('|').Append(data.Length).Append('\n');
         }
-        File.WriteAllText(Path.Combine(persistent, ExtractManager.localPlistName), list.ToString());
-        File.WriteAllText(Path.Combine(persistent, ExtractManager.BUNDLE_VERSION_FILE_NAME), PlatformInterfaces.GetClientVersion());
+        using (var entry = zip.CreateEntry(ExtractManager.localPlistName).Open()) entry.Write(Encoding.UTF8.GetBytes(list.ToString()));
     }
 
     // The launch scene: objects that the game reaches only through their own static instance. The UI system

@@ -1,5 +1,5 @@
 // Boots the game on the stand-in player against the stand-in servers (needs the hosts entry for the entry
-// server's names): login, a tap on Enter once the server list is in, and on through the states to InGame.
+// server's names): a fresh install's extraction of assets.zip, login, a tap on Enter once the server list is in, and on to InGame.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -13,6 +13,7 @@ public class BootTests
     {
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+        info.Environment["UNITY_PERSISTENT_DATA_PATH"] = Path.Combine(Path.GetTempPath(), "go-boot-" + Guid.NewGuid().ToString("N"));
         return Process.Start(info);
     }
 
@@ -46,6 +47,7 @@ public class BootTests
         string text;
         lock (log) text = log.ToString();
         Assert.True(player.ExitCode == 0, text);
+        Assert.Contains("Extract finish:", text);
         Assert.Contains("player: reached state InGame", text);
         Assert.Matches(@"player: current page CityUI; pages shown: .*MainUI", text);
     }
