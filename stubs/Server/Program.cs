@@ -10,6 +10,7 @@ static class Program
     const int EntryPort = 4201, AccountPort = 4202, DataPort = 4203, LogPort = 4204, GamePort = 4210;
     const string Host = "127.0.0.1";
     public static JsonObject State;
+    static string files;
     public static readonly Dictionary<string, int> Tokens = new();
     static readonly Dictionary<string, string> users = new();
 
@@ -18,6 +19,7 @@ static class Program
         string file = args.Length > 0 ? args[0] : Path.Combine(AppContext.BaseDirectory, "player.json");
         State = JsonNode.Parse(File.ReadAllText(file), null, new System.Text.Json.JsonDocumentOptions { CommentHandling = System.Text.Json.JsonCommentHandling.Skip }).AsObject();
         users[(string)State["account"]["username"]] = (string)State["account"]["password"];
+        if (State["serverFolder"] != null) files = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), (string)State["serverFolder"]));
         foreach (int port in new[] { EntryPort, AccountPort, DataPort, LogPort })
         {
             var listener = new TcpListener(IPAddress.Loopback, port);
@@ -52,6 +54,11 @@ static class Program
             string command = Uri.UnescapeDataString((q < 0 ? target : target[..q]).Trim('/'));
             var form = Parse(q < 0 ? "" : target[(q + 1)..]);
             foreach (var kv in Parse(Encoding.UTF8.GetString(body))) form[kv.Key] = kv.Value;
+            if (port == DataPort && files != null && (command.StartsWith("assets/") || command.StartsWith("tables/")))
+            {
+                ServeFile(s, Path.Combine(files, command));
+                return;
+            }
             JsonObject reply;
             lock (State) reply = Answer(command, form);
             byte[] text = Encoding.UTF8.GetBytes(reply.ToJsonString());
@@ -62,6 +69,16 @@ static class Program
             s.Write(text);
         }
         catch (Exception e) { Console.WriteLine("http error: " + e.Message); }
+    }
+
+    // The data server's files (the asset list and assets, the table packages and their md5 files) from the player file's serverFolder.
+    static void ServeFile(Stream s, string path)
+    {
+        bool found = File.Exists(path);
+        byte[] data = found ? File.ReadAllBytes(path) : Array.Empty<byte>();
+        Console.WriteLine($"http :{DataPort} file {path} -> {(found ? data.Length + " bytes" : "404")}");
+        s.Write(Encoding.ASCII.GetBytes($"HTTP/1.1 {(found ? "200 OK" : "404 Not Found")}\r\nContent-Type: application/octet-stream\r\nContent-Length: {data.Length}\r\nConnection: close\r\n\r\n"));
+        s.Write(data);
     }
 
     static Dictionary<string, string> Parse(string query) =>
