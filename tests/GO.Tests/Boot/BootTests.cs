@@ -1,6 +1,6 @@
 // Boots the game on the stand-in player against the stand-in servers (needs the hosts entry for the entry
-// server's names): login, a tap on Enter once the server list is in, and on through the states to InGame with no
-// exception in the log.
+// server's names): a fresh install's extraction of assets.zip, login, a tap on Enter once the server list is in, and on
+// through the states to InGame with no exception in the log.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -14,6 +14,7 @@ public class BootTests
     {
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+        info.Environment["UNITY_PERSISTENT_DATA_PATH"] = Path.Combine(Path.GetTempPath(), "go-boot-" + Guid.NewGuid().ToString("N"));
         return Process.Start(info);
     }
 
@@ -47,6 +48,7 @@ public class BootTests
         string text;
         lock (log) text = log.ToString();
         Assert.True(player.ExitCode == 0, text);
+        Assert.Contains("Extract finish:", text);
         Assert.Contains("player: reached state InGame", text);
         Assert.Matches(@"player: current page CityUI; pages shown: .*MainUI", text);
         Assert.DoesNotMatch(@"\w+Exception: ", text);
