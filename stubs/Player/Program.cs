@@ -97,6 +97,7 @@ static class Program
             list.Append(relative).Append('|').Append(Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant()).Append('|').Append(data.Length).Append('\n');
         }
         using (var entry = zip.CreateEntry(ExtractManager.localPlistName).Open()) entry.Write(Encoding.UTF8.GetBytes(list.ToString()));
+        File.Copy(Path.Combine(tables, "TextData.json"), Path.Combine(streaming, "TextData.json"), true);
     }
 
     // The launch scene: objects that the game reaches only through their own static instance. The UI system
@@ -106,6 +107,9 @@ static class Program
     static void CreateScene()
     {
         BaseNetworkManager.Init();
+        // The texts that the first screens show before the tables are extracted: the launcher's loader (DataManager.LoadTextDataFromStreaming, no caller in the code) reads them from the app.
+        var texts = DataManager.LoadTextDataFromStreaming(new Uri(Path.Combine(Application.streamingAssetsPath, "TextData.json")).AbsoluteUri);
+        while (texts.MoveNext()) while (texts.Current is WWW www && !www.isDone) Thread.Sleep(1);
         new GameObject("HttpThread").AddComponent<HttpThread>();
         var root = new GameObject("UI_Root");
         Child(root, "HintBox").AddComponent<HintBox>();
