@@ -1463,9 +1463,9 @@ public class GridMapModel
         int cost = cell.cost;
         for (int i = 0; i < openList.Count; i++)
         {
-            if (cost >= openList[i].cost)
+            if (cost < openList[i].cost)
             {
-                openList.Add(cell);
+                openList.Insert(i, cell);
                 return;
             }
         }
