@@ -27,5 +27,7 @@ require "ShopDialogLua"
 require "TaskWatcherInLua"
 require "TaskJumperInLua"
 require "BackPackUICtrl"
+require "RealmUICtrl"
 
 SceneManager.RegisterPages()
+WorldMapModel.InitNPCCitys()
