@@ -27,5 +27,6 @@ require "ShopDialogLua"
 require "TaskWatcherInLua"
 require "TaskJumperInLua"
 require "BackPackUICtrl"
+require "equipMakeUICtrl"
 
 SceneManager.RegisterPages()

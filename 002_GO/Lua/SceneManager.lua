@@ -18,7 +18,7 @@ function SceneManager.RegisterPages()
     mgr:AddSceneToParamDict("StateMapUI", "statemapui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("BackPackUI", "backpackui", 0, false, GameState.None, true)
     mgr:AddSceneToParamDict("PopulationUI", "populationui", 0, false, GameState.None, false)
-    mgr:AddSceneToParamDict("equipMakeUI", "equipmakeui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("equipMakeUI", "equipmakeui", 0, false, GameState.None, true)
     mgr:AddSceneToParamDict("RewardDialog", "rewarddialog", 1, false, GameState.None, false)
 end
 

@@ -128,6 +128,7 @@ static class Program
         ("ArmyGroupUI.heroGroupButtonItemList", 5), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10),
         ("ArmyInfoItem.resourceItems", 4), ("ArmyInfoItem.heroSlotList", 4), ("AutoAddSoldierDialog.equipmentSpriteArray", 4), ("AutoAddSoldierDialog.equipmentLabelArray", 4), ("AutoAddSoldierDialog.resourceSpriteArray", 4), ("AutoAddSoldierDialog.resourceLabelArray", 4), ("EquipMakeUI.Rightmessage", 4),
         ("BackPackUI.ButtonPos", 4), ("BackPackUI.ButtonStateExList", 4), ("BackPackUI.AllGrid", 4), ("NoticeUI.stateList", 4),
+        ("EquipmentItem.requiredResourceItemArray", 2),
     };
 
     static void Lay(Component c)
