@@ -90,7 +90,8 @@ static partial class GameServer
             case "game.buildingHandler.equipMake":
             {
                 var making = game["extra"]["EquipMake"].AsArray();
-                if (making.Any(m => (long)m["tMakeEnd"] > Now)) return ArmyRefuse(4052, "equipment queue is busy");
+                EquipMade(game);
+                if (making.Count > 0) return ArmyRefuse(4052, "equipment queue is busy");
                 var lines = new JsonArray();
                 var changeResource = new JsonObject();
                 foreach (var e in body["edata"].AsObject())
@@ -101,17 +102,26 @@ static partial class GameServer
                     for (int i = 1; i <= 2; i++)
                         if (ArmyInt(data["ConsumeResource" + i]) != 0) cost.Add((ArmyInt(data["ConsumeResource" + i]), ArmyInt(data["ConsumeResourceCount" + i]) * num));
                     if (!ArmyPay(game, cost)) return ArmyRefuse(4057, "resource not enough");
-                    ArmyPay(game, new List<(int, int)> { (int.Parse(e.Key), -num) });
                     foreach (var c in cost) changeResource[c.Item1.ToString()] = ArmyResCount(game, c.Item1);
                     int cd = ArmyInt(data["Cycle"]) * num;
                     lines.Add(new JsonObject { ["makeNum"] = num, ["tMakeEnd"] = Now + cd * 1000L, ["tTotalCD"] = cd });
+                    making.Add(new JsonObject { ["rid"] = int.Parse(e.Key), ["makeNum"] = num, ["tMakeEnd"] = Now + cd * 1000L, ["tTotalCD"] = cd });
                 }
-                making.Clear();
-                foreach (var l in lines) making.Add(l.DeepClone());
                 return new JsonObject { ["code"] = 200, ["equiplines"] = lines, ["changeResource"] = changeResource };
             }
         }
         return null;
+    }
+
+    // The equipment of the workshop's lines whose time is up joins the player's resources.
+    static void EquipMade(JsonObject game)
+    {
+        var making = game["extra"]["EquipMake"].AsArray();
+        foreach (var m in making.Where(m => (long)m["tMakeEnd"] <= Now).ToList())
+        {
+            ArmyPay(game, new List<(int, int)> { (ArmyInt(m["rid"]), -ArmyInt(m["makeNum"])) });
+            making.Remove(m);
+        }
     }
 
     static int ArmyInt(JsonNode n) => n == null ? 0 : (int)double.Parse(n.ToString());

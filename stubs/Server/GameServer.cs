@@ -79,6 +79,7 @@ static partial class GameServer
         switch (route)
         {
             case "game.buildingHandler.resourceSync":
+                EquipMade(game);
                 var res = new JsonArray();
                 foreach (var r in game["resource"].AsArray()) res.Add(new JsonObject { ["rid"] = r["rid"].DeepClone(), ["num"] = r["num"].DeepClone() });
                 return new JsonObject { ["code"] = 200, ["lastSync"] = Now, ["res"] = res };
