@@ -28,6 +28,7 @@ require "TaskWatcherInLua"
 require "TaskJumperInLua"
 require "BackPackUICtrl"
 require "RealmUICtrl"
+require "equipMakeUICtrl"
 
 SceneManager.RegisterPages()
 WorldMapModel.InitNPCCitys()

@@ -143,6 +143,7 @@ static class Program
         ("ArmyInfoItem.resourceItems", 4), ("ArmyInfoItem.heroSlotList", 4), ("AutoAddSoldierDialog.equipmentSpriteArray", 4), ("AutoAddSoldierDialog.equipmentLabelArray", 4), ("AutoAddSoldierDialog.resourceSpriteArray", 4), ("AutoAddSoldierDialog.resourceLabelArray", 4), ("EquipMakeUI.Rightmessage", 4),
         ("BackPackUI.ButtonPos", 4), ("BackPackUI.ButtonStateExList", 4), ("BackPackUI.AllGrid", 4), ("NoticeUI.stateList", 4),
         ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
+        ("EquipmentItem.requiredResourceItemArray", 2),
     };
 
     static void Lay(Component c)
