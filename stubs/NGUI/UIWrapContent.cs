@@ -36,7 +36,7 @@ public class UIWrapContent : MonoBehaviour
 	void Collect()
 	{
 		mChildren.Clear();
-		for (int i = 0; i < transform.childCount; i++) if (transform.GetChild(i).gameObject.activeSelf) mChildren.Add(transform.GetChild(i));
+		for (int i = 0; i < transform.childCount; i++) mChildren.Add(transform.GetChild(i));
 	}
 
 	// Children in the order of their position along the scroll direction, laid out from the start.

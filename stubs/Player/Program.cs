@@ -119,10 +119,12 @@ static class Program
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
-    // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component.
+    // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component;
+    // for a field that is one component (a wrap content), item i is the child field+i of that component's object.
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
+        ("PreBattleUI.uiWrapConten", 3), ("TigerMachinePage.eventItemList", 6), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
     };
 
     static void Lay(Component c)
@@ -130,6 +132,7 @@ static class Program
         foreach (var (name, count) in PrefabArrays.Where(p => p.Item1.StartsWith(c.GetType().Name + ".")))
         {
             var field = FieldOf(c.GetType(), name.Substring(c.GetType().Name.Length + 1));
+            if (field.GetValue(c) is Component holder) { for (int i = 0; i < count; i++) holder.transform.Find(field.Name + i); continue; }
             var type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
             var items = Array.CreateInstance(type, count);
             for (int i = 0; i < count; i++)
