@@ -20,5 +20,6 @@ require "ChatDialog"
 require "RedBagDialog"
 require "HeroDetailDialogLua"
 require "ShopDialogLua"
+require "BattleLua"
 
 SceneManager.RegisterPages()

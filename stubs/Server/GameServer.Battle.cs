@@ -1,5 +1,5 @@
-// Stands in for the game server's robber handlers (list, sweep, persuade), from the player file's "robbers" and the
-// state kept in memory.
+// Stands in for the game server's robber handlers (list, sweep, persuade, formation, fight), from the player file's
+// "robbers", its legions and the state kept in memory.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -36,8 +36,125 @@ static partial class GameServer
                 BattleWin(game);
                 return new JsonObject { ["code"] = 200, ["isPersuadeOK"] = 1, ["reward"] = BattleReward(game, robber["reward"]) };
             }
+            case "game.battleHandler.viewRobberFormation":
+            {
+                var robber = BattleRobber(robbers, body);
+                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
+                return new JsonObject { ["code"] = 200, ["defArmys"] = BattleRobberArmys(robber), ["defUser"] = new JsonObject { ["uid"] = 0, ["leaderHeroID"] = robber["leaderHeroID"].DeepClone() } };
+            }
+            case "game.battleHandler.robberFight":
+            {
+                var robber = BattleRobber(robbers, body);
+                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
+                var reply = BattleFight(game, body, BattleRobberArmys(robber), (int?)game["global"]["apRobber"] ?? 1);
+                if ((int)reply["code"] != 200) return reply;
+                reply["defUser"] = new JsonObject { ["uid"] = 0, ["nick"] = "", ["leaderHeroID"] = robber["leaderHeroID"].DeepClone() };
+                if ((int)reply["battleResult"]["result"] == 1)
+                {
+                    robbers.Remove(robber);
+                    BattleWin(game);
+                    reply["reward"] = BattleReward(game, robber["reward"]);
+                }
+                else robber["army"] = new JsonArray(reply["defArmys"].AsArray().Select(a => (JsonNode)new JsonObject { ["sid"] = a["sid"].DeepClone(), ["num"] = a["end"].DeepClone(), ["elv"] = a["elv"].DeepClone() }).ToArray());
+                return reply;
+            }
         }
         return null;
+    }
+
+    // A robber's troops in the fight's army form, its leader hero with the first troop.
+    static JsonArray BattleRobberArmys(JsonNode robber)
+    {
+        var armys = new JsonArray();
+        int pos = 0;
+        foreach (var a in robber["army"].AsArray())
+        {
+            var heros = new JsonArray();
+            if (pos == 0) heros.Add(new JsonObject { ["hid"] = robber["leaderHeroID"].DeepClone(), ["hlv"] = robber["robberLevel"].DeepClone(), ["hpos"] = 1, ["star"] = 0 });
+            armys.Add(new JsonObject { ["sid"] = a["sid"].DeepClone(), ["elv"] = a["elv"].DeepClone(), ["pos"] = ++pos, ["num"] = a["num"].DeepClone(), ["trainLv"] = 1, ["heros"] = heros });
+        }
+        return armys;
+    }
+
+    // The player's legion (body lineid) in the fight's army form.
+    static JsonArray BattleLegionArmys(JsonObject game, int lineid)
+    {
+        var armys = new JsonArray();
+        var legion = (Program.State["legions"] as JsonArray)?.FirstOrDefault(l => (int)l["lineid"] == lineid);
+        if (legion == null) return armys;
+        foreach (var g in legion["group"].AsArray())
+        {
+            var heros = new JsonArray();
+            foreach (var h in g["hpos"]?.AsObject() ?? new JsonObject())
+            {
+                var hero = game["heros"].AsArray().FirstOrDefault(x => (int)x["heroid"] == (int)h.Value);
+                heros.Add(new JsonObject { ["hid"] = (int)h.Value, ["hlv"] = (int?)hero?["herolv"] ?? 1, ["hpos"] = int.Parse(h.Key), ["star"] = (int?)hero?["star"] ?? 0 });
+            }
+            var trained = game["army"].AsArray().FirstOrDefault(x => (int)x["sid"] == (int)g["sid"]);
+            var evolved = game["soldierEvolve"]?.AsArray().FirstOrDefault(x => (int)x["sid"] == (int)g["sid"]);
+            armys.Add(new JsonObject { ["sid"] = g["sid"].DeepClone(), ["elv"] = (int?)evolved?["elv"] ?? 0, ["pos"] = g["pos"].DeepClone(), ["num"] = g["num"].DeepClone(), ["trainLv"] = (int?)trained?["trainLv"] ?? 1, ["heros"] = heros });
+        }
+        return armys;
+    }
+
+    // The fight of the player's legion against def, refused without AP or troops. The side with more soldiers wins and
+    // the loser loses all; the winner loses half the loser's count. Troops meet in order, one round each, with a
+    // hero-against-hero exchange first where both troops have heroes.
+    static JsonObject BattleFight(JsonObject game, JsonObject body, JsonArray def, int apCost)
+    {
+        var extent = game["extra"]["UserExtent"][0];
+        int ap = (int?)extent["apValue"] ?? 0;
+        if (ap < apCost) return new JsonObject { ["code"] = 4010, ["msg"] = "AP not enough" };
+        var atk = BattleLegionArmys(game, (int?)body["lineid"] ?? 1);
+        if (atk.Count == 0) return new JsonObject { ["code"] = 500, ["msg"] = "no army" };
+        extent["apValue"] = ap - apCost;
+        extent["apTime"] = Now;
+        int atkTotal = atk.Sum(a => (int)a["num"]), defTotal = def.Sum(a => (int)a["num"]);
+        int result = atkTotal > defTotal ? 1 : atkTotal < defTotal ? -1 : 0;
+        BattleLosses(atk, result == 1 ? defTotal / 2 : atkTotal);
+        BattleLosses(def, result == -1 ? atkTotal / 2 : defTotal);
+        var records = new JsonArray();
+        for (int i = 0; i < Math.Min(atk.Count, def.Count); i++)
+        {
+            JsonNode a = atk[i], d = def[i];
+            var rec = new JsonArray();
+            if (a["heros"].AsArray().Count > 0 && d["heros"].AsArray().Count > 0)
+                rec.Add(new JsonObject { ["type"] = "battle", ["AH"] = BattleHeroHit(a, result != 1), ["DH"] = BattleHeroHit(d, result != -1) });
+            rec.Add(new JsonObject { ["type"] = "battle",
+                ["AS"] = new JsonObject { ["id"] = (int)a["sid"] * 10 + (int)a["pos"], ["LN"] = (int)a["begin"] - (int)a["end"], ["NN"] = a["end"].DeepClone() },
+                ["DS"] = new JsonObject { ["id"] = (int)d["sid"] * 10 + (int)d["pos"], ["LN"] = (int)d["begin"] - (int)d["end"], ["NN"] = d["end"].DeepClone() } });
+            var record = new JsonObject { ["ASID"] = (int)a["sid"] * 10 + (int)a["pos"], ["DSID"] = (int)d["sid"] * 10 + (int)d["pos"], ["rec"] = rec };
+            if ((int)a["end"] == 0) record["AEMT"] = record["ASID"].DeepClone();
+            if ((int)d["end"] == 0) record["DEMT"] = record["DSID"].DeepClone();
+            records.Add(record);
+        }
+        var player = game["player"];
+        return new JsonObject { ["code"] = 200,
+            ["battleResult"] = new JsonObject { ["result"] = result, ["records"] = records, ["pskills"] = new JsonArray(),
+                ["pevents"] = new JsonObject { ["aevents"] = new JsonObject(), ["devents"] = new JsonObject() } },
+            ["atkArmys"] = atk, ["defArmys"] = def,
+            ["atkUser"] = new JsonObject { ["uid"] = Program.State["account"]["uid"].DeepClone(), ["nick"] = player["nick"].DeepClone(), ["headIcon"] = player["headIcon"].DeepClone() },
+            ["apValue"] = ap - apCost, ["apTime"] = Now, ["ress"] = new JsonArray() };
+    }
+
+    // Spreads loss over the troops in order, setting each one's begin and end.
+    static void BattleLosses(JsonArray armys, int loss)
+    {
+        foreach (var a in armys)
+        {
+            int num = (int)a["num"], lost = Math.Min(num, loss);
+            a["begin"] = num;
+            a["end"] = num - lost;
+            loss -= lost;
+        }
+    }
+
+    // A hero's part of a hero-against-hero exchange: the loser's first hero falls, the winner's loses half its HP.
+    static JsonObject BattleHeroHit(JsonNode troop, bool loses)
+    {
+        var hero = troop["heros"][0];
+        int full = 100 * (int)hero["hlv"];
+        return new JsonObject { ["id"] = hero["hid"].DeepClone(), ["FHP"] = full, ["LHP"] = loses ? full : full / 2, ["NHP"] = loses ? 0 : full - full / 2 };
     }
 
     static JsonNode BattleRobber(JsonArray robbers, JsonObject body) =>

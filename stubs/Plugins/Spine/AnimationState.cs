@@ -1,5 +1,6 @@
 // Stand-in for Spine's AnimationState and TrackEntry: the animation set on each track runs for its duration
-// (scaled by TimeScale); a looping one fires Complete at each loop, another fires Complete and End and leaves its track.
+// (scaled by TimeScale), firing its events as their times pass; a looping one fires Complete at each loop, another
+// fires Complete and End and leaves its track.
 using System.Collections.Generic;
 
 namespace Spine
@@ -63,7 +64,10 @@ namespace Spine
             {
                 if (GetCurrent(e.TrackIndex) != e) continue;
                 float duration = e.Animation.Duration;
+                float before = e.time;
                 e.time += delta * TimeScale;
+                foreach (Event ev in e.Animation.Events)
+                    if (ev.Time > before && ev.Time <= e.time && Event != null) Event(e, ev);
                 if (e.time < duration) continue;
                 if (e.loop)
                 {

@@ -1,5 +1,5 @@
 // Stand-in for Spine's Skeleton, SkeletonData, Skin, Animation, Event and EventData: the values the game sets
-// (alpha, flip, skin) are kept; nothing is drawn.
+// (alpha, flip, skin) are kept; nothing is drawn. An attack animation carries the event that the game listens for (OnAttack).
 using System.Collections.Generic;
 
 namespace Spine
@@ -29,6 +29,7 @@ namespace Spine
         {
             Animation a;
             if (!animations.TryGetValue(animationName, out a)) animations[animationName] = a = new Animation { Name = animationName, Duration = DefaultDuration };
+            if (animationName.StartsWith("Attack") && a.Events.Count == 0) a.Events.Add(new Event { Time = DefaultDuration / 2, Data = new EventData { name = "OnAttack" } });
             return a;
         }
     }
@@ -39,11 +40,13 @@ namespace Spine
     {
         public string Name { get; internal set; }
         public float Duration { get; internal set; }
+        internal readonly List<Event> Events = new List<Event>();
     }
 
     public class Event
     {
         public EventData Data { get; internal set; }
+        public float Time { get; internal set; }
     }
 
     public class EventData
