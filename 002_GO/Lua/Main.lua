@@ -29,6 +29,7 @@ require "TaskJumperInLua"
 require "BackPackUICtrl"
 require "RealmUICtrl"
 require "equipMakeUICtrl"
+require "BattleLua"
 
 SceneManager.RegisterPages()
 WorldMapModel.InitNPCCitys()

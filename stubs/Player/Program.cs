@@ -130,11 +130,14 @@ static class Program
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
         Child(root, "Launcher").AddComponent<GameLauncher>();
+        var battleField = new GameObject("BattleField").AddComponent<BattleField>();
+        (battleField.prefabArmy, battleField.prefabHeroAnim) = (null, null);
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
     // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component,
-    // or path/field+i where the entry gives a path; an entry whose last name is no field is a child made at that path.
+    // or path/field+i where the entry gives a path; an entry whose last name is no field is a child made at that path;
+    // for a field that is one component (a wrap content), item i is the child field+i of that component's object.
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
@@ -144,6 +147,7 @@ static class Program
         ("BackPackUI.ButtonPos", 4), ("BackPackUI.ButtonStateExList", 4), ("BackPackUI.AllGrid", 4), ("NoticeUI.stateList", 4),
         ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
         ("EquipmentItem.requiredResourceItemArray", 2),
+        ("PreBattleUI.uiWrapConten", 3), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
     };
 
     static void Lay(Component c)
@@ -153,6 +157,7 @@ static class Program
             string path = name.Substring(c.GetType().Name.Length + 1);
             var field = FieldOf(c.GetType(), path.Substring(path.LastIndexOf('/') + 1));
             if (field == null) { c.transform.Find(path); continue; }
+            if (field.GetValue(c) is Component holder) { for (int i = 0; i < count; i++) holder.transform.Find(field.Name + i); continue; }
             var type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
             var items = Array.CreateInstance(type, count);
             for (int i = 0; i < count; i++)
@@ -162,6 +167,22 @@ static class Program
                     : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
             }
             field.SetValue(c, field.FieldType.IsArray ? items : Activator.CreateInstance(field.FieldType, items));
+        }
+        if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
+    }
+
+    // A troop prefab's 16 soldier actors and its hero actor, a HeroActor; the actors point at the troop (the blank
+    // troops that their own fields were given, named myTroop, are dropped).
+    static void LayTroop(Troop troop)
+    {
+        troop.soldierActors = Enumerable.Range(0, Troop.ARMY_MAX_ACTOR_COUNT).Select(i => troop.transform.Find("soldierActors" + i).GetComponent<SoldierActor>()).ToList();
+        var hero = troop.heros.gameObject;
+        UnityEngine.Object.DestroyImmediate(troop.heros);
+        troop.heros = hero.AddComponent<HeroActor>();
+        foreach (var actor in troop.soldierActors.Append(troop.heros))
+        {
+            if (actor.myTroop != null) UnityEngine.Object.DestroyImmediate(actor.myTroop.gameObject);
+            actor.myTroop = troop;
         }
     }
 
