@@ -83,7 +83,7 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
     public void AFreeHeroChosenIntoTheFirstGroupIsSavedAndTakenOutAgain()
     {
         game.Tap("look('City', 'CityLevel', 1)", "tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')");
-        Assert.Equal("require_city_level_2unlock", game.Look(Dialog)[0]);
+        Assert.Equal("City level 2 is needed to unlock this.", game.Look(Dialog)[0]);
         game.Tap("look('City', 'CityLevel', 2)", "tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", Chooser);
         Assert.Equal(new[] { "1002", "false" }, game.Look("look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.Hero.id')",
             "look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.IsSelected')"));
