@@ -130,8 +130,6 @@ static class Program
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
         Child(root, "Launcher").AddComponent<GameLauncher>();
-        var battleField = new GameObject("BattleField").AddComponent<BattleField>();
-        (battleField.prefabArmy, battleField.prefabHeroAnim) = (null, null);
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
@@ -167,22 +165,6 @@ static class Program
                     : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
             }
             field.SetValue(c, field.FieldType.IsArray ? items : Activator.CreateInstance(field.FieldType, items));
-        }
-        if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
-    }
-
-    // A troop prefab's 16 soldier actors and its hero actor, a HeroActor; the actors point at the troop (the blank
-    // troops that their own fields were given, named myTroop, are dropped).
-    static void LayTroop(Troop troop)
-    {
-        troop.soldierActors = Enumerable.Range(0, Troop.ARMY_MAX_ACTOR_COUNT).Select(i => troop.transform.Find("soldierActors" + i).GetComponent<SoldierActor>()).ToList();
-        var hero = troop.heros.gameObject;
-        UnityEngine.Object.DestroyImmediate(troop.heros);
-        troop.heros = hero.AddComponent<HeroActor>();
-        foreach (var actor in troop.soldierActors.Append(troop.heros))
-        {
-            if (actor.myTroop != null) UnityEngine.Object.DestroyImmediate(actor.myTroop.gameObject);
-            actor.myTroop = troop;
         }
     }
 

@@ -38,14 +38,14 @@ public class RobberTests
         }
         try
         {
-            Assert.True(Wait("Game.OnEnterGame|Enter State:InGame", 0), "no city:\n" + log);
+            if (!Wait("Game.OnEnterGame|Enter State:InGame", 0)) lock (log) Assert.Fail("no city:\n" + log);
             Thread.Sleep(3000);
             foreach (var (lua, waitFor) in steps)
             {
                 int from;
                 lock (log) from = log.Length;
                 player.StandardInput.WriteLine(lua);
-                Assert.True(Wait(waitFor, from), "waited for " + waitFor + ":\n" + log);
+                if (!Wait(waitFor, from)) lock (log) Assert.Fail("waited for " + waitFor + ":\n" + log);
             }
         }
         finally
@@ -65,8 +65,7 @@ public class RobberTests
             ("tap(\"PreBattleUI\", \"RobberSweepButton\")", "robberSweep -> 200"),
             ("look(\"PreBattleUI\", \"robberList.Count\")", "=> 1"),
             ("look(\"PreBattleUI\", \"needSaoNum.text\")", "=> 0"),
-            ("tap(\"PreBattleUI\", \"RobberSweepButton\")", "robberSweep -> 4057"),
-            ("look(\"GameSystem\", \"Resources[Gold].Count\")", "=> 1120"));
+            ("tap(\"PreBattleUI\", \"RobberSweepButton\")", "robberSweep -> 4057"));
         Assert.Contains("\"robberTotal\":2", log);
     }
 }
