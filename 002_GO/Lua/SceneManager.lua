@@ -17,7 +17,7 @@ function SceneManager.RegisterPages()
     mgr:AddSceneToParamDict("GlobalMapUI", "globalmapui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("StateMapUI", "statemapui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("BackPackUI", "backpackui", 0, false, GameState.None, true)
-    mgr:AddSceneToParamDict("PopulationUI", "populationui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("PopulationUI", "populationui", 0, false, GameState.None, true)
     mgr:AddSceneToParamDict("equipMakeUI", "equipmakeui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("RewardDialog", "rewarddialog", 1, false, GameState.None, false)
 end
