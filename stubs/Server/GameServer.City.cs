@@ -59,7 +59,7 @@ static partial class GameServer
                 int gold = (int)LevelRow(1, (int)house["Level"])["ProduceSpeed"];
                 online["levyNum"] = done + 1;
                 return new JsonObject { ["code"] = 200, ["levydata"] = new JsonObject { ["levyNum"] = done + 1 }, ["reward"] = new JsonObject {
-                    ["type"] = new JsonArray(0), ["id"] = new JsonArray(0), ["num"] = new JsonArray(gold), ["total"] = new JsonArray(AddResource(game, 0, gold)) } };
+                    ["type"] = new JsonArray(1), ["id"] = new JsonArray(0), ["num"] = new JsonArray(gold), ["total"] = new JsonArray(AddResource(game, 0, gold)) } };
             }
             case "game.playerHandler.cityLevelUp":
             {
