@@ -44,6 +44,19 @@ static class Program
             var ui = (BaseUI)asset.transform.Find(GOSceneManager.Instance.uiSystem.name + "/" + asset.name).gameObject.AddComponent(page);
             ui.pageGameObject = asset;
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
+            // The hero picker's items sit on its table, which wraps them (a column: HeroChoosingUI.Init's index range) inside the scroll
+            // view's panel; each filter's label is on its button.
+            if (ui is HeroChoosingUI chooser)
+            {
+                (chooser.scrollview, chooser.table.transform.parent, chooser.wrapContent)
+                    = (chooser.panel.GetComponent<UIScrollView>(), chooser.panel.transform, chooser.table.gameObject.AddComponent<UIWrapContent>());
+                chooser.scrollview.movement = UIScrollView.Movement.Vertical;
+                foreach (var labels in new[] { chooser.defaultFilterLabels, chooser.firstGroupFilterLabels, chooser.secondGroupFilterLabels,
+                    chooser.thirdGroupFilterLabels, chooser.fourthGroupFilterLabels, chooser.buildingFilterLabels, chooser.freeFilterLabels })
+                    labels[0].transform.SetParent(ui.transform.Find(labels[0].name + "Button"), false);
+            }
+            // The picker's one-key button sits in a row of its own (which the family team's picker hides).
+            if (ui is HeroChoosingUI picker) picker.oneKeyButtonEx.transform.SetParent(ui.transform.Find("OneKeyRow"), false);
         };
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
@@ -128,6 +141,7 @@ static class Program
         ("ArmyGroupUI.heroGroupButtonItemList", 5), ("ArmyGroupItem.lockSprite", 4), ("ArmyGroupItem.memberItemList", 4), ("ArmyGroupItem.outlineSprite", 4), ("ArmyGroupItem.addHeroSprites", 4), ("ArmyGroupItem.slotVFX", 4), ("ArmyGroupItem.soldierImageSprites", 10),
         ("ArmyInfoItem.resourceItems", 4), ("ArmyInfoItem.heroSlotList", 4), ("AutoAddSoldierDialog.equipmentSpriteArray", 4), ("AutoAddSoldierDialog.equipmentLabelArray", 4), ("AutoAddSoldierDialog.resourceSpriteArray", 4), ("AutoAddSoldierDialog.resourceLabelArray", 4), ("EquipMakeUI.Rightmessage", 4),
         ("BackPackUI.ButtonPos", 4), ("BackPackUI.ButtonStateExList", 4), ("BackPackUI.AllGrid", 4), ("NoticeUI.stateList", 4),
+        ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
     };
 
     static void Lay(Component c)

@@ -27,6 +27,7 @@ static partial class GameServer
                 if (hero_ == null) return new JsonObject { ["code"] = 3105, ["msg"] = "no such hero" };
                 if ((int)hero_["busy"] == 3) return new JsonObject { ["code"] = 3103, ["msg"] = "the hero is in a team" };
                 var teams = family["teams"].AsArray();
+                if (teams.Any(t => t["heros"].AsArray().Count > 0)) return new JsonObject { ["code"] = 3108, ["msg"] = "a hero of yours is in a team already" };
                 var team = teams.FirstOrDefault(t => (long)t["formid"] == formid);
                 if (team == null && formid != 0) return new JsonObject { ["code"] = 3106, ["msg"] = "no such team" };
                 if (team == null) teams.Add(team = new JsonObject { ["formid"] = teams.Select(t => (long)t["formid"]).DefaultIfEmpty(0).Max() + 1, ["heros"] = new JsonArray() });

@@ -123,6 +123,7 @@ static class Program
             case "slgRechargeData":
                 return Ok(("data", Copy("recharge") ?? new JsonArray()));
             case "slgPayStart":
+                return Fail(500, $"this server takes no payments (payid {form.GetValueOrDefault("payid")}, money {form.GetValueOrDefault("money")})");
             case "slgPayCancel":
             case "slgPayAppstoreDone":
                 return Fail(500, "this server takes no payments");
