@@ -55,6 +55,8 @@ static class Program
                     chooser.thirdGroupFilterLabels, chooser.fourthGroupFilterLabels, chooser.buildingFilterLabels, chooser.freeFilterLabels })
                     labels[0].transform.SetParent(ui.transform.Find(labels[0].name + "Button"), false);
             }
+            // The picker's one-key button sits in a row of its own (which the family team's picker hides).
+            if (ui is HeroChoosingUI picker) picker.oneKeyButtonEx.transform.SetParent(ui.transform.Find("OneKeyRow"), false);
         };
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
