@@ -7,19 +7,26 @@ public class CityJobsTests : IClassFixture<CityGame>
     readonly CityGame game;
     public CityJobsTests(CityGame game) { this.game = game; }
 
-    [Fact]
-    public void UpgradeTakesTheTableCostAndFinishesAtOnceForDiamonds()
-    {
-        string log = game.Do("^UP\t", "print('UP', look('GameSystem','Buildings[House]'):CheckUpgradeRequire(false))");
-        Assert.Contains("UP\tfalse", log);
+    const string Dialog = "look('UISystem','instance.commonDlg.IsVisible'), look('UISystem','instance.commonDlg.contentLabel.text')";
 
+    [Fact]
+    public void UpgradeTakesTheTableCostAndFinishesByItselfOrAtOnceForDiamonds()
+    {
+        string log = game.Do("^UP\t", "print('UP', look('GameSystem','Buildings[House]'):BuildStart(), " + Dialog + ")");
+        Assert.Contains("UP\tfalse\ttrue\tNot enough Stone.", log);
+
+        game.Do("StartFinish", "look('GameSystem','Buildings[Mill]'):BuildStart()");
         game.Do("StartFinish", "look('GameSystem','Buildings[Field]'):BuildStart()");
         log = game.Do("^STARTED", "print('STARTED', look('GameSystem','Resources[Wood].Count'), look('GameSystem','Buildings[Field].BuildState'), look('GameSystem','Buildings[Field].BuildingRemainingTime') > 200)");
-        Assert.Contains("STARTED\t200\tBuilding\ttrue", log);
+        Assert.Contains("STARTED\t100\tBuilding\ttrue", log);
 
         game.Do("HandleBuildFinishCDFinish", "look('GameSystem','Buildings[Field]'):UpgradeImmediately()");
         log = game.Do("^DONE", "print('DONE', look('GameSystem','Buildings[Field].Level'), look('Player','YuanBao'), look(tap('CityUI','GetBuildingItemByID', 2), 'nameTex.text'))");
         Assert.Matches(@"DONE\t2\t496\t.*2", log);
+
+        game.Do("\"isInstant\":0,.*\"bid\":3");
+        log = game.Do("^TIMED", "print('TIMED', look('GameSystem','Buildings[Mill].Level'), look('GameSystem','Buildings[Mill].BuildState'), look(tap('CityUI','GetBuildingItemByID', 3), 'nameTex.text'))");
+        Assert.Matches(@"TIMED\t2\tBuilt\t.*2", log);
     }
 
     [Fact]
@@ -30,17 +37,31 @@ public class CityJobsTests : IClassFixture<CityGame>
         string log = game.Do("^LEVIED", "print('LEVIED', look('GameSystem','Resources[Gold].Count'), look('Player','Levy'))");
         Assert.Contains("LEVIED\t1060\t0", log);
 
-        game.Do("levyPeopleHouse isReSend", levy);
-        System.Threading.Thread.Sleep(3000);
-        log = game.Do("^REFUSED", "print('REFUSED', look('GameSystem','Resources[Gold].Count'), look('Player','Levy'))");
-        Assert.Contains("REFUSED\t1060\t0", log);
+        game.Do("LevyPeopleHouse -+ with code:500", levy);
+        log = game.Do("^REFUSED", "print('REFUSED', look('GameSystem','Resources[Gold].Count'), " + Dialog + ")");
+        Assert.Contains("REFUSED\t1060\ttrue\tno levy left today", log);
     }
 
     [Fact]
     public void CityLevelUpUnlocksCloudsWalkersAndBuildings()
     {
-        game.Do("CityLevelUpFinish", "tap('City','Upgrade')");
-        string log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
-        Assert.Contains("CITY\t2\tfalse\ttrue\t5", log);
+        game.Do("CityLevelUpFinish", "tap('CityUI','walker[1].SetActive', false) tap('CityUI','walker[2].SetActive', false) tap('City','Upgrade')");
+        string log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
+        Assert.Contains("CITY\t2\tfalse\ttrue\tfalse\t5", log);
+    }
+
+    [Fact]
+    public void WorkersPageSavesANewSplitAndCancelRestoresIt()
+    {
+        string item = "'workerItemList[0].adjustNumberControl.", farmers = "look('PopulationUI','workerItemList[0].workerNumberLabel.text'), look('GameSystem','Workers[Farmer].PopulationCount')";
+        game.Do("OnShow not exists", "tap('MainUI','homeButtonCtrl.ButtonProductionOnClick')");
+        game.Do("BuildingHandlerBuildingDispatch.*\"wid\":1002,\"num\":4", "tap('PopulationUI'," + item + "IncreaseButtonOnClick') tap('PopulationUI'," + item + "IncreaseButtonOnClick')",
+            "tap('PopulationUI','ButtonSaveOnClick')");
+        string log = game.Do("^SAVED", "print('SAVED', " + farmers + ")");
+        Assert.Matches(@"SAVED\t4/\d+\t4", log);
+
+        log = game.Do("^CANCELLED", "tap('PopulationUI'," + item + "DecreaseButtonOnClick') print('LESS', " + farmers + ") tap('PopulationUI','ButtonCancelOnClick')",
+            "tap('PopulationUI','workerItemList[0].workerEventTrigger.onClick[0].Execute') print('CANCELLED', " + farmers + ", look('UISystem','instance.workerDialog.titleLabel.text'))");
+        Assert.Matches(@"LESS\t3/\d+\t3\n(.*\n)*CANCELLED\t4/\d+\t4\tFarmer", log);
     }
 }
