@@ -1,0 +1,101 @@
+using System.Linq;
+using SimpleJson;
+using UnityEngine;
+using Xunit;
+
+namespace GO.Tests.Game
+{
+    // The family, family team and purchase jobs in this process, on the main page tests' game (its tables, UI system,
+    // network manager) with the game's Lua family modules; each request is answered as the stand-in server would.
+    public class FamilyJobTests
+    {
+        static FamilyJobTests()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(MainPageJobTests).TypeHandle);
+            var lua = AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaScriptMgr");
+            foreach (string module in new[] { "LuaDataManager.lua", "FamilyModel.lua", "FamilyTeamStorage.lua", "FamilyTeamModel.lua" }) lua.DoFile(module);
+        }
+
+        static CallBackItem Answer(string route, JsonObject reply)
+        {
+            CallBackItem sent = BaseNetworkManager.Instance.requestList.LastOrDefault(r => r.requestKey == route);
+            if (sent != null) { sent.data = reply; sent.DoCallback(); BaseNetworkManager.Instance.requestList.Remove(sent); }
+            return sent;
+        }
+
+        [Fact]
+        public void AFreeHeroJoinsTheTeamOnItsSignUpAndAHeroInARunningTeamIsRefusedWithTheCodesDialog()
+        {
+            var storage = (FamilyTeamStorage)LuaFramework.Util.CallMethod("FamilyTeamStorage", "GetStorage")[0];
+            var picker = UISystem.Instance.heroChoosingUI = new GameObject("HeroChoosingUI").AddComponent<HeroChoosingUI>();
+            (picker.iHeroStorage, picker.pageGameObject) = (storage, null);
+            picker.InitIntermediateDict();
+            Hero hero = GameSystem.Heros[(HeroId)1001];
+            var item = new GameObject("HeroChoosingItem").AddComponent<HeroChoosingItem>();
+            item.HeroChoosingIntermediate = picker.GetHeroInmediate(hero);
+            item.RenewSortType(storage);
+
+            item.TokenOnClick();
+            CallBackItem signup = Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200, ["formid"] = 2 });
+            Assert.Equal(1001, System.Convert.ToInt32(signup.msg["heroid"]));
+            Assert.Same(hero, storage.Heros.Single());
+            Assert.Equal(HeroState.FamilyTeamIdle, hero.State);
+
+            hero.State = HeroState.FamilyTeamProcess;
+            item.TokenOnClick();
+            Assert.Null(Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200 }));
+            Assert.Equal("hero_undispatchable_reason_3", UISystem.Instance.commonDlg.contentLabel.text);
+        }
+
+        [Fact]
+        public void DismissingTheFamilyClearsItAndMovesTheJoinFamilyTaskBackOnlyWhenTheServerAgrees()
+        {
+            Player.FamilyId = 7;
+            GameSystem.taskJson = (JsonArray)SimpleJson.SimpleJson.DeserializeObject("[{\"tid\":103,\"state\":0}]");
+            GameSystem.InitSyncTaskData();
+            Task join = GameSystem.Tasks.Single(t => t.taskId == 103);
+            Assert.True(join.IsFinished);
+
+            Player.DismissFamily();
+            Answer("game.teamHandler.dismiss", new JsonObject { ["code"] = 3104 });
+            Assert.Equal(7, Player.FamilyId);
+            Assert.True(join.IsFinished);
+
+            Player.DismissFamily();
+            Answer("game.teamHandler.dismiss", new JsonObject { ["code"] = 200 });
+            Assert.Equal(0, Player.FamilyId);
+            Assert.False(join.IsFinished);
+        }
+
+        [Fact]
+        public void TheVipLevelComesFromItsExpWithItsGiftAndOnlyTheGainedGiftsAreMarked()
+        {
+            Player.VipExp = 150;
+            Player.InitSyncVipGiftData((JsonArray)SimpleJson.SimpleJson.DeserializeObject("[{\"vip\":1}]"));
+            Assert.Equal(2, Player.Vip);
+            Assert.Equal(2002, Player.VipGiftDict[Player.Vip].GiftData.ID);
+            Assert.True(Player.VipGiftDict[1].Gained);
+            Assert.False(Player.VipGiftDict[2].Gained);
+        }
+
+        [Fact]
+        public void APurchaseStartSendsTheRowsPriceAndItsRefusalLeavesDiamondsAndVipAlone()
+        {
+            var queue = HttpNetworkManager.Instance.requestItemQueue;
+            BaseNetworkManager.Instance.accountServerAddress = "http://127.0.0.1:4202/{0}";
+            DataManager.RequestNewRechargeDatas();
+            queue.Last(r => r.command == "slgRechargeData").callback((JsonObject)SimpleJson.SimpleJson.DeserializeObject(
+                "{\"code\":200,\"data\":[{\"ID\":1002,\"Name\":\"Diamonds_300\",\"Type\":1,\"Rule\":0,\"Number\":300,\"First_Reward\":300,\"Routine_Reward\":0," +
+                "\"First_Image\":\"\",\"Image\":\"recharge_2\",\"Price\":\"30\",\"ProductId\":\"diamonds.300\",\"PriceName\":\"30\",\"LocalPrice\":30}]}"));
+            Player.YuanBao = 500;
+            Player.VipExp = 50;
+
+            RechargeTool.PayStart(1002);
+            var start = queue.Last(r => r.command == "slgPayStart");
+            Assert.Contains("money=30&payid=1002", start.paramData);
+            start.callback(new JsonObject { ["code"] = 500, ["msg"] = "this server takes no payments" });
+            Assert.Equal(500, Player.YuanBao);
+            Assert.Equal(1, Player.Vip);
+        }
+    }
+}
