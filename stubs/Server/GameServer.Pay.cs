@@ -1,5 +1,5 @@
 // Stands in for the game server's routes that grant what was paid for: refused unless the player file's
-// player.paidPayid holds the payment (a recharge row's ID; a month card is a row of Type 2, a growth fund one of Type 3).
+// player.paidPayid holds the payment ({payid}: a recharge row's ID, as the client reads it at entry; a month card is a row of Type 2, a growth fund one of Type 3).
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -7,7 +7,7 @@ static partial class GameServer
     static JsonObject RoutePay(string route, JsonObject body, JsonObject game)
     {
         var player = game["player"].AsObject();
-        var paid = player["paidPayid"].AsArray().Select(p => (int)p).ToList();
+        var paid = player["paidPayid"].AsArray().Select(p => (int)p["payid"]).ToList();
         bool PaidType(int type) => (Program.State["recharge"]?.AsArray() ?? new JsonArray()).Any(r => (int)r["Type"] == type && paid.Contains((int)r["ID"]));
         var unpaid = new JsonObject { ["code"] = 3201, ["msg"] = "not paid" };
         switch (route)
@@ -16,8 +16,8 @@ static partial class GameServer
                 int payid = (int)body["payid"];
                 if (!paid.Contains(payid)) return unpaid;
                 var gifts = player["payGiftIDs"].AsArray();
-                if (gifts.Any(g => (int)g == payid)) return new JsonObject { ["code"] = 3202, ["msg"] = "already received" };
-                gifts.Add(payid);
+                if (gifts.Any(g => (int)g["payid"] == payid)) return new JsonObject { ["code"] = 3202, ["msg"] = "already received" };
+                gifts.Add(new JsonObject { ["payid"] = payid, ["isrecv"] = 1 });
                 return new JsonObject { ["code"] = 200, ["payid"] = payid };
             case "game.activityHandler.monthCardRecv":
                 if (!PaidType(2)) return unpaid;
