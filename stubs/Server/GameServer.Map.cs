@@ -1,4 +1,4 @@
-// Stands in for the game server's siege-map and stroll handlers (game.atkcityHandler.*, game.cityHandler.stroll and
+// Stands in for the game server's siege-map and stroll handlers (game.atkcityHandler.* of the state map, game.cityHandler.stroll and
 // getRewards): the state's cities and troops from the player file's "siege", the stroll's event drawn from the game's tables.
 using System.Text.Json.Nodes;
 
@@ -22,13 +22,27 @@ static partial class GameServer
                     ["siegeData"] = new JsonObject { ["phase"] = (int?)siege["phase"] ?? 0, ["tSendEnd"] = (long?)siege["tSendEnd"] ?? 0, ["tSiegeStart"] = (long?)siege["tSiegeStart"] ?? 0 }
                 };
             case "game.atkcityHandler.getMyTroops":
-                return new JsonObject { ["code"] = 200, ["myTroops"] = siege["myTroops"]?.DeepClone() ?? new JsonArray() };
+                return new JsonObject { ["code"] = 200, ["myTroops"] = MarchingTroops(siege) };
+            case "game.atkcityHandler.getMyFamilyCityData":
+                return new JsonObject
+                {
+                    ["code"] = 200, ["pkCityID"] = (int?)siege["pkCityID"] ?? 0, ["defCityID"] = (int?)siege["defCityID"] ?? 0,
+                    ["siegeReward"] = game["siegeReward"]?.DeepClone() ?? new JsonArray(), ["myFamilyTroops"] = MarchingTroops(siege)
+                };
             case "game.cityHandler.getRewards":
                 return new JsonObject { ["code"] = 200, ["hasReward"] = (int?)game["extra"]["robberCnt"] > 0 };
             case "game.cityHandler.stroll":
                 return Stroll(game);
         }
         return null;
+    }
+
+    // The troops on the march; one that the file gives no arrival time arrives ten minutes after it is first asked for.
+    static JsonArray MarchingTroops(JsonObject siege)
+    {
+        foreach (var t in siege["myTroops"]?.AsArray() ?? new JsonArray())
+            if (t["tArrive"] == null) t["tArrive"] = Now + 10 * 60000;
+        return siege["myTroops"]?.DeepClone().AsArray() ?? new JsonArray();
     }
 
     // One stroll: spends the AP, draws the event by weight among the city level's rows, and adds the event's find.
