@@ -1,0 +1,72 @@
+// The global map, the state map and the stroll through the game's own code, typed as taps on the game booted once
+// (CityGame): state 1 holds the realm's city 101 (the family's), 102 of another realm and the neutral 103; the family's
+// troop marches from 101 on 102. A city item is placed on the global map by hand (the scripts place them from data).
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+public class MapJobTests : IClassFixture<CityGame>
+{
+    readonly CityGame game;
+    public MapJobTests(CityGame game) { this.game = game; }
+
+    void OpenGlobalMapWithACity()
+    {
+        game.Do("RealmUICtrl.Open", "tap('MainUI','ButtonAttackCityOnClick')");
+        Thread.Sleep(2000);
+        game.Do("^ITEM", "item = tap(look('GlobalMapUI','globalMapManager.cityParentTrans.gameObject'),'AddComponent',look('GlobalMapCityItem','')) print('ITEM')");
+    }
+
+    [Fact]
+    public void GlobalMapDragsWithinItsBoundsAndOpensOnlyAKnownCitysStateMap()
+    {
+        OpenGlobalMapWithACity();
+        game.Do("^W", "w = look('GlobalMapUI','globalMapManager.cameraWalker') w:OnDragStartEvent() print('W')");
+        string log = game.Do("^DRAG", "w:OnDragEvent({x=-800,y=400}) a = look(w,'transform.localPosition.x') w:OnDragEvent({x=-1200,y=0}) b = look(w,'transform.localPosition.x')",
+            "w:OnDragEvent({x=-100,y=0}) print('DRAG', a, b, look(w,'transform.localPosition.x'), look(w,'transform.localPosition.z')) w:OnDragEndEvent()");
+        Assert.Contains("DRAG\t2000.0\t5000.0\t5000.0\t-1000.0", log);
+
+        log = game.Do("^UNKNOWN", "look(item,'id',999) tap(item,'OnClick') print('UNKNOWN', look('UISystem','instance.commonDlg.contentLabel.text'))");
+        Assert.Contains("UNKNOWN\tThis state's map is not open yet.", log);
+        Assert.DoesNotContain("StateMapUI", log);
+
+        log = game.Do("GetMyFamilyCityDataFinish", "look(item,'id',101) tap(item,'OnClick')");
+        Assert.Contains("requestKey: game.atkcityHandler.getStateCityData", log);
+        log = game.Do("^STATE", "print('STATE', look('StateMapUI','CurrentStateId'), look('StateMapUI','StateMapPage.selfCityCount'), look('StateMapUI','StateMapPage.otherCityCount'))");
+        Assert.Contains("STATE\t1\t1\t1", log);
+    }
+
+    [Fact]
+    public void FamilyTroopMarchesAlongItsPathOnTheStateMap()
+    {
+        // The family's path to the city it marches on, found as the attack-city page's declaration finds it.
+        OpenGlobalMapWithACity();
+        game.Do("^PATH", "GridMapModels.myFamilyGridMapModel:FindMarchPath(true, true, 102) print('PATH')");
+        game.Do("GetMyFamilyCityDataFinish", "look(item,'id',101) tap(item,'OnClick')");
+        Thread.Sleep(2000);
+        const string Troop = "look('MapTroopManager','visibleMapTroopModels[0].mapCell.siteId'), look('MapTroopManager','visibleMapTroopModels[0].mapTroop.transform.localPosition.x')";
+        var first = Regex.Match(game.Do("^AT\t", "print('AT', " + Troop + ")"), @"AT\t(\d+)\t([\d.]+)");
+        Thread.Sleep(2500);
+        var then = Regex.Match(game.Do("^AT\t", "print('AT', " + Troop + ")"), @"AT\t(\d+)\t([\d.]+)");
+        Assert.Contains(first.Groups[1].Value, new[] { "200", "201", "202", "203", "204" });
+        Assert.True(double.Parse(then.Groups[2].Value) > double.Parse(first.Groups[2].Value));
+    }
+
+    [Fact]
+    public void StrollSpinsToTheServersEventAndTooLittleApSendsNothing()
+    {
+        string log = game.Do("RandomEventFinish.*\\n", "tap('MainUI','ButtonStateCtrRandomOnClick') tap('CityUI','tigerMachinePage.Show') tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
+        game.Do("^OFF", "print('OFF', look('CityUI','tigerMachinePage.AutoTigerMachineOn', false))");
+        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":\\d+(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[\\d+\\],\"total\":\\[(\\d+)\\])?");
+        Thread.Sleep(6000);
+        string check = reply.Groups[3].Value == "0" ? "look('GameSystem','Resources[" + reply.Groups[4].Value + "].Count')" : "'-'";
+        log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
+        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[3].Value == "0" ? reply.Groups[5].Value : "-")}", log);
+
+        log = game.Do("^LOW", "look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'))");
+        Thread.Sleep(1000);
+        log += game.Do("^AFTER", "print('AFTER')");
+        Assert.Contains("LOW\ttrue", log);
+        Assert.DoesNotContain("game.cityHandler.stroll", log);
+    }
+}
