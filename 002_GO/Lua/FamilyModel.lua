@@ -4,7 +4,8 @@ FamilyModel = {
     FamilyPermission = { declareWar = 1 },
 }
 
--- Loads the player's family (teamHandler.info) at the game's entry; a player in no family is refused and keeps id 0.
+-- Loads the player's family (teamHandler.info) and its team's state (teamHandler.groupData) at the game's entry; a player in
+-- no family is refused and keeps id 0.
 function FamilyModel.Init(callback)
     GONetworkManager.GetFamilyInfo(0, function(data)
         local reply = Json.Decode(tostring(data))
@@ -13,6 +14,11 @@ function FamilyModel.Init(callback)
             FamilyModel.id, FamilyModel.name, FamilyModel.level, FamilyModel.role = info.fid, info.name, info.level, info.role
             FamilyModel.iconId, FamilyModel.outlineId, FamilyModel.garrisonId = info.icon or 0, info.outline or 0, info.garrison or 0
             Player.FamilyId = info.fid
+            GONetworkManager.GetFamilyTeamData(info.fid, function(team)
+                FamilyTeamModel.SetTeamState(Json.Decode(tostring(team)).state or 0)
+                callback:DoCallback(nil)
+            end)
+            return
         end
         callback:DoCallback(nil)
     end)

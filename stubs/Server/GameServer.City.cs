@@ -1,5 +1,5 @@
 // Stands in for the game server's city routes (building upgrade and its CD, the house levy, the city level-up, the
-// workers' dispatch); costs, times and unlocks come from the game's tables in 002_GO/Data/Tables.
+// workers' and heroes' dispatch); costs, times and unlocks come from the game's tables in 002_GO/Data/Tables.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -81,6 +81,17 @@ static partial class GameServer
                 var unlockSoldier = new JsonArray();
                 if ((int)next["UnlockSoldier"] != 0) unlockSoldier.Add(new JsonObject { ["sid"] = (int)next["UnlockSoldier"] });
                 return new JsonObject { ["code"] = 200, ["cityLevel"] = level + 1, ["UnlockBuilding"] = unlockBuilding, ["UnlockSoldier"] = unlockSoldier };
+            }
+            case "game.buildingHandler.dispatchHero":
+            {
+                int bid = (int)body["bid"];
+                JsonObject b = FindBy(buildings, "bid", bid);
+                JsonArray heros = game["heros"].AsArray(), ids = body["heroids"].AsArray();
+                if (b == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such building" };
+                if (ids.Any(id => (int?)FindBy(heros, "heroid", (int)id)?["busy"] != 0)) return new JsonObject { ["code"] = 500, ["msg"] = "a hero is absent or busy" };
+                foreach (var h in heros) if ((int)h["bid"] == bid) h["bid"] = 21;   // BuildingId.None
+                foreach (var id in ids) FindBy(heros, "heroid", (int)id)["bid"] = bid;
+                return new JsonObject { ["code"] = 200, ["bid"] = bid, ["heroids"] = ids.DeepClone(), ["exSpeed"] = (int?)b["exSpeed"] ?? 0, ["affectedBuilding"] = new JsonArray() };
             }
             case "game.buildingHandler.dispatchPeople":
             {

@@ -1,5 +1,5 @@
 // Stands in for the game server's family and family-team handlers: the family of the player file ("family":
-// info, member, chat, and its teams with their heroes), changed in memory by the sign-up, retreat and dismissal.
+// info, member, chat, and its teams with their heroes and state: 0 ready, 1 running, 2 finished), changed in memory by the sign-up, retreat and dismissal.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -12,6 +12,12 @@ static partial class GameServer
             case "game.teamHandler.info":
                 if (family == null) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
                 return new JsonObject { ["code"] = 200, ["info"] = family["info"].DeepClone(), ["member"] = family["member"].DeepClone(), ["chat"] = family["chat"].DeepClone() };
+            case "game.teamHandler.groupData":
+            {
+                if (family == null || (int)family["info"]["fid"] != (int)body["fid"]) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+                var team = family["teams"].AsArray().FirstOrDefault(t => t["heros"].AsArray().Count > 0);
+                return new JsonObject { ["code"] = 200, ["formid"] = (long?)team?["formid"] ?? 0, ["state"] = (int?)team?["state"] ?? 0 };
+            }
             case "game.teamHandler.dismiss":
                 if (family == null) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
                 if ((int)family["info"]["role"] != 1) return new JsonObject { ["code"] = 3104, ["msg"] = "only the leader dismisses" };
@@ -40,6 +46,7 @@ static partial class GameServer
                 if (family == null || (int)family["info"]["fid"] != (int)body["fid"]) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
                 var team = family["teams"].AsArray().FirstOrDefault(t => t["heros"].AsArray().Count > 0);
                 if (team == null) return new JsonObject { ["code"] = 3107, ["msg"] = "not in a team" };
+                if ((int?)team["state"] == 1) return new JsonObject { ["code"] = 3109, ["msg"] = "the team is running" };
                 foreach (var hid in team["heros"].AsArray()) SetBusy(game, (int)hid, 0);
                 team["heros"].AsArray().Clear();
                 return new JsonObject { ["code"] = 200 };

@@ -41,7 +41,8 @@ namespace GO.Tests.Game
             Assert.Same(hero, storage.Heros.Single());
             Assert.Equal(HeroState.FamilyTeamIdle, hero.State);
 
-            hero.State = HeroState.FamilyTeamProcess;
+            LuaFramework.Util.CallMethod("FamilyTeamModel", "SetTeamState", 1);
+            Assert.Equal(HeroState.FamilyTeamProcess, hero.State);
             item.TokenOnClick();
             Assert.Null(Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200 }));
             Assert.Equal("hero_undispatchable_reason_3", UISystem.Instance.commonDlg.contentLabel.text);
