@@ -13,7 +13,7 @@ namespace GO.Tests.Game
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(MainPageJobTests).TypeHandle);
             var lua = AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaScriptMgr");
-            foreach (string module in new[] { "LuaDataManager.lua", "FamilyModel.lua", "FamilyTeamStorage.lua", "FamilyTeamModel.lua" }) lua.DoFile(module);
+            foreach (string module in new[] { "LuaDataManager.lua", "FamilyModel.lua", "FamilyTeamStorage.lua", "FamilyTeamModel.lua", "AncestorUICtrl.lua" }) lua.DoFile(module);
         }
 
         static CallBackItem Answer(string route, JsonObject reply)
@@ -23,17 +23,25 @@ namespace GO.Tests.Game
             return sent;
         }
 
-        [Fact]
-        public void AFreeHeroJoinsTheTeamOnItsSignUpAndAHeroInARunningTeamIsRefusedWithTheCodesDialog()
+        // The hero's item on the hero picker opened for the family team (param family_team), the team empty.
+        static HeroChoosingItem PickerItem(Hero hero, out FamilyTeamStorage storage)
         {
-            var storage = (FamilyTeamStorage)LuaFramework.Util.CallMethod("FamilyTeamStorage", "GetStorage")[0];
+            storage = (FamilyTeamStorage)LuaFramework.Util.CallMethod("FamilyTeamStorage", "GetStorage")[0];
+            storage.SetHerosToList(new System.Collections.Generic.List<Hero>());
             var picker = UISystem.Instance.heroChoosingUI = new GameObject("HeroChoosingUI").AddComponent<HeroChoosingUI>();
             (picker.iHeroStorage, picker.pageGameObject) = (storage, null);
             picker.InitIntermediateDict();
-            Hero hero = GameSystem.Heros[(HeroId)1001];
             var item = new GameObject("HeroChoosingItem").AddComponent<HeroChoosingItem>();
             item.HeroChoosingIntermediate = picker.GetHeroInmediate(hero);
             item.RenewSortType(storage);
+            return item;
+        }
+
+        [Fact]
+        public void AFreeHeroJoinsTheTeamOnItsSignUpAndAHeroInARunningTeamIsRefusedWithTheCodesDialog()
+        {
+            Hero hero = GameSystem.Heros[(HeroId)1001];
+            HeroChoosingItem item = PickerItem(hero, out FamilyTeamStorage storage);
 
             item.TokenOnClick();
             CallBackItem signup = Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200, ["formid"] = 2 });
@@ -46,6 +54,23 @@ namespace GO.Tests.Game
             item.TokenOnClick();
             Assert.Null(Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200 }));
             Assert.Equal("hero_undispatchable_reason_3", UISystem.Instance.commonDlg.contentLabel.text);
+        }
+
+        [Fact]
+        public void AHeroInABuildingLeavesItByTheBuildingsDispatchBeforeItsSignUp()
+        {
+            Hero hero = GameSystem.Heros[(HeroId)1002];
+            Building field = GameSystem.Buildings[BuildingId.Field];
+            field.AddHero(hero);
+            HeroChoosingItem item = PickerItem(hero, out FamilyTeamStorage storage);
+
+            item.TokenOnClick();
+            Assert.Null(BaseNetworkManager.Instance.requestList.LastOrDefault(r => r.requestKey == "game.familyHandler.groupSignup"));
+            CallBackItem leave = Answer("game.buildingHandler.dispatchHero", new JsonObject { ["code"] = 200, ["bid"] = 2, ["heroids"] = new JsonArray(), ["exSpeed"] = 0, ["affectedBuilding"] = new JsonArray() });
+            Assert.Empty((JsonArray)leave.msg["heroids"]);
+            Assert.Empty(field.Heros);
+            Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200, ["formid"] = 2 });
+            Assert.Same(hero, storage.CurrentHero);
         }
 
         [Fact]
