@@ -29,6 +29,7 @@ require "TaskWatcherInLua"
 require "TaskJumperInLua"
 require "BackPackUICtrl"
 require "RealmUICtrl"
+require "StateCitySummaryPanel"
 require "equipMakeUICtrl"
 require "BattleLua"
 

@@ -138,6 +138,7 @@ static class Program
     // (CityUI.UnLockWalker, RefreshUnlockClouds, Update; MainUI's float buttons). Item i is the child field+i of the component,
     // or path/field+i where the entry gives a path; an entry whose last name is no field is a child made at that path;
     // for a field that is one component (a wrap content), item i is the child field+i of that component's object.
+    // A one-component field left empty (a placeholder nested too deep to be filled) gets the component on the child field.
     static readonly (string, int)[] PrefabArrays =
     {
         ("CityUI.walker", 14), ("CityUI.lockClouds", 3), ("CityUI.fishes", 3), ("MainUI.floatButtonStateCtrls", 4),
@@ -148,6 +149,7 @@ static class Program
         ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
         ("EquipmentItem.requiredResourceItemArray", 2),
         ("PreBattleUI.uiWrapConten", 3), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
+        ("HeadIconForScaleItem.iconSprite", 1),
     };
 
     static void Lay(Component c)
@@ -157,6 +159,7 @@ static class Program
             string path = name.Substring(c.GetType().Name.Length + 1);
             var field = FieldOf(c.GetType(), path.Substring(path.LastIndexOf('/') + 1));
             if (field == null) { c.transform.Find(path); continue; }
+            if (field.GetValue(c) == null && typeof(Component).IsAssignableFrom(field.FieldType)) { field.SetValue(c, c.transform.Find(path).GetComponent(field.FieldType)); continue; }
             if (field.GetValue(c) is Component holder) { for (int i = 0; i < count; i++) holder.transform.Find(field.Name + i); continue; }
             var type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
             var items = Array.CreateInstance(type, count);
