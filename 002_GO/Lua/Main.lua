@@ -30,6 +30,7 @@ require "TaskJumperInLua"
 require "BackPackUICtrl"
 require "RealmUICtrl"
 require "StateMapUILua"
+require "StateCitySummaryPanel"
 require "equipMakeUICtrl"
 require "BattleLua"
 
