@@ -1,6 +1,6 @@
 public enum GateId
 {
-    EastGate,
+    EastGate = 1,
     SouthGate,
     WestGate,
     NorthGate,
