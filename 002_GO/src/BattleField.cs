@@ -610,7 +610,7 @@ public class BattleField : MonoBehaviour {
 		
 		for(int i = 0;i < leftTroops.Length;i++){
 			if(leftTroops[i] != null && leftTroops[i].gameObject.activeSelf){
-				if(leftTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || leftTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
+				if(leftTroops[i] == leftTroop || leftTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || leftTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
 					leftTroops[i].RunToFight = true;
 				}
 			}
@@ -618,7 +618,7 @@ public class BattleField : MonoBehaviour {
 		
 		for(int i = 0;i < rightTroops.Length;i++){
 			if(rightTroops[i] != null && rightTroops[i].gameObject.activeSelf){
-				if(rightTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || rightTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
+				if(rightTroops[i] == rightTroop || rightTroops[i].BattleState == SoldierActor.SoldierBattleState.NonBattle || rightTroops[i].BattleState == SoldierActor.SoldierBattleState.EnterBattleField){
 					rightTroops[i].RunToFight = true;
 				}
 			}

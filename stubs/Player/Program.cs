@@ -39,6 +39,9 @@ static class Program
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
+            // The battle's prefabs that the code loads and copies carry their component: the troop (BattleField.LoadOnceResAsync), the arrows (ArrowManager.LoadPrefabsAsync).
+            if (asset.name == "BattleFieldTroopFor3D") asset.AddComponent<Troop>();
+            if (asset.name == "Arrow" || asset.name == "ArrowMagicBall") asset.AddComponent<Arrow>();
             var page = typeof(BaseUI).Assembly.GetType(asset.name, false, true);
             if (page == null || !page.IsSubclassOf(typeof(BaseUI))) return;
             var ui = (BaseUI)asset.transform.Find(GOSceneManager.Instance.uiSystem.name + "/" + asset.name).gameObject.AddComponent(page);
@@ -132,6 +135,12 @@ static class Program
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
         Child(root, "Launcher").AddComponent<GameLauncher>();
+        // The battle field, whose troops the code makes from the troop prefab that it loads itself.
+        var field = new GameObject("BattleField");
+        field.SetActive(false);
+        var battleField = field.AddComponent<BattleField>();
+        foreach (string name in new[] { "prefabArmy", "prefabHeroAnim", "leftTroop", "rightTroop" }) Drop(battleField, name);
+        field.SetActive(true);
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
@@ -167,6 +176,32 @@ static class Program
                     : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
             }
             field.SetValue(c, field.FieldType.IsArray ? items : Activator.CreateInstance(field.FieldType, items));
+        }
+        if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
+        if (c is Arrow arrow) { Drop(arrow, "owner"); Drop(arrow, "target"); }
+    }
+
+    // A reference that the code sets at run time: the blank object that the field was given is dropped.
+    static void Drop(Component c, string name)
+    {
+        var field = FieldOf(c.GetType(), name);
+        if (field.GetValue(c) is UnityEngine.Object o) UnityEngine.Object.DestroyImmediate(o is Component x ? x.gameObject : o);
+        field.SetValue(c, null);
+    }
+
+    // A troop prefab's 16 soldier actors and its hero actor, a HeroActor; the actors point at the troop (the blank
+    // troops that their own fields were given, named myTroop, are dropped) and the hero at no target yet.
+    static void LayTroop(Troop troop)
+    {
+        troop.soldierActors = Enumerable.Range(0, Troop.ARMY_MAX_ACTOR_COUNT).Select(i => troop.transform.Find("soldierActors" + i).GetComponent<SoldierActor>()).ToList();
+        var hero = troop.heros.gameObject;
+        UnityEngine.Object.DestroyImmediate(troop.heros);
+        troop.heros = hero.AddComponent<HeroActor>();
+        Drop(troop.heros, "target");
+        foreach (var actor in troop.soldierActors.Append(troop.heros))
+        {
+            Drop(actor, "myTroop");
+            actor.myTroop = troop;
         }
     }
 
