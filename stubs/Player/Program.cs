@@ -46,6 +46,16 @@ static class Program
             if (page == null || !page.IsSubclassOf(typeof(BaseUI))) return;
             var ui = (BaseUI)asset.transform.Find(GOSceneManager.Instance.uiSystem.name + "/" + asset.name).gameObject.AddComponent(page);
             ui.pageGameObject = asset;
+            // The battle page's scene holds the battle field beside the page under its uiSystem object (moved into the UI system with
+            // the page, so its Start sets BattleField.Instance a frame before the page's LoadRes reads it, and unloaded with it); the
+            // code loads the troop prefab itself and sets the troops at run time.
+            if (ui is BattleUI)
+            {
+                var field = new GameObject("BattleField");
+                field.transform.SetParent(ui.transform.parent, false);
+                var battleField = field.AddComponent<BattleField>();
+                foreach (string name in new[] { "prefabArmy", "prefabHeroAnim", "leftTroop", "rightTroop" }) Drop(battleField, name);
+            }
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
             // The hero picker's items sit on its table, which wraps them (a column: HeroChoosingUI.Init's index range) inside the scroll
             // view's panel; each filter's label is on its button.
@@ -135,12 +145,6 @@ static class Program
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
         Child(root, "Launcher").AddComponent<GameLauncher>();
-        // The battle field, whose troops the code makes from the troop prefab that it loads itself.
-        var field = new GameObject("BattleField");
-        field.SetActive(false);
-        var battleField = field.AddComponent<BattleField>();
-        foreach (string name in new[] { "prefabArmy", "prefabHeroAnim", "leftTroop", "rightTroop" }) Drop(battleField, name);
-        field.SetActive(true);
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
@@ -157,6 +161,7 @@ static class Program
         ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
         ("EquipmentItem.requiredResourceItemArray", 2),
         ("PreBattleUI.uiWrapConten", 3), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
+        ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
     };
 
     static void Lay(Component c)
