@@ -31,12 +31,9 @@ function BattleLua.ShowResult()
     BattleUI.Instance:ShowBattlePage(BattlePageFlow.Result)
 end
 
--- rewards: {type[], id[], num[], total[]}; a resource's total is its new count.
+-- rewards: {type[], id[], num[], total[]}, given to the player as the game gives any reward.
 function BattleLua.ReceiveBattleRewards(rewards)
-    local r = Json.Decode(rewards)
-    for i = 1, #r.id do
-        if ItemType.IntToEnum(r.type[i]) == ItemType.Resource then GameSystem.SetResourceCount(r.id[i], r.total[i]) end
-    end
+    ItemHelper.ReceiveItems(rewards)
 end
 
 function BattleLua.OnQuitBattle(battleType)

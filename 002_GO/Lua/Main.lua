@@ -31,6 +31,7 @@ require "BackPackUICtrl"
 require "RealmUICtrl"
 require "equipMakeUICtrl"
 require "BattleLua"
+require "DiamondCostDialogLua"
 
 SceneManager.RegisterPages()
 WorldMapModel.InitNPCCitys()

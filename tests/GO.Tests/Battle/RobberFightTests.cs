@@ -1,0 +1,42 @@
+// The robber fight through the game's own code on the game booted once (CityGame): the player's legion of 40 against the
+// player file's robbers of 60 (lost) and 30 (won), each replayed on the battle page to its result and back to the city.
+using System.Text.RegularExpressions;
+using Xunit;
+
+public class RobberFightTests : IClassFixture<CityGame>
+{
+    readonly CityGame game;
+    public RobberFightTests(CityGame game) { this.game = game; }
+
+    const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf')";
+
+    string Fight()
+    {
+        game.Do(@"battleUI\.Show\(\) +: +True", "tap('PreBattleUI','RobberAttackButton')");
+        string log = game.Do("OnShowResultTitle not exists", "tap('BattleUI','StartBattleOnClick')");
+        Assert.Contains("OnHeroPKShow", log);
+        return log + game.Do("^RESULT", "print('RESULT', " + Result + ")") + game.Do("^OUT", "tap('BattleUI','QuitBattleOnClick')", "print('OUT', look('UISystem','CurrentPage.name'))");
+    }
+
+    [Fact]
+    public void WithNoAPNothingIsSentThenALostAndAWonFightReplayToTheirResultAndLeadBackToTheCity()
+    {
+        game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
+        string log = game.Do("^NOAP", "look('Player','AP', 0) tap('PreBattleUI','RobberAttackButton') print('NOAP', look('UISystem','instance.diamondCostDialog.IsVisible'))");
+        Assert.Contains("NOAP\ttrue", log);
+        Assert.DoesNotContain("viewRobberFormation", log);
+
+        game.Do("^AP", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') look('Player','AP', 100) print('AP')");
+        log = Fight();
+        Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue", log);
+        Assert.Contains("OUT\tCityUI", log);
+
+        game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
+        game.Do("robberCount: 1", "tap('PreBattleUI','RobberSweepButton')");
+        System.Threading.Thread.Sleep(1500); // the sweep's reward lands a second later (PreBattleUI.hhh)
+        log = Fight() + game.Do("^GOLD", "print('GOLD', look('GameSystem','Resources[Gold].Count'))");
+        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue", log);
+        Assert.Contains("OUT\tCityUI", log);
+        Assert.Equal(Regex.Match(log, @"""reward"":\{""type"":\[1\],""id"":\[0\],""num"":\[80\],""total"":\[(\d+)\]").Groups[1].Value, Regex.Match(log, @"GOLD\t(\d+)").Groups[1].Value);
+    }
+}
