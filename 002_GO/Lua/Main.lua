@@ -33,6 +33,7 @@ require "StateMapUILua"
 require "StateCitySummaryPanel"
 require "equipMakeUICtrl"
 require "BattleLua"
+require "DiamondCostDialogLua"
 
 SceneManager.RegisterPages()
 WorldMapModel.InitNPCCitys()

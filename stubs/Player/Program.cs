@@ -39,10 +39,23 @@ static class Program
         CreateScene();
         Placeholder.AssetMade = asset =>
         {
+            // The battle's prefabs that the code loads and copies carry their component: the troop (BattleField.LoadOnceResAsync), the arrows (ArrowManager.LoadPrefabsAsync).
+            if (asset.name == "BattleFieldTroopFor3D") asset.AddComponent<Troop>();
+            if (asset.name == "Arrow" || asset.name == "ArrowMagicBall") asset.AddComponent<Arrow>();
             var page = typeof(BaseUI).Assembly.GetType(asset.name, false, true);
             if (page == null || !page.IsSubclassOf(typeof(BaseUI))) return;
             var ui = (BaseUI)asset.transform.Find(GOSceneManager.Instance.uiSystem.name + "/" + asset.name).gameObject.AddComponent(page);
             ui.pageGameObject = asset;
+            // The battle page's scene holds the battle field beside the page under its uiSystem object (moved into the UI system with
+            // the page, so its Start sets BattleField.Instance a frame before the page's LoadRes reads it, and unloaded with it); the
+            // code loads the troop prefab itself and sets the troops at run time.
+            if (ui is BattleUI)
+            {
+                var field = new GameObject("BattleField");
+                field.transform.SetParent(ui.transform.parent, false);
+                var battleField = field.AddComponent<BattleField>();
+                foreach (string name in new[] { "prefabArmy", "prefabHeroAnim", "leftTroop", "rightTroop" }) Drop(battleField, name);
+            }
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
             // The hero picker's items sit on its table, which wraps them (a column: HeroChoosingUI.Init's index range) inside the scroll
             // view's panel; each filter's label is on its button.
@@ -151,6 +164,7 @@ static class Program
         ("PreBattleUI.uiWrapConten", 3), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
         ("MoveCtrl.clouds", 3), ("CityMapCloud.bound", 2), ("CityMapCloud.sprites", 1),
         ("HeadIconForScaleItem.iconSprite", 1),
+        ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
     };
 
     static void Lay(Component c)
@@ -171,6 +185,32 @@ static class Program
                     : type == typeof(string) ? "" : Activator.CreateInstance(type, true), i);
             }
             field.SetValue(c, field.FieldType.IsArray ? items : Activator.CreateInstance(field.FieldType, items));
+        }
+        if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
+        if (c is Arrow arrow) { Drop(arrow, "owner"); Drop(arrow, "target"); }
+    }
+
+    // A reference that the code sets at run time: the blank object that the field was given is dropped.
+    static void Drop(Component c, string name)
+    {
+        var field = FieldOf(c.GetType(), name);
+        if (field.GetValue(c) is UnityEngine.Object o) UnityEngine.Object.DestroyImmediate(o is Component x ? x.gameObject : o);
+        field.SetValue(c, null);
+    }
+
+    // A troop prefab's 16 soldier actors and its hero actor, a HeroActor; the actors point at the troop (the blank
+    // troops that their own fields were given, named myTroop, are dropped) and the hero at no target yet.
+    static void LayTroop(Troop troop)
+    {
+        troop.soldierActors = Enumerable.Range(0, Troop.ARMY_MAX_ACTOR_COUNT).Select(i => troop.transform.Find("soldierActors" + i).GetComponent<SoldierActor>()).ToList();
+        var hero = troop.heros.gameObject;
+        UnityEngine.Object.DestroyImmediate(troop.heros);
+        troop.heros = hero.AddComponent<HeroActor>();
+        Drop(troop.heros, "target");
+        foreach (var actor in troop.soldierActors.Append(troop.heros))
+        {
+            Drop(actor, "myTroop");
+            actor.myTroop = troop;
         }
     }
 
