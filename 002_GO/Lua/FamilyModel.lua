@@ -13,6 +13,7 @@ function FamilyModel.Init(callback)
         if reply.code == 200 and info then
             FamilyModel.id, FamilyModel.name, FamilyModel.level, FamilyModel.role = info.fid, info.name, info.level, info.role
             FamilyModel.iconId, FamilyModel.outlineId, FamilyModel.garrisonId = info.icon or 0, info.outline or 0, info.garrison or 0
+            for _, p in ipairs(info.permissions or {}) do FamilyModel.permissions[p] = true end
             Player.FamilyId = info.fid
             GONetworkManager.GetFamilyTeamData(info.fid, function(team)
                 FamilyTeamModel.SetTeamState(Json.Decode(tostring(team)).state or 0)

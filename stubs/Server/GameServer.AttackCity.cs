@@ -1,5 +1,5 @@
-// Stands in for the game server's attack-city handlers (game.atkcityHandler.getPhase, getCitySummery, cityLogs, rankData): a city's
-// siege summary, its war's log and its last war's ranking from the player file's "siege" (its times, phase, cities and "wars").
+// Stands in for the game server's attack-city handlers (game.atkcityHandler.getPhase, getCitySummery, cityLogs, rankData, citySiegeFamilys,
+// acDeclareWar): a city's siege summary, war log, families at war, last ranking and a declaration, from the player file's "siege".
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -36,7 +36,32 @@ static partial class GameServer
                 var self = war["rank"].AsArray().FirstOrDefault(r => (int)r["uid"] == uid)?.DeepClone().AsObject() ?? new JsonObject();
                 if (self.Count != 0) self["isrecv"] = (int?)war["rankRecv"] ?? 0;
                 return new JsonObject { ["code"] = 200, ["rank"] = war["rank"].DeepClone(), ["kill"] = war["kill"]?.DeepClone() ?? new JsonObject(), ["self"] = self };
+            case "game.atkcityHandler.citySiegeFamilys":
+                return new JsonObject { ["code"] = 200, ["familys"] = war[(int?)body["side"] == 2 ? "defenseFamilys" : "attackTeams"]?.DeepClone() ?? new JsonArray() };
+            case "game.atkcityHandler.acDeclareWar":
+                return DeclareWar(siege, game, cityId, (int?)body["fid"] ?? 0);
         }
         return null;
+    }
+
+    // A family's declaration on an open city, by a member with the right to declare (permission 1): the
+    // family (of the siege level) joins the city's attackers and marches on it (pkCityID); one family declares on one city.
+    static JsonObject DeclareWar(JsonObject siege, JsonObject game, int cityId, int fid)
+    {
+        JsonObject info = game["family"]?["info"]?.AsObject();
+        if (info == null || (int)info["fid"] != fid) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
+        if (info["permissions"]?.AsArray().Any(p => (int)p == 1) != true) return new JsonObject { ["code"] = 500, ["msg"] = "no right to declare war" };
+        if (siege["openCityIDs"]?.AsArray().Any(c => (int)c == cityId) != true) return new JsonObject { ["code"] = 500, ["msg"] = "city not open" };
+        if ((int)info["level"] < ((int?)game["global"]["familySiegeLevel"] ?? 0)) return new JsonObject { ["code"] = 500, ["msg"] = "family level too low" };
+        int declared = (int?)siege["pkCityID"] ?? 0;
+        if (declared != 0 && declared != cityId) return new JsonObject { ["code"] = 500, ["msg"] = "already declared on another city" };
+        JsonArray wars = siege["wars"] as JsonArray ?? (JsonArray)(siege["wars"] = new JsonArray());
+        JsonObject war = wars.FirstOrDefault(w => (int)w["cityid"] == cityId)?.AsObject();
+        if (war == null) wars.Add(war = new JsonObject { ["cityid"] = cityId });
+        JsonArray teams = war["attackTeams"] as JsonArray ?? (JsonArray)(war["attackTeams"] = new JsonArray());
+        if (!teams.Any(t => (int)t["fid"] == fid))
+            teams.Add(new JsonObject { ["fid"] = fid, ["name"] = info["name"].DeepClone(), ["realm"] = game["player"]["realm"].DeepClone(), ["intime"] = Now });
+        siege["pkCityID"] = cityId;
+        return new JsonObject { ["code"] = 200 };
     }
 }
