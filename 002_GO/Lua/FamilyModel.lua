@@ -1,7 +1,7 @@
 -- The player's family as the scripts keep it; a player in no family has id 0 and no permissions.
 FamilyModel = {
     id = 0, iconId = 0, outlineId = 0, name = "", level = 0, role = 0, garrisonId = 0, permissions = {},
-    FamilyPermission = { declareWar = 1 },
+    FamilyPermission = { declareWar = 4 },
 }
 
 -- Loads the player's family (teamHandler.info) and its team's state (teamHandler.groupData) at the game's entry; a player in

@@ -50,7 +50,7 @@ static partial class GameServer
     {
         JsonObject info = game["family"]?["info"]?.AsObject();
         if (info == null || (int)info["fid"] != fid) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
-        if (info["permissions"]?.AsArray().Any(p => (int)p == 1) != true) return new JsonObject { ["code"] = 500, ["msg"] = "no right to declare war" };
+        if (info["permissions"]?.AsArray().Any(p => (int)p == 4) != true) return new JsonObject { ["code"] = 500, ["msg"] = "no right to declare war" }; // 4: the game's FamilyPermission.declareWar
         if (siege["openCityIDs"]?.AsArray().Any(c => (int)c == cityId) != true) return new JsonObject { ["code"] = 500, ["msg"] = "city not open" };
         if ((int)info["level"] < ((int?)game["global"]["familySiegeLevel"] ?? 0)) return new JsonObject { ["code"] = 500, ["msg"] = "family level too low" };
         int declared = (int?)siege["pkCityID"] ?? 0;
