@@ -36,6 +36,26 @@ function BattleLua.ReceiveBattleRewards(rewards)
     ItemHelper.ReceiveItems(rewards)
 end
 
+-- The result page's reward items from the same rewards (and the won sub city's, which takes the third item's place).
+function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
+    local rewards, ui = Json.Decode(rewardsJson), BattleUI.Instance
+    local count = #rewards.type
+    if winSubRewardsJson ~= "" and count > 2 then count = 2 end
+    for i = 0, ui.rewardItems.Length - 1 do
+        ui.rewardItems[i]:SetActive(i < count)
+        if i < count then
+            local id, num = rewards.id[i + 1], rewards.num[i + 1]
+            if rewards.type[i + 1] == 5 then
+                ui.rewardIcons[i].spriteName = "resource_9002"
+                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("exploit"), num)
+            else
+                ui.rewardIcons[i].spriteName = "resource_" .. id
+                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("resource_name_" .. id), num)
+            end
+        end
+    end
+end
+
 function BattleLua.OnQuitBattle(battleType)
     UISystem.Instance.battleUI:SetPageVisible(false)
     UISystem.EnterCity(true)

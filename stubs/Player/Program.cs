@@ -165,6 +165,7 @@ static class Program
         ("MoveCtrl.clouds", 3), ("CityMapCloud.bound", 2), ("CityMapCloud.sprites", 1),
         ("HeadIconForScaleItem.iconSprite", 1),
         ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
+        ("BattleUI.rewardItems", 3), ("BattleUI.rewardIcons", 3), ("BattleUI.rewardLabels", 3),
     };
 
     static void Lay(Component c)

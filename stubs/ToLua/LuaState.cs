@@ -144,6 +144,7 @@ return H
             delegateMeta = lua.Ref(LuaRegistry.Index);
             string dir = LuaDir.Replace('\\', '/');
             DoString(string.Format("package.path = '{0}/?.lua;{0}/?/init.lua;' .. package.path", dir), "path");
+            BeginModule(null); BeginModule("System"); System_ArrayWrap.Register(this); EndModule(); EndModule();
         }
 
         public static LuaState Get(IntPtr L)
