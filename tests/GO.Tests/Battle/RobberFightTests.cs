@@ -1,5 +1,6 @@
 // The robber fight through the game's own code on the game booted once (CityGame): the player's legion of 40 against the
-// player file's robbers of 60 (lost) and 30 (won), each replayed on the battle page to its result and back to the city.
+// player file's robbers of 60 (lost) and 30 (won), each replayed on the battle page to its result (the won reward on
+// its label) and back to the city; the invade fight against the player file's rival likewise from the start button.
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -8,13 +9,12 @@ public class RobberFightTests : IClassFixture<CityGame>
     readonly CityGame game;
     public RobberFightTests(CityGame game) { this.game = game; }
 
-    const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf')";
+    const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf'), look('BattleUI','rewardLabels[0].text')";
 
-    string Fight()
+    string Fight(string open = "tap('PreBattleUI','RobberAttackButton')", string start = "")
     {
-        game.Do(@"battleUI\.Show\(\) +: +True", "tap('PreBattleUI','RobberAttackButton')");
-        string log = game.Do("OnShowResultTitle not exists", "tap('BattleUI','StartBattleOnClick')");
-        Assert.Contains("OnHeroPKShow", log);
+        game.Do(@"battleUI\.Show\(\) +: +True", open);
+        string log = game.Do("OnShowResultTitle not exists", start + "tap('BattleUI','StartBattleOnClick')");
         return log + game.Do("^RESULT", "print('RESULT', " + Result + ")") + game.Do("^OUT", "tap('BattleUI','QuitBattleOnClick')", "print('OUT', look('UISystem','CurrentPage.name'))");
     }
 
@@ -28,6 +28,7 @@ public class RobberFightTests : IClassFixture<CityGame>
 
         game.Do("^AP", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') look('Player','AP', 100) print('AP')");
         log = Fight();
+        Assert.Contains("OnHeroPKShow", log);
         Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue", log);
         Assert.Contains("OUT\tCityUI", log);
 
@@ -35,8 +36,19 @@ public class RobberFightTests : IClassFixture<CityGame>
         game.Do("robberCount: 1", "tap('PreBattleUI','RobberSweepButton')");
         System.Threading.Thread.Sleep(1500); // the sweep's reward lands a second later (PreBattleUI.hhh)
         log = Fight() + game.Do("^GOLD", "print('GOLD', look('GameSystem','Resources[Gold].Count'))");
-        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue", log);
+        Assert.Contains("OnHeroPKShow", log);
+        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\tGold +80", log);
         Assert.Contains("OUT\tCityUI", log);
         Assert.Equal(Regex.Match(log, @"""reward"":\{""type"":\[1\],""id"":\[0\],""num"":\[80\],""total"":\[(\d+)\]").Groups[1].Value, Regex.Match(log, @"GOLD\t(\d+)").Groups[1].Value);
+    }
+
+    [Fact]
+    public void AnInvadeFightSentFromTheBattlePageReplaysToItsResultAndLeadsBackToTheCity()
+    {
+        string log = Fight("tap('InvadeTroop','GoBattle',1,'[{\"sid\":2,\"elv\":0,\"pos\":1,\"num\":30,\"trainLv\":1,\"heros\":[]}]',60,'Rival',2)",
+            "look('PreBattleUI','currentInvadeTarget.rivalId', 10002) ");
+        Assert.Contains("requestKey: game.invadeHandler.invadeFight", log);
+        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue", log);
+        Assert.Contains("OUT\tCityUI", log);
     }
 }
