@@ -490,6 +490,7 @@ public partial class InitialUI
 		{
 			_loginState = LoginState.LoginFailed_game;
 			_state = State.OtherState;
+			loginSuccess = false;
 			ShowAccountError(code);
 			UserNameButtonOnClick();
 			return;
@@ -537,6 +538,7 @@ public partial class InitialUI
 		if (BaseNetworkManager.CODE_OK != code && !(guestRegister && code == GONetworkManager.CODE_FA_USERNAME_DUPLICATED))
 		{
 			_loginState = LoginState.LoginFailed_game;
+			loginSuccess = false;
 			ShowAccountError(code);
 			return;
 		}

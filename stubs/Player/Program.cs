@@ -56,6 +56,8 @@ static class Program
                 var battleField = field.AddComponent<BattleField>();
                 foreach (string name in new[] { "prefabArmy", "prefabHeroAnim", "leftTroop", "rightTroop" }) Drop(battleField, name);
             }
+            // The login page's settings rows: clearing the cache, and switching account (RefreshSettingPage finds it by name).
+            if (ui is InitialUI login) login.settingOptionItemList[1].name = "SwitchAccount";
             if (ui is CityUI city) (city.cityBuildingPrefab, city.actorAsset, city.logPrefab, city.eventItemPrefab) = (null, null, null, null);
             // The hero picker's items sit on its table, which wraps them (a column: HeroChoosingUI.Init's index range) inside the scroll
             // view's panel; each filter's label is on its button.
@@ -144,7 +146,8 @@ static class Program
         Child(managers, "HeroAnimManager").AddComponent<HeroAnimManager>();
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
-        Child(root, "Launcher").AddComponent<GameLauncher>();
+        // The launcher's dialog starts hidden, as the scene holds it.
+        Child(root, "Launcher").AddComponent<GameLauncher>().commonDialog.pageGameObject.SetActive(false);
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
@@ -166,6 +169,7 @@ static class Program
         ("HeadIconForScaleItem.iconSprite", 1),
         ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
         ("BattleUI.rewardItems", 3), ("BattleUI.rewardIcons", 3), ("BattleUI.rewardLabels", 3),
+        ("InitialUI.recommendServerItem", 3), ("InitialUI.lastServerItem", 3), ("InitialUI.settingOptionItemList", 2),
     };
 
     static void Lay(Component c)

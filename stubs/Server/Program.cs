@@ -98,7 +98,9 @@ static class Program
 
     static JsonObject Answer(string command, Dictionary<string, string> form)
     {
-        JsonObject account = State["account"].AsObject(), server = State["server"].AsObject();
+        JsonObject account = State["account"].AsObject();
+        var servers = State["servers"].AsArray().Select(n => n.AsObject()).ToList();
+        int lastServerId = (int?)State["lastServerId"] ?? (int)servers[0]["serverId"];
         string user = form.GetValueOrDefault("sdkuid") ?? "", pass = form.GetValueOrDefault("passwd");
         bool known = users.TryGetValue(user, out string password);
         switch (command)
@@ -115,25 +117,33 @@ static class Program
             case "getDataVersion":
                 return Ok(("dataVersion", Copy("dataVersion")));
             case "slgRegister":
-                if (known || user == "") return Fail(2004, "user name taken");
+                if (user == "") return Fail(2002, "user name invalid");
+                if (known) return Fail(2004, "user name taken");
                 users[user] = pass;
                 return Ok(("sdkuid", user));
-            case "slgLogin":
             case "slgBind":
+                // the guest's account (autouid) becomes the named one
+                if (user == "") return Fail(2002, "user name invalid");
+                if (known) return Fail(2004, "user name taken");
+                if (!users.Remove(form.GetValueOrDefault("autouid") ?? "")) return Fail(2005, "guest not registered");
+                users[user] = pass;
+                return Ok(("sdkuid", user), ("session", Guid.NewGuid().ToString("N")), ("lastServerId", lastServerId));
+            case "slgLogin":
                 if (!known) return Fail(2005, "user not registered");
                 if (pass != password) return Fail(2003, "wrong password");
-                return Ok(("sdkuid", user), ("session", Guid.NewGuid().ToString("N")), ("lastServerId", Copy("lastServerId") ?? (int)server["serverId"]));
+                return Ok(("sdkuid", user), ("session", Guid.NewGuid().ToString("N")), ("lastServerId", lastServerId));
             case "slgServerList":
-                var s = server.DeepClone().AsObject();
-                s["host"] = Host;
-                s["port"] = GamePort;
-                return Ok(("areaList", new JsonArray(new JsonObject { ["areaId"] = server["areaId"].DeepClone(), ["areaName"] = server["areaName"].DeepClone() })),
-                    ("serverList", new JsonArray(s)), ("notice", Copy("notice") ?? new JsonArray()), ("lastServerId", Copy("lastServerId") ?? (int)server["serverId"]));
+                var areas = new JsonArray();
+                foreach (var a in servers.DistinctBy(x => (int)x["areaId"])) areas.Add(new JsonObject { ["areaId"] = a["areaId"].DeepClone(), ["areaName"] = a["areaName"].DeepClone() });
+                var list = new JsonArray();
+                foreach (var x in servers) { var s = x.DeepClone().AsObject(); s["host"] = Host; s["port"] = GamePort; list.Add(s); }
+                return Ok(("areaList", areas), ("serverList", list), ("notice", Copy("notice") ?? new JsonArray()), ("lastServerId", lastServerId));
             case "slgGetBulletin":
                 return Ok(("notice", Copy("notice") ?? new JsonArray()));
             case "slgGetuid":
                 if (!known || pass != password) return Fail(1002, "not logged in");
-                if (form.GetValueOrDefault("serverid") != server["serverId"].ToString()) return Fail(2001, "no such server");
+                // a server that the list doesn't hold, or closed (status 0)
+                if (!servers.Any(x => x["serverId"].ToString() == form.GetValueOrDefault("serverid") && (int)x["status"] != 0)) return Fail(2001, "no server available");
                 string token = Guid.NewGuid().ToString("N");
                 Tokens[token] = (int)account["uid"];
                 return Ok(("uid", (int)account["uid"]), ("token", token), ("host", Host), ("port", GamePort));

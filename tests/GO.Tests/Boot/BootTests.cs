@@ -1,6 +1,7 @@
 // Boots the game on the stand-in player against the stand-in servers (needs the hosts entry for the entry
-// server's names): a fresh install's extraction of assets.zip, login, a tap on Enter once the server list is in, and on
-// through the states to InGame with no exception in the log.
+// server's names): a fresh install's extraction of assets.zip, login, a wrong password on the login page (refused with
+// its message; Enter then asks for a login and sends nothing), the right one, a tap on Enter once the server list is in,
+// and on through the states to InGame with no exception in the log.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -27,11 +28,18 @@ public class BootTests
         using var server = Start(Path.Combine(root, "stubs", "Server", bin, "Server.dll"), "\"" + Path.Combine(root, "stubs", "Server", "player.json") + "\"");
         using var player = Start(Path.Combine(root, "stubs", "Player", bin, "Player.dll"), "--until-state InGame");
         var log = new StringBuilder();
+        int lists = 0;
         player.OutputDataReceived += (s, e) =>
         {
             if (e.Data == null) return;
             lock (log) log.AppendLine(e.Data);
-            if (e.Data.StartsWith("HandleGetServerListFinished")) player.StandardInput.WriteLine("InitialUI.Instance:EnterGameButtonOnClick()");
+            if (e.Data.StartsWith("HandleGetServerListFinished") && lists++ == 0)
+                player.StandardInput.WriteLine("look(\"InitialUI\",\"loginPasswordInput.value\",\"wrong\")\ntap(\"InitialUI\",\"LoginButtonOnClick\")");
+            else if (e.Data.StartsWith("HandleGetServerListFinished")) player.StandardInput.WriteLine("InitialUI.Instance:EnterGameButtonOnClick()");
+            if (e.Data.StartsWith("HandleLoginFinished --------------- code:2003"))
+                player.StandardInput.WriteLine("\"refused: \" .. tostring(look(\"GameLauncher\",\"commonDialog.contentLabel.text\") == TextManager.GetText(\"password_invalid\"))\n"
+                    + "tap(\"GameLauncher\",\"commonDialog.YesButtonOnClick\")\ntap(\"InitialUI\",\"EnterGameButtonOnClick\")\n"
+                    + "look(\"InitialUI\",\"loginPasswordInput.value\",\"test\")\ntap(\"InitialUI\",\"LoginButtonOnClick\")");
         };
         player.BeginOutputReadLine();
         server.BeginOutputReadLine();
@@ -49,6 +57,8 @@ public class BootTests
         lock (log) text = log.ToString();
         Assert.True(player.ExitCode == 0, text);
         Assert.Contains("Extract finish:", text);
+        Assert.Contains("=> refused: true", text);
+        Assert.DoesNotContain("GetUidFinished --------------- code:1002", text);
         Assert.Contains("player: reached state InGame", text);
         Assert.Matches(@"player: current page CityUI; pages shown: .*MainUI", text);
         Assert.DoesNotMatch(@"\w+Exception: ", text);
