@@ -1,5 +1,5 @@
 -- The backpack's script side: opens the C# page BackPackUI and, as the page has no LoadRes of its own, ends its load
--- as a script page's LoadRes does.
+-- as a script page's LoadRes does; after a prop's use the game refreshes the page's items (UpdateNow).
 BackPackUICtrl = {}
 
 function BackPackUICtrl.Open()
@@ -7,7 +7,23 @@ function BackPackUICtrl.Open()
 end
 
 function BackPackUICtrl.LoadRes(uiObj, loadedUI, param)
+    BackPackUICtrl.page = loadedUI
     UISystem.ReadyForShow("BackPackUI", loadedUI)
+end
+
+function BackPackUICtrl.UnLoadRes()
+    BackPackUICtrl.page = nil
+end
+
+-- The page's items again from GameSystem.Props: any prop that it lacks is added, and each item shows its prop's count.
+function BackPackUICtrl.UpdateNow()
+    local page = BackPackUICtrl.page
+    if page == nil then return end
+    page:InitPropResourceItems()
+    local items = page.stockPropItemList
+    for i = 0, items.Count - 1 do
+        items[i]:UpdateCountLabel()
+    end
 end
 
 return BackPackUICtrl

@@ -1,8 +1,8 @@
 public enum NoticeType
 {
+    Not,
     News,
     Herald,
     Activity,
     Connect,
-    Not,
 }

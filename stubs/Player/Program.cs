@@ -162,7 +162,7 @@ static class Program
         ("HeroChoosingUI.defaultFilterLabels", 1), ("HeroChoosingUI.firstGroupFilterLabels", 1), ("HeroChoosingUI.secondGroupFilterLabels", 1), ("HeroChoosingUI.thirdGroupFilterLabels", 1), ("HeroChoosingUI.fourthGroupFilterLabels", 1), ("HeroChoosingUI.buildingFilterLabels", 1), ("HeroChoosingUI.freeFilterLabels", 1), ("HeroChoosingUI.lockSpriteArray", 4), ("HeroChoosingUI.outlineSpriteArray", 4), ("HeroChoosingUI.selectedOutlineArray", 4), ("HeroChoosingUI.selectedHeroItemList", 4), ("HeroChoosingUI.slotNameLabels", 4), ("HeroChoosingItem.stars", 5), ("HeroChoosingItem.heroSkillItemList", 4),
         ("EquipmentItem.requiredResourceItemArray", 2),
         ("PreBattleUI.uiWrapConten", 3), ("RobberItem.robberResourceSpriteGroup", 3), ("RobberItem.robberResourceNameGroup", 3), ("RobberItem.robberResouceNumGroup", 3), ("RobberItem.spriteBoxGroup", 3),
-        ("MoveCtrl.clouds", 3), ("CityMapCloud.bound", 2), ("CityMapCloud.sprites", 1),
+        ("MoveCtrl.clouds", 3), ("CityMapCloud.sprites", 1),
         ("HeadIconForScaleItem.iconSprite", 1),
         ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
         ("BattleUI.rewardItems", 3), ("BattleUI.rewardIcons", 3), ("BattleUI.rewardLabels", 3),
@@ -189,6 +189,20 @@ static class Program
         }
         if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
         if (c is Arrow arrow) { Drop(arrow, "owner"); Drop(arrow, "target"); }
+        // The city's walkers are hidden until its level shows them (CityUI.UnLockWalker); a cloud drifts at its decay (MoveCtrl.Move)
+        // from bound[0] to bound[1], fading out over its last 100 (CityMapCloud.Move: bound[1] is 200) and in again at timer's rate.
+        if (c is CityUI city) foreach (var walker in city.walker) walker.SetActive(false);
+        if (c is CityMapCloud cloud) (cloud.bound, cloud.decay, cloud.timer) = (new[] { -200, 200 }, 100, 1);
+        // Each notice tab button carries its tab's number, counted from 1 (NoticeUI.NoticeButtonOnClick).
+        if (c is NoticeUI notice) for (int i = 0; i < notice.stateList.Count; i++) notice.stateList[i].gameObject.AddComponent<BeltaVel.Common.Tag>().intValue = i + 1;
+        // The stroll page is its own event panel (CityComponentRandomEventOnClick shows it, the quit hides it: IsOpen), and the
+        // holder of its parked log items is hidden, so that they don't run.
+        if (c is TigerMachinePage stroll)
+        {
+            Drop(stroll, "randomEventPanel");
+            stroll.randomEventPanel = stroll.gameObject;
+            stroll.recycle.gameObject.SetActive(false);
+        }
     }
 
     // A reference that the code sets at run time: the blank object that the field was given is dropped.

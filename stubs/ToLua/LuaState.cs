@@ -144,7 +144,8 @@ return H
             delegateMeta = lua.Ref(LuaRegistry.Index);
             string dir = LuaDir.Replace('\\', '/');
             DoString(string.Format("package.path = '{0}/?.lua;{0}/?/init.lua;' .. package.path", dir), "path");
-            BeginModule(null); BeginModule("System"); System_ArrayWrap.Register(this); EndModule(); EndModule();
+            BeginModule(null); BeginModule("System"); System_ArrayWrap.Register(this);
+            BeginModule("Collections"); BeginModule("Generic"); System_Collections_Generic_ListWrap.Register(this); EndModule(); EndModule(); EndModule(); EndModule();
         }
 
         public static LuaState Get(IntPtr L)
@@ -334,7 +335,7 @@ return H
             resolved.Clear();
         }
 
-        // The class table of t or of its nearest registered base; loads a preloaded class on demand.
+        // The class table of t or of its nearest registered base (or generic type); loads a preloaded class on demand.
         int FindMeta(Type t, bool load)
         {
             for (Type c = t; c != null; c = c.BaseType)
@@ -345,6 +346,7 @@ return H
                     preloads.Remove(c);
                     if (DoRequire(name) && metas.TryGetValue(c, out r)) return r;
                 }
+                if (c.IsGenericType && metas.TryGetValue(c.GetGenericTypeDefinition(), out r)) return r;
             }
             return 0;
         }

@@ -1,4 +1,5 @@
-// The backpack from the city on the stand-in player and servers: its button opens the page with the player file's props.
+// The backpack from the city on the stand-in player and servers: its button opens the page with the player file's props,
+// and a prop used to its last shows 0.
 using System;
 using System.IO;
 using System.Text;
@@ -36,6 +37,10 @@ public class BackPackTests
             player.StandardInput.WriteLine("look(\"BackPackUI\", \"stockPropItemList.Count\")");
             player.StandardInput.WriteLine("look(\"BackPackUI\", \"stockPropItemList[0].countLabel.text\")");
             player.StandardInput.WriteLine("look(\"BackPackUI\", \"stockPropItemList[2].countLabel.text\")");
+            // The first prop (two hams) used to its last.
+            player.StandardInput.WriteLine("for i = 1, 2 do tap(\"BackPackUI\", \"stockPropItemList[0].ItemOnClick\") tap(\"UISystem\", \"resourceDialog.YesButtonOnClick\") end");
+            Thread.Sleep(3000);
+            player.StandardInput.WriteLine("print(\"USED UP\", look(\"BackPackUI\", \"stockPropItemList[0].countLabel.text\"))");
             player.StandardInput.Close();
             Assert.True(player.WaitForExit(60000), "the player did not stop:\n" + log);
         }
@@ -47,5 +52,6 @@ public class BackPackTests
         string text;
         lock (log) text = log.ToString();
         Assert.Contains("=> BackPackUI\n=> 8\n=> 2\n=> 1\n", text.Replace("\r", ""));
+        Assert.Contains("USED UP\t0", text);
     }
 }

@@ -1,5 +1,7 @@
 // The city's jobs through the game's own code, typed as taps on the game booted once (CityGame): the player file has
 // StoreHouse 1, House 2, Field 1 and Mill 1 (prosperity 5, the first level-up's need), 300 wood, no stone, 500 diamonds.
+using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 public class CityJobsTests : IClassFixture<CityGame>
@@ -45,9 +47,30 @@ public class CityJobsTests : IClassFixture<CityGame>
     [Fact]
     public void CityLevelUpUnlocksCloudsWalkersAndBuildings()
     {
-        game.Do("CityLevelUpFinish", "tap('CityUI','walker[1].SetActive', false) tap('CityUI','walker[2].SetActive', false) tap('City','Upgrade')");
-        string log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
+        string log = game.Do("^LEVEL", "print('LEVEL', look('CityUI','walker[0].activeSelf'), look('CityUI','walker[1].activeSelf'))");
+        Assert.Contains("LEVEL\ttrue\tfalse", log);
+        game.Do("CityLevelUpFinish", "tap('City','Upgrade')");
+        log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
         Assert.Contains("CITY\t2\tfalse\ttrue\tfalse\t5", log);
+    }
+
+    [Fact]
+    public void CloudsDriftOverTheCity()
+    {
+        const string Cloud = "print('CLOUD', look('CityUI','moveCtrl.clouds[0].transform.localPosition.x'))";
+        double before = double.Parse(Regex.Match(game.Do("^CLOUD", Cloud), @"CLOUD\t(-?[\d.]+)").Groups[1].Value);
+        Thread.Sleep(1000);
+        double after = double.Parse(Regex.Match(game.Do("^CLOUD", Cloud), @"CLOUD\t(-?[\d.]+)").Groups[1].Value);
+        Assert.True(after > before || after < -100, before + " -> " + after);
+    }
+
+    [Fact]
+    public void EachNoticeTabShowsItsOwnNotice()
+    {
+        string log = game.Do("^TABS|^lua error", "n = look('UISystem','instance.noticeUI') tap('InitialUI','ShowNoticeOnClick') s = look(n,'contentLabel.text')",
+            "for i = 0, 3 do tap(n,'NoticeButtonOnClick',look(n,'stateList['..i..'].gameObject')) s = s..'|'..look(n,'contentLabel.text') end print('TABS', s, look(n,'stateList[3].Press')) tap(n,'CloseOnClick')");
+        Assert.Contains("TABS\tThe realm opens its new state today.|The realm opens its new state today.|Next week: the family siege season.|"
+            + "Stroll three times a day for a bonus.|Write to support from the settings page.\tfalse", log);
     }
 
     [Fact]

@@ -53,15 +53,27 @@ public class MapJobTests : IClassFixture<CityGame>
     }
 
     [Fact]
-    public void StrollSpinsToTheServersEventAndTooLittleApSendsNothing()
+    public void StrollSpinsToTheServersEventRestartsAfterAPauseAndTooLittleApSendsNothing()
     {
-        string log = game.Do("RandomEventFinish.*\\n", "tap('MainUI','ButtonStateCtrRandomOnClick') tap('CityUI','tigerMachinePage.Show') tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
-        game.Do("^OFF", "print('OFF', look('CityUI','tigerMachinePage.AutoTigerMachineOn', false))");
-        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":\\d+(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[\\d+\\],\"total\":\\[(\\d+)\\])?");
+        // The main page's button opens the stroll page and resets its reels; its start button strolls, and again pauses.
+        string log = game.Do("^OPEN", "tap('MainUI','ButtonStateCtrRandomOnClick') print('OPEN')");
+        Thread.Sleep(500);
+        log += game.Do("RandomEventFinish.*\\n", "print('REELS', look('CityUI','tigerMachinePage.tigerMachine.slotScrollViews[0].transform.localPosition.y')) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
+        game.Do("^PAUSED", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('PAUSED')");
+        Assert.Contains("REELS\t3.0", log);
+        Assert.DoesNotContain("Coroutine couldn't be started", log);
+        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":(\\d+)(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[\\d+\\],\"total\":\\[(\\d+)\\])?");
         Thread.Sleep(6000);
-        string check = reply.Groups[3].Value == "0" ? "look('GameSystem','Resources[" + reply.Groups[4].Value + "].Count')" : "'-'";
+        string check = reply.Groups[4].Value == "0" ? "look('GameSystem','Resources[" + reply.Groups[5].Value + "].Count')" : "'-'";
         log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
-        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[3].Value == "0" ? reply.Groups[5].Value : "-")}", log);
+        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[4].Value == "0" ? reply.Groups[6].Value : "-")}", log);
+
+        // The restart sends one stroll, which the next tap pauses: the last stroll's log line, parked, asks for none.
+        game.Do("RandomEventFinish", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
+        game.Do("^PAUSED", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('PAUSED')");
+        Thread.Sleep(3000);
+        log = game.Do("^RESTARTED", "print('RESTARTED', look('Player','StrollTotalCount'))");
+        Assert.Contains("RESTARTED\t" + (int.Parse(reply.Groups[3].Value) + 1), log);
 
         log = game.Do("^LOW", "look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'))");
         Thread.Sleep(1000);
