@@ -10,12 +10,41 @@ function BattleLua.EnterBattleField(battleType)
     end
 end
 
+-- The result page's reward items: the first count of the rewards {type[], id[], num[]} shown, each with its icon and text.
+local function ShowRewards(rewards, count)
+    local ui = BattleUI.Instance
+    for i = 0, ui.rewardItems.Length - 1 do
+        ui.rewardItems[i]:SetActive(i < count)
+        if i < count then
+            local id, num = rewards.id[i + 1], rewards.num[i + 1]
+            if rewards.type[i + 1] == 5 then
+                ui.rewardIcons[i].spriteName = "resource_9002"
+                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("exploit"), num)
+            else
+                ui.rewardIcons[i].spriteName = "resource_" .. id
+                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("resource_name_" .. id), num)
+            end
+        end
+    end
+end
+
+-- A fight starts with no rewards on its result page; an invade ends the countdown that its start had
+-- (InvadeTroop.GoBattle) and shows its loot (the reply's ress) there.
 function BattleLua.StartBattleOnClick(battleType)
     BattleUI.Instance:RefreshButtons(false, false)
+    ShowRewards(nil, 0)
     if battleType == BattleType.AttackRobber then
         BattleField.Instance:CallRobberFight(PreBattleUI.currentRobber, BattleManager.LegionIndex)
     elseif battleType == BattleType.Invade then
-        BattleField.Instance:CallInvadeFight(PreBattleUI.currentInvadeTarget, BattleManager.LegionIndex)
+        UISystem.CancelInvokeFun()
+        GONetworkManager.InvadeFight(PreBattleUI.currentInvadeTarget.rivalId, BattleManager.LegionIndex, function(data)
+            BattleField.Instance:FightCallback(data)
+            local loot = { type = {}, id = {}, num = {} }
+            for i, res in ipairs(Json.Decode(tostring(data)).ress or {}) do
+                loot.type[i], loot.id[i], loot.num[i] = 1, res.rid, res.num
+            end
+            ShowRewards(loot, #loot.id)
+        end)
     end
 end
 
@@ -38,22 +67,10 @@ end
 
 -- The result page's reward items from the same rewards (and the won sub city's, which takes the third item's place).
 function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
-    local rewards, ui = Json.Decode(rewardsJson), BattleUI.Instance
+    local rewards = Json.Decode(rewardsJson)
     local count = #rewards.type
     if winSubRewardsJson ~= "" and count > 2 then count = 2 end
-    for i = 0, ui.rewardItems.Length - 1 do
-        ui.rewardItems[i]:SetActive(i < count)
-        if i < count then
-            local id, num = rewards.id[i + 1], rewards.num[i + 1]
-            if rewards.type[i + 1] == 5 then
-                ui.rewardIcons[i].spriteName = "resource_9002"
-                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("exploit"), num)
-            else
-                ui.rewardIcons[i].spriteName = "resource_" .. id
-                ui.rewardLabels[i].text = string.format("%s +%d", TextManager.GetText("resource_name_" .. id), num)
-            end
-        end
-    end
+    ShowRewards(rewards, count)
 end
 
 function BattleLua.OnQuitBattle(battleType)

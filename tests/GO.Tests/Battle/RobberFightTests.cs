@@ -1,6 +1,7 @@
 // The robber fight through the game's own code on the game booted once (CityGame): the player's legion of 40 against the
 // player file's robbers of 60 (lost) and 30 (won), each replayed on the battle page to its result (the won reward on
-// its label) and back to the city; the invade fight against the player file's rival likewise from the start button.
+// its label) and back to the city; the invade fight against the player file's rival likewise from the start button, which
+// ends the countdown that the invade started, and its loot on the result page.
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -9,7 +10,8 @@ public class RobberFightTests : IClassFixture<CityGame>
     readonly CityGame game;
     public RobberFightTests(CityGame game) { this.game = game; }
 
-    const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf'), look('BattleUI','rewardLabels[0].text')";
+    const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf'), look('BattleUI','rewardItems[0].activeSelf'), look('BattleUI','rewardLabels[0].text')";
+    const string Countdown = "look('UISystem','instance.timeDownlog.downTimeGameObj.activeSelf')";
 
     string Fight(string open = "tap('PreBattleUI','RobberAttackButton')", string start = "")
     {
@@ -29,7 +31,7 @@ public class RobberFightTests : IClassFixture<CityGame>
         game.Do("^AP", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') look('Player','AP', 100) print('AP')");
         log = Fight();
         Assert.Contains("OnHeroPKShow", log);
-        Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue", log);
+        Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue\tfalse", log);
         Assert.Contains("OUT\tCityUI", log);
 
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
@@ -37,7 +39,7 @@ public class RobberFightTests : IClassFixture<CityGame>
         System.Threading.Thread.Sleep(1500); // the sweep's reward lands a second later (PreBattleUI.hhh)
         log = Fight() + game.Do("^GOLD", "print('GOLD', look('GameSystem','Resources[Gold].Count'))");
         Assert.Contains("OnHeroPKShow", log);
-        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\tGold +80", log);
+        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\ttrue\tGold +80", log);
         Assert.Contains("OUT\tCityUI", log);
         Assert.Equal(Regex.Match(log, @"""reward"":\{""type"":\[1\],""id"":\[0\],""num"":\[80\],""total"":\[(\d+)\]").Groups[1].Value, Regex.Match(log, @"GOLD\t(\d+)").Groups[1].Value);
     }
@@ -46,9 +48,11 @@ public class RobberFightTests : IClassFixture<CityGame>
     public void AnInvadeFightSentFromTheBattlePageReplaysToItsResultAndLeadsBackToTheCity()
     {
         string log = Fight("tap('InvadeTroop','GoBattle',1,'[{\"sid\":2,\"elv\":0,\"pos\":1,\"num\":30,\"trainLv\":1,\"heros\":[]}]',60,'Rival',2)",
-            "look('PreBattleUI','currentInvadeTarget.rivalId', 10002) ");
+            "look('PreBattleUI','currentInvadeTarget.rivalId', 10002) print('COUNTDOWN', " + Countdown + ") ");
+        Assert.Contains("COUNTDOWN\ttrue", log);
         Assert.Contains("requestKey: game.invadeHandler.invadeFight", log);
-        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue", log);
+        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\ttrue\tGold +150", log);
         Assert.Contains("OUT\tCityUI", log);
+        Assert.Contains("STOPPED\tfalse", game.Do("^STOPPED", "print('STOPPED', " + Countdown + ")"));
     }
 }
