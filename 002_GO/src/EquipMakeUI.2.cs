@@ -157,10 +157,6 @@ public class EquipMakeUI : BaseUI
     ///属性加载动态图集
     public void LoadAtlasFinish()
     {
-        EquipPlaneMgr.equipMaxNum = (int)GameSystem.Buildings[BuildingId.TGInstitute].BuildingLevelData.EffectValue;
-        maxEquipNum.text = EquipPlaneMgr.equipMaxNum.ToString();
-        Init();
-        StartCoroutine(FirstPushSolider());
     }
 
     ///装备item创建兵种数据初始化
