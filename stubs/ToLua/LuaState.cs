@@ -1,5 +1,5 @@
 // Stands in for ToLua's LuaState: one Lua 5.4 VM (KeraLua) with the class/module registration the wraps
-// call, script loading from the Lua folder, and the table of C# objects that Lua holds as userdata.
+// call, script loading from the persistent lua/ and the Lua folder, and the table of C# objects that Lua holds as userdata.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -420,11 +420,12 @@ return H
         }
 
         // ---- scripts ----
+        // The persistent folder's lua/ (where the asset download puts patches) first, then the build's Lua folder.
         static string FindFile(string name)
         {
             string f = name.EndsWith(".lua") ? name : name.Replace('.', '/') + ".lua";
-            string p = Path.Combine(LuaDir, f);
-            if (File.Exists(p)) return p;
+            foreach (string dir in new[] { LuaFramework.Util.DataPath + "lua", LuaDir })
+                if (File.Exists(Path.Combine(dir, f))) return Path.Combine(dir, f);
             if (File.Exists(name)) return name;
             throw new LuaException("cannot open " + name + " in " + LuaDir);
         }

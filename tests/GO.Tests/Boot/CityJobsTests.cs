@@ -1,5 +1,7 @@
 // The city's jobs through the game's own code, typed as taps on the game booted once (CityGame): the player file has
 // StoreHouse 1, House 2, Field 1 and Mill 1 (prosperity 5, the first level-up's need), 300 wood, no stone, 500 diamonds.
+using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class CityJobsTests : IClassFixture<CityGame>
@@ -48,6 +50,24 @@ public class CityJobsTests : IClassFixture<CityGame>
         game.Do("CityLevelUpFinish", "tap('CityUI','walker[1].SetActive', false) tap('CityUI','walker[2].SetActive', false) tap('City','Upgrade')");
         string log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
         Assert.Contains("CITY\t2\tfalse\ttrue\tfalse\t5", log);
+    }
+
+    [Fact]
+    public void APatchInThePersistentLuaFolderRegisteredByNameReplacesItsMethod()
+    {
+        string dir = Path.Combine(Regex.Match(game.Do("^DIR", "print('DIR', LuaFramework.Util.DataPath)"), @"DIR\t(.*)").Groups[1].Value.Trim(), "lua");
+        Directory.CreateDirectory(dir);
+        string file = Path.Combine(dir, "TextDatas_HF.lua");
+        File.WriteAllText(file, "TextDatas_HF = {}\nfunction TextDatas_HF.GetData(self, key)\n    local data = TextData.New()\n    data.ID, data.text = key, 'Patched ' .. key\n    return data\nend\n");
+        try
+        {
+            Assert.Contains("PATCHED\tPatched login", game.Do("^PATCHED", "LuaInject.AddHotfixLuaFile('TextDatas', 'TextDatas_HF') print('PATCHED', TextManager.GetText('login'))"));
+        }
+        finally
+        {
+            File.Delete(file);
+            game.Do("^UNPATCHED", "TextDatas_HF = nil print('UNPATCHED')");
+        }
     }
 
     [Fact]
