@@ -37,4 +37,13 @@ function FamilyModel.CheckMyPermission(permission)
     return FamilyModel.permissions[permission] == true
 end
 
+-- The family and its team are cleared when the server accepts the family's dismissal (Player.DismissFamilyFinish).
+function FamilyModel.OnFamilyDismissed()
+    FamilyModel.id, FamilyModel.name, FamilyModel.level, FamilyModel.role = 0, "", 0, 0
+    FamilyModel.iconId, FamilyModel.outlineId, FamilyModel.garrisonId, FamilyModel.permissions = 0, 0, 0, {}
+    FamilyTeamModel.ClearTeam()
+end
+
+Player.Instance.Event_FamilyDismissed = System.Action(FamilyModel.OnFamilyDismissed) + Player.Instance.Event_FamilyDismissed
+
 return FamilyModel

@@ -13,4 +13,12 @@ function FamilyTeamModel.SetTeamState(state)
     if hero ~= nil then hero.State = heroState end
 end
 
+-- The player's team left: its hero free, no team chosen, the team state back to ready.
+function FamilyTeamModel.ClearTeam()
+    local storage = FamilyTeamStorage.GetStorage()
+    if storage.CurrentHero ~= nil then storage:RemoveHero(storage.CurrentHero) end
+    FamilyTeamModel.targetTeamId = 0
+    FamilyTeamModel.SetTeamState(0)
+end
+
 return FamilyTeamModel

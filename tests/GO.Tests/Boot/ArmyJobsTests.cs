@@ -1,6 +1,7 @@
 // The army and workshop pages through the game's own code, typed as taps on the game booted once (CityGame): the player
 // file's first legion has 40 of the 60 archers that its hero leads, wood (an archer's equipment), 200 wheat; the
-// workshop's queue size is the institute's, set here at its player-file level 1 (CityGame leaves it at 0).
+// workshop's queue size is the institute's, set here at its player-file level 1 (CityGame leaves it at 0); the family's
+// running team holds hero 1003 until the family is left.
 using Xunit;
 
 public class ArmyJobsTests : IClassFixture<CityGame>
@@ -45,6 +46,21 @@ public class ArmyJobsTests : IClassFixture<CityGame>
         Assert.Contains("DISPATCHED\ttrue\t60/60", log);
         Assert.DoesNotContain("legionSetArmyNum", log);
         game.Do("=>", "look(tap('GameSystem', 'GetLegion', 1), 'DispatchState', 0)", "tap('UISystem', 'Instance.commonDlg.Show', false)");
+    }
+
+    [Fact]
+    public void AfterLeavingTheFamilyItsTeamsHeroIsFreeAndTheArmyGroupsPickerTakesIt()
+    {
+        game.Do("DismissFamilyFinish -+ with code:200", "tap('Player', 'DismissFamily')");
+        Assert.Contains("LEFT\t0\tFree", game.Do("^LEFT", "print('LEFT', Player.Family:GetMyFamilyID(), look('GameSystem', 'Heros[1003].State'))"));
+
+        string choose = $"tap('ArmyGroupUI', '{Item}.ButtonChooseHeroOnClick')", take = "for i = 0, 2 do local item = look('HeroChoosingUI', 'usedHeroChoosingItems[' .. i .. ']') if tostring(look(item, 'heroChoosingIntermediate.Hero.id')) == '1003' then tap(item, 'TokenOnClick') end end", yes = "tap('UISystem', 'saveDialog.YesButtonOnClick')";
+        Open(OpenArmy);
+        Open(choose);
+        game.Do("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001,\"2\":1003\\}", take, yes);
+        Assert.Contains("TAKEN\tInArmy", game.Do("^TAKEN", "print('TAKEN', look('GameSystem', 'Heros[1003].State'))"));
+        Open(choose);
+        game.Do("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001\\}", take, yes);
     }
 
     [Fact]
