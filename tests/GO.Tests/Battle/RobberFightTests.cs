@@ -1,10 +1,11 @@
 // The robber fight through the game's own code on the game booted once (CityGame): the player's legion of 40 against the
-// player file's robbers of 60 (lost) and 30 (won), each replayed on the battle page to its result (the won reward on
-// its label) and back to the city; the invade fight against the player file's rival likewise from the start button.
+// player file's robbers of 60 (lost) and 30 (won) and its one sweep (a second refused), each fight replayed on the battle
+// page to its result (the won reward on its label) and back to the city; the invade fight against the player file's rival likewise from the start button.
 using System.Text.RegularExpressions;
 using Xunit;
 
-public class RobberFightTests : IClassFixture<CityGame>
+[Collection("Map")]
+public class RobberFightTests
 {
     readonly CityGame game;
     public RobberFightTests(CityGame game) { this.game = game; }
@@ -22,8 +23,10 @@ public class RobberFightTests : IClassFixture<CityGame>
     public void WithNoAPNothingIsSentThenALostAndAWonFightReplayToTheirResultAndLeadBackToTheCity()
     {
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
-        string log = game.Do("^NOAP", "look('Player','AP', 0) tap('PreBattleUI','RobberAttackButton') print('NOAP', look('UISystem','instance.diamondCostDialog.IsVisible'))");
-        Assert.Contains("NOAP\ttrue", log);
+        // The buy-AP dialog's text (the placeholder dialog reads visible whether raised or not), blank before the tap.
+        string log = game.Do("^NOAP", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') look('Player','AP', 0) tap('PreBattleUI','RobberAttackButton')",
+            "print('NOAP', look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
+        Assert.Contains("NOAP\t1", log);
         Assert.DoesNotContain("viewRobberFormation", log);
 
         game.Do("^AP", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') look('Player','AP', 100) print('AP')");
@@ -35,6 +38,10 @@ public class RobberFightTests : IClassFixture<CityGame>
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
         game.Do("robberCount: 1", "tap('PreBattleUI','RobberSweepButton')");
         System.Threading.Thread.Sleep(1500); // the sweep's reward lands a second later (PreBattleUI.hhh)
+        // The player file's one sweep is spent: a second is refused with the server's message and leaves the list.
+        game.Do("robberSweep", "tap('PreBattleUI','RobberSweepButton')");
+        System.Threading.Thread.Sleep(1500);
+        Assert.Contains("SWEEP\t1\tno sweep left", game.Do("^SWEEP", "print('SWEEP', look('PreBattleUI','robberList.Count'), look('UISystem','instance.commonDlg.contentLabel.text'))"));
         log = Fight() + game.Do("^GOLD", "print('GOLD', look('GameSystem','Resources[Gold].Count'))");
         Assert.Contains("OnHeroPKShow", log);
         Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\tGold +80", log);

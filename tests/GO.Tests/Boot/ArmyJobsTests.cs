@@ -3,7 +3,8 @@
 // workshop's queue size is the institute's, set here at its player-file level 1 (CityGame leaves it at 0).
 using Xunit;
 
-public class ArmyJobsTests : IClassFixture<CityGame>
+[Collection("Army")]
+public class ArmyJobsTests
 {
     readonly CityGame game;
     public ArmyJobsTests(CityGame game) { this.game = game; }

@@ -3,7 +3,8 @@
 // player leads the family Oak.
 using Xunit;
 
-public class AttackCityTests : IClassFixture<CityGame>
+[Collection("City")]
+public class AttackCityTests
 {
     readonly CityGame game;
     public AttackCityTests(CityGame game) { this.game = game; }

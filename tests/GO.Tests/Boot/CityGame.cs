@@ -1,5 +1,5 @@
-// The game booted once to the city on the stand-in servers, for the city jobs' tests: the player file's buildings
-// at the levels given, and Lua lines typed on the player as a tester would, each answered by the log that follows it.
+// The game booted once to the city on the stand-in servers, shared by the job tests of a collection below: the player file's
+// buildings at the levels given, and Lua lines typed on the player as a tester would, each answered by the log that follows it.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -7,11 +7,21 @@ using System.Text;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Xunit;
+
+// The classes of a collection share its game; no collection's cases spend or change what another class of it asserts:
+// City: the city's jobs (gold, wood, diamonds, the city level), the backpack's props, the attack-city page's siege;
+// Army: the hero jobs (food, gold, the first legion's heroes and name) and the army and workshop pages (its soldiers, wheat);
+// Map: the maps and the stroll (AP, at city level 1, a chance find) and the robber and invade fights (AP, relative gold).
+[CollectionDefinition("City")] public class CityCollection : ICollectionFixture<CityGame> { }
+[CollectionDefinition("Army")] public class ArmyCollection : ICollectionFixture<CityGame> { }
+[CollectionDefinition("Map")] public class MapCollection : ICollectionFixture<CityGame> { }
 
 public class CityGame : IDisposable
 {
     readonly Process server, player;
     readonly StringBuilder log = new StringBuilder();
+    int marks;
 
     static Process Start(string dll, string args)
     {
@@ -40,9 +50,12 @@ public class CityGame : IDisposable
         };
         player.BeginOutputReadLine();
         server.BeginOutputReadLine();
-        Wait(0, "Exit State:EnterGame");
+        try { Wait(0, "Exit State:EnterGame"); }
+        catch { Dispose(); throw; }
         Thread.Sleep(3000);
     }
+
+    public string Log { get { lock (log) return log.ToString(); } }
 
     // Types the Lua lines and returns the log from them on, once it shows the pattern.
     public string Do(string pattern, params string[] lines)
@@ -52,6 +65,26 @@ public class CityGame : IDisposable
         foreach (string line in lines) player.StandardInput.WriteLine(line);
         return Wait(from, pattern);
     }
+
+    // Types the Lua lines, each followed by a moment for the pages and replies that it starts.
+    public void Tap(params string[] lines)
+    {
+        foreach (string line in lines)
+        {
+            player.StandardInput.WriteLine(line);
+            Thread.Sleep(2000);
+        }
+    }
+
+    // The values of the Lua expressions, read after the lines typed before them have run.
+    public string[] Look(params string[] expressions)
+    {
+        string mark = "LOOK" + Interlocked.Increment(ref marks);
+        return Regex.Match(Do("^" + mark + "\t", "print('" + mark + "', " + string.Join(", ", expressions) + ")"), mark + "\t(.*)").Groups[1].Value.TrimEnd('\r').Split('\t');
+    }
+
+    // The first match of the pattern in the whole log, once there is one.
+    public Match WaitFor(string pattern) => Regex.Match(Wait(0, pattern), pattern, RegexOptions.Multiline);
 
     string Wait(int from, string pattern)
     {

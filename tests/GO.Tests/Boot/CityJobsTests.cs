@@ -2,7 +2,8 @@
 // StoreHouse 1, House 2, Field 1 and Mill 1 (prosperity 5, the first level-up's need), 300 wood, no stone, 500 diamonds.
 using Xunit;
 
-public class CityJobsTests : IClassFixture<CityGame>
+[Collection("City")]
+public class CityJobsTests
 {
     readonly CityGame game;
     public CityJobsTests(CityGame game) { this.game = game; }

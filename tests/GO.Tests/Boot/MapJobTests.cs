@@ -5,7 +5,8 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
-public class MapJobTests : IClassFixture<CityGame>
+[Collection("Map")]
+public class MapJobTests
 {
     readonly CityGame game;
     public MapJobTests(CityGame game) { this.game = game; }
@@ -63,10 +64,12 @@ public class MapJobTests : IClassFixture<CityGame>
         log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
         Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[3].Value == "0" ? reply.Groups[5].Value : "-")}", log);
 
-        log = game.Do("^LOW", "look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'))");
+        // The buy-AP dialog's text (the placeholder dialog reads visible whether raised or not), blank before the tap.
+        log = game.Do("^LOW", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')",
+            "print('LOW', look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
         Thread.Sleep(1000);
         log += game.Do("^AFTER", "print('AFTER')");
-        Assert.Contains("LOW\ttrue", log);
+        Assert.Contains("LOW\t1", log);
         Assert.DoesNotContain("game.cityHandler.stroll", log);
     }
 }

@@ -1,80 +1,13 @@
-// The hero jobs from the city at city level 2, on the stand-in player against the stand-in servers (one boot for the
-// class): taps typed as Lua, results read back with the look global and from the game's log.
-using System;
-using System.Diagnostics;
-using System.IO;
-using System.Text;
+// The hero jobs from the city, its level set on the client where the army button reads it, on the game booted once (CityGame):
+// taps typed as Lua, results read back with the look global and from the game's log.
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
-public class HeroJobTests : IClassFixture<HeroJobTests.Game>
+[Collection("Army")]
+public class HeroJobTests
 {
-    public class Game : IDisposable
-    {
-        readonly Process server, player;
-        readonly StringBuilder log = new StringBuilder();
-        int marks;
-
-        public Game()
-        {
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
-            string bin = Path.Combine("bin", "Debug", "net10.0"), json = Path.Combine(Path.GetTempPath(), "hero-jobs-" + Environment.ProcessId + ".json");
-            File.WriteAllText(json, File.ReadAllText(Path.Combine(root, "stubs", "Server", "player.json")).Replace("\"cityLevel\": 1,", "\"cityLevel\": 2,"));
-            server = Start(Path.Combine(root, "stubs", "Server", bin, "Server.dll"), "\"" + json + "\"");
-            player = Start(Path.Combine(root, "stubs", "Player", bin, "Player.dll"), "");
-            player.OutputDataReceived += (s, e) =>
-            {
-                if (e.Data == null) return;
-                lock (log) log.AppendLine(e.Data);
-                if (e.Data.StartsWith("HandleGetServerListFinished")) player.StandardInput.WriteLine("InitialUI.Instance:EnterGameButtonOnClick()");
-            };
-            player.BeginOutputReadLine();
-            server.BeginOutputReadLine();
-            WaitFor("Game.OnEnterGame", 240);
-            Thread.Sleep(3000);
-        }
-
-        static Process Start(string dll, string args) => Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
-        { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false });
-
-        public string Log { get { lock (log) return log.ToString(); } }
-
-        public Match WaitFor(string pattern, int seconds = 30)
-        {
-            for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(100))
-                if (Regex.Match(Log, pattern) is Match m && m.Success) return m;
-            throw new TimeoutException(pattern + "\n" + Log);
-        }
-
-        // Types the Lua lines, each followed by a moment for the pages and replies that it starts.
-        public void Tap(params string[] lines)
-        {
-            foreach (string line in lines)
-            {
-                player.StandardInput.WriteLine(line);
-                Thread.Sleep(2000);
-            }
-        }
-
-        // The values of the Lua expressions, read after the taps before them have run.
-        public string[] Look(params string[] expressions)
-        {
-            string mark = "LOOK" + Interlocked.Increment(ref marks);
-            player.StandardInput.WriteLine("print('" + mark + "', " + string.Join(", ", expressions) + ")");
-            return WaitFor(mark + "\t(.*)").Groups[1].Value.TrimEnd('\r').Split('\t');
-        }
-
-        public void Dispose()
-        {
-            if (!player.HasExited) player.Kill(true);
-            server.Kill(true);
-        }
-    }
-
-    readonly Game game;
-    public HeroJobTests(Game game) { this.game = game; }
+    readonly CityGame game;
+    public HeroJobTests(CityGame game) { this.game = game; }
 
     const string Chooser = "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonChooseHeroOnClick')", Yes = "tap('UISystem', 'saveDialog.YesButtonOnClick')";
     const string Hero = "look('GameSystem', 'Heros[1002]')", Dialog = "look('UISystem', 'commonDlg.contentLabel.text')";
