@@ -8,7 +8,7 @@ using System;
 
 public class AdjustUnit
 {
-    // pass the unit object to the three functions defined above
+    // pass the unit object to the three functions defined below
     public object unitObject;
 
     /// <summary>

@@ -7,7 +7,7 @@ using BeltaVel.Tool;
 
 public class StateMapUI : BaseUI
 {
-	// Init 参数第二段：1 城市 id，2 攻城返回，3 部队位置
+	// The second part of the page's parameter (OnShow reads these two): centre on a city by its id, or on a troop.
 	public enum CenterType
 	{
 		City = 1,
