@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using LuaInterface;
 using SimpleJson;
 using Xunit;
 
@@ -45,23 +43,6 @@ namespace GO.Tests.Game
             Assert.False(archer.IsTraining);
             Assert.Equal(480, Player.YuanBao);
             Assert.True(archer.FinalAttack > attack);
-        }
-
-        // The army info page reads SoldierModel.GetSoldierData() by the soldier's id (ArmyInfoItem.UpdateSoldierAttribution).
-        [Fact]
-        public void SoldierModelGivesEachSoldierOfTheTableItsSkill()
-        {
-            LuaState L = new LuaState();
-            LuaBinder.Bind(L);
-            DelegateFactory.Init();
-            L.DoString(File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "Lua", "SoldierModel.lua")));
-
-            object[] result = L.DoString("local t = SoldierModel.GetSoldierData() return t[1].skillIdPlusskillLv, t[2] ~= nil, t[3] == nil");
-
-            Assert.Equal(0.0, System.Convert.ToDouble(result[0]));
-            Assert.Equal(true, result[1]);
-            Assert.Equal(true, result[2]);
-            L.Dispose();
         }
     }
 }

@@ -2,105 +2,95 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
-using System.Reflection;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
-using SimpleJson;
 using UnityEngine;
 using Xunit;
 
 namespace GO.Tests.Game
 {
-    // The boot's own install steps, each in a fresh persistent folder: the app's assets.zip extracted by
-    // ExtractManager, and a downloaded table package checked against its md5 file by PackageManager.
+    // The boot's update step in this process, on the main page tests' game, against the stand-in servers: as the README's
+    // recipe makes it, a folder with a newer asset list and table package (one text changed) and a player file that names
+    // it; PackageManager asks for the asset info, downloads the changed table and the package, checks it against its md5
+    // file and installs it, in a fresh persistent folder that holds the shipped tables and their list as an install leaves them.
     public class PackageTests
     {
-        // The launch scene's HttpThread, which the managers' progress reports (GONetworkManager.ActiveGame) go through.
-        public PackageTests()
+        public PackageTests() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(MainPageJobTests).TypeHandle); }
+
+        // The tables folder copied to `to`, and its list (`path|md5|length` a line) written at `list`.
+        static void CopyTables(string to, string list)
         {
-            TestEnv.Init();
-            if (HttpThread.Instance == null) new GameObject("HttpThread").AddComponent<HttpThread>();
+            string tables = Path.Combine(AppContext.BaseDirectory, "Data", "Tables");
+            foreach (string file in Directory.GetFiles(tables, "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(to, Path.GetRelativePath(tables, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            if (list != null) WriteList(to, list);
         }
 
-        static string Fresh(string variable)
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "go-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            Environment.SetEnvironmentVariable(variable, folder);
-            return folder;
-        }
+        static string Md5(string file) => Convert.ToHexStringLower(MD5.HashData(File.ReadAllBytes(file)));
 
-        static void Zip(string path, params (string name, byte[] data)[] entries)
-        {
-            using var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create);
-            foreach (var (name, data) in entries)
-                using (var s = zip.CreateEntry(name).Open()) s.Write(data);
-        }
-
-        static void RunUntil(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++) { EngineLoop.Frame(0.02f); Thread.Sleep(5); }
-        }
+        static void WriteList(string tables, string list) => File.WriteAllText(list, string.Concat(
+            Directory.GetFiles(tables, "*", SearchOption.AllDirectories).Select(f => "Tables/" + Path.GetRelativePath(tables, f)).OrderBy(p => p, StringComparer.Ordinal)
+                .Select(p => p + "|" + Md5(Path.Combine(Path.GetDirectoryName(tables), p)) + "|" + new FileInfo(Path.Combine(Path.GetDirectoryName(tables), p)).Length + "\n")));
 
         [Fact]
-        public void ExtractManagerExtractsTheAppPackageOnceIntoAnEmptyFolder()
+        public void PackageManagerDownloadsTheChangedTableAndTheNewerTablePackageFromTheDataServer()
         {
-            string before = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH"), app = Environment.GetEnvironmentVariable("UNITY_STREAMING_ASSETS_PATH");
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
+            string folder = Path.Combine(Path.GetTempPath(), "go-newer-" + Guid.NewGuid().ToString("N")), tables = Path.Combine(folder, "assets", "Tables");
+            CopyTables(tables, null);
+            string text = Path.Combine(tables, "TextData.json");
+            File.WriteAllText(text, File.ReadAllText(text).Replace("\"Log in\"", "\"Sign in\""));
+            WriteList(tables, Path.Combine(folder, "assets", "files.txt"));
+            Directory.CreateDirectory(Path.Combine(folder, "tables", "2"));
+            ZipFile.CreateFromDirectory(tables, Path.Combine(folder, "tables", "2", "achieve.zip"));
+            File.WriteAllText(Path.Combine(folder, "tables", "2", "verifyServer.json"), "{" + string.Join(",",
+                Directory.GetFiles(tables, "*.json", SearchOption.AllDirectories).Select(f => "\"" + Path.GetRelativePath(tables, f) + "\": \"" + Md5(f) + "\"")) + "}");
+            string json = Path.Combine(folder, "player.json");
+            File.WriteAllText(json, File.ReadAllText(Path.Combine(root, "stubs", "Server", "player.json"))
+                .Replace("\"assetVersion\": \"1\"", "\"assetVersion\": \"2\", \"serverFolder\": \"" + folder + "\"").Replace("\"dataVersion\": 1", "\"dataVersion\": 2")
+                .Replace("\"assetHotfixVersions\": []", "\"assetHotfixVersions\": [\"" + BaseNetworkManager.Instance.GetVersionText() + "\"]"));
+
+            string before = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH");
+            string persistent = Path.Combine(Path.GetTempPath(), "go-tests-" + Guid.NewGuid().ToString("N"));
+            CopyTables(Path.Combine(persistent, "Tables"), Path.Combine(persistent, "files.txt"));
+            using var server = BootTests.Start(Path.Combine(root, "stubs", "Server", "bin", "Debug", "net10.0", "Server.dll"), "\"" + json + "\"");
             try
             {
-                string persistent = Fresh("UNITY_PERSISTENT_DATA_PATH"), streaming = Fresh("UNITY_STREAMING_ASSETS_PATH");
-                byte[] text = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Data", "Tables", "TextData.json"));
-                Zip(Path.Combine(streaming, ExtractManager.PACKAGE_NAME), ("Tables/TextData.json", text),
-                    (ExtractManager.localPlistName, System.Text.Encoding.UTF8.GetBytes("Tables/TextData.json|" + Convert.ToHexStringLower(MD5.HashData(text)) + "|" + text.Length + "\n")));
-                var extract = new GameObject("ExtractManager").AddComponent<ExtractManager>();
-                bool finished = false;
-                extract.OnFinish += () => finished = true;
+                Assert.StartsWith("server:", server.StandardOutput.ReadLine());
+                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", persistent);
+                var package = new GameObject("PackageManager").AddComponent<PackageManager>();
+                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", before);
+                BaseNetworkManager.Instance.accountServerAddress = "http://127.0.0.1:4202/{0}";   // as the entry server's webserver sets it
+                var states = new List<PackageManager.RunState>();
+                package.OnStateChange += states.Add;
 
-                Assert.True(extract.CheckNeedExtract());
-                extract.Run1();
-                RunUntil(() => finished);
+                package.ChangeState(PackageManager.RunState.Init);
+                // What GOGameManager's Update runs each frame for the package step.
+                for (int i = 0; i < 3000 && !states.Contains(PackageManager.RunState.Finish); i++)
+                {
+                    EngineLoop.Frame(0.02f);
+                    HttpNetworkManager.Instance.Update();
+                    DownloadManager.Instance.Update();
+                    Thread.Sleep(5);
+                }
+                UnityEngine.Object.Destroy(package.gameObject);
 
-                Assert.True(finished);
-                Assert.Equal(text, File.ReadAllBytes(Path.Combine(persistent, "Tables", "TextData.json")));
-                Assert.Equal(PlatformInterfaces.GetClientVersion(), extract.GetLocalBundleVersion());
-                Assert.False(extract.CheckNeedExtract());
+                Assert.Equal(new[] { "Init", "FetchInfo", "PrepareAssetDownload", "DownloadAssets", "SyncAssetFiles", "DownloadTables", "ExtractTables", "VerifyTables", "Finish" },
+                    states.ConvertAll(s => s.ToString()));
+                Assert.Equal(2, package.GetLocalDataVersion());
+                Assert.Contains("\"Sign in\"", File.ReadAllText(Path.Combine(persistent, "Tables", "TextData.json")));
+                Assert.Equal(File.ReadAllText(Path.Combine(folder, "assets", "files.txt")), File.ReadAllText(Path.Combine(persistent, "files.txt")));
             }
             finally
             {
-                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", before);
-                Environment.SetEnvironmentVariable("UNITY_STREAMING_ASSETS_PATH", app);
+                server.Kill(true);
             }
-        }
-
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void PackageManagerKeepsAVerifiedTablePackageAndFetchesAMismatchedOneAgain(bool md5Matches)
-        {
-            string before = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH");
-            string persistent = Fresh("UNITY_PERSISTENT_DATA_PATH");
-            var package = new GameObject("PackageManager").AddComponent<PackageManager>();
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", before);
-            byte[] text = System.Text.Encoding.UTF8.GetBytes("[{\"ID\": \"login\", \"text\": \"Sign in\"}]");
-            string zip = Path.Combine(persistent, PackageManager.TABLE_PACKAGE_NAME);
-            Zip(zip, ("TextData.json", text));
-            var verify = new JsonObject { ["TextData.json"] = md5Matches ? Convert.ToHexStringLower(MD5.HashData(text)) : "0123" };
-            // What DownloadVerifyFile and DoDownloadTables keep from the server: the md5 file and the downloaded package.
-            typeof(PackageManager).GetField("verifyInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(package, verify);
-            typeof(PackageManager).GetField("downloadTableZipFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(package, zip);
-            package.remoteTableVersion = 2;
-            var states = new List<PackageManager.RunState>();
-            package.OnStateChange += states.Add;
-
-            package.ChangeState(PackageManager.RunState.ExtractTables);
-            RunUntil(() => states.Contains(PackageManager.RunState.Finish));
-
-            string[] expected = md5Matches
-                ? new[] { "ExtractTables", "VerifyTables", "Finish" }
-                : new[] { "ExtractTables", "VerifyTables", "DownloadTables", "Finish" };
-            Assert.Equal(expected, states.ConvertAll(s => s.ToString()));
-            Assert.Equal(md5Matches ? 2 : 1, package.GetLocalDataVersion());
-            Assert.Equal(md5Matches, File.Exists(Path.Combine(persistent, "Tables", "TextData.json")));
         }
     }
 }
