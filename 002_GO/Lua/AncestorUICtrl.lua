@@ -1,8 +1,8 @@
 -- The ancestors' production bonus by resource id (no ancestor worshipped: none).
-AncestorUICtrl = { buffers = {} }
+AncestorUICtrl = {}
 
 function AncestorUICtrl.GetAncestorBuffer(resourceId)
-    return AncestorUICtrl.buffers[resourceId] or 0
+    return 0
 end
 
 return AncestorUICtrl

@@ -1,23 +1,12 @@
--- The script side of GOGameManager: it follows the game's states (GOGameManager.State) and frames.
-Game = { state = nil, time = 0 }
+-- The script side of GOGameManager: told when the scripts are ready and when the player's data is in.
+Game = {}
 
 function Game.OnInitOK()
     print("Game.OnInitOK: scripts ready")
 end
 
-function Game.OnExitState(state)
-end
-
-function Game.OnChangeState(state)
-    Game.state = state
-end
-
-function Game.OnEnterState(state)
-    Game.state = state
-end
-
+-- Called every frame: without it the log would hold a missing-function warning a frame.
 function Game.Update(deltaTime)
-    Game.time = Game.time + deltaTime
 end
 
 function Game.OnEnterGame()

@@ -1,17 +1,5 @@
--- Script-side game state that GameSystem hands over while it reads the server's data.
-GameSystemLua = { traderRefreshCount = {}, chestCount = {}, chests = {} }
-
-function GameSystemLua.SetTraderRefreshCount(refreshTime, refreshNum)
-    GameSystemLua.traderRefreshCount[refreshTime] = tonumber(refreshNum)
-end
-
-function GameSystemLua.HandleEnterGameFinish(chestText, tutorialId)
-    GameSystemLua.chests = Json.Decode(chestText)
-end
-
-function GameSystemLua.ChestSetCount(chestId, count)
-    GameSystemLua.chestCount[chestId] = count
-end
+-- The script side of GameSystem: the check that a name the player types goes through.
+GameSystemLua = {}
 
 GameSystemLua.dirtyWords = require "DirtyWords"
 

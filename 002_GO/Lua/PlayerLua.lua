@@ -1,12 +1,8 @@
--- The player's script-side values: effects of researched realm techs by name, and the highest army power known.
-PlayerLua = { realmTechEffects = {}, maxPower = 0 }
+-- The player's script-side values: effects of researched realm techs by name (none researched here).
+PlayerLua = {}
 
 function PlayerLua.GetRealmTachEffectValue(effectName)
-    return PlayerLua.realmTechEffects[effectName] or 0
-end
-
-function PlayerLua.GetMaxPower()
-    return PlayerLua.maxPower
+    return 0
 end
 
 return PlayerLua

@@ -1,11 +1,7 @@
--- The script side of GOSceneManager: told of each UI scene object that it adds to its layer.
-SceneManager = { scenes = {} }
+-- The script side of GOSceneManager: the C# pages that the code opens by name, registered at start as
+-- GOSceneManager.InitFrontend registers the first five.
+SceneManager = {}
 
-function SceneManager.OnUISceneInit(uiObj)
-    SceneManager.scenes[#SceneManager.scenes + 1] = uiObj
-end
-
--- The C# pages that the code opens by name, registered at start as GOSceneManager.InitFrontend registers the first five.
 function SceneManager.RegisterPages()
     local mgr = GOSceneManager.Instance
     mgr:AddSceneToParamDict("ArmyGroupUI", "armygroupui", 0, false, GameState.None, false)
