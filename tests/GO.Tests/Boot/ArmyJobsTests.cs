@@ -4,7 +4,8 @@
 // running team holds hero 1003 until the family is left.
 using Xunit;
 
-public class ArmyJobsTests : IClassFixture<CityGame>
+[Collection("Army")]
+public class ArmyJobsTests
 {
     readonly CityGame game;
     public ArmyJobsTests(CityGame game) { this.game = game; }

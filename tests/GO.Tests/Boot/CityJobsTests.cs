@@ -5,7 +5,8 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
-public class CityJobsTests : IClassFixture<CityGame>
+[Collection("City")]
+public class CityJobsTests
 {
     readonly CityGame game;
     public CityJobsTests(CityGame game) { this.game = game; }
