@@ -99,10 +99,16 @@ static class Program
 
     // What the installed app ships in its streaming-assets folder: assets.zip (ExtractManager.PACKAGE_NAME) with the tables
     // and the file list ("path|md5|length" a line), which the game's ExtractManager extracts into the persistent folder.
+    // A build whose list differs from that of the package installed in the persistent folder (ExtractManager keeps its copy
+    // there) is a new version of the app: the installed version is dropped, so that ExtractManager extracts it as after an update.
     static void Install(string tables, string streaming)
     {
         var list = new StringBuilder();
         Directory.CreateDirectory(streaming);
+        string installed = null, copy = Path.Combine(Application.persistentDataPath, ExtractManager.PACKAGE_NAME);
+        if (File.Exists(copy))
+            using (var old = System.IO.Compression.ZipFile.OpenRead(copy))
+                installed = old.GetEntry(ExtractManager.localPlistName) is { } entry ? new StreamReader(entry.Open()).ReadToEnd() : null;
         using var zip = new System.IO.Compression.ZipArchive(File.Create(Path.Combine(streaming, ExtractManager.PACKAGE_NAME)), System.IO.Compression.ZipArchiveMode.Create);
         foreach (var file in Directory.GetFiles(tables, "*", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal))
         {
@@ -112,6 +118,8 @@ static class Program
             list.Append(relative).Append('|').Append(Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant()).Append('|').Append(data.Length).Append('\n');
         }
         using (var entry = zip.CreateEntry(ExtractManager.localPlistName).Open()) entry.Write(Encoding.UTF8.GetBytes(list.ToString()));
+        if (installed != null && installed != list.ToString())
+            File.Delete(Path.Combine(Application.persistentDataPath, ExtractManager.BUNDLE_VERSION_FILE_NAME));
         File.Copy(Path.Combine(tables, "TextData.json"), Path.Combine(streaming, "TextData.json"), true);
     }
 
