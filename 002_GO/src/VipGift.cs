@@ -17,7 +17,7 @@ public class VipGift
             return;
         }
         this.vipLevel = vipLevel;
-        if (vipLevel >= 0 && vipLevel < DataManager.GetVipDatas().Length)
+        if (vipLevel >= 0 && vipLevel <= DataManager.GetVipDatas().Length)
         {
             this.giftData = DataManager.GetGiftData(Convert.ToInt32(DataManager.GetVipData(vipLevel)["GiftID"]));
         }

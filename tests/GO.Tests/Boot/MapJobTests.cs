@@ -37,6 +37,16 @@ public class MapJobTests : IClassFixture<CityGame>
     }
 
     [Fact]
+    public void ARealm2PlayerOpensTheStateMapWithItsGovernorsPrompt()
+    {
+        OpenGlobalMapWithACity();
+        game.Do("GetMyFamilyCityDataFinish", "look('Player','Realm',2) look(item,'id',101) tap(item,'OnClick')");
+        Thread.Sleep(2000);
+        string log = game.Do("^GOVERNOR", "print('GOVERNOR', look('StateMapUI','IsVisible'), look('StateMapUI','governorPromptLabel.text')) look('Player','Realm',1)");
+        Assert.Contains("GOVERNOR\ttrue\tMy lord, I govern Realm 2 for you.", log);
+    }
+
+    [Fact]
     public void FamilyTroopMarchesAlongItsPathOnTheStateMap()
     {
         // The family's path to the city it marches on, found as the attack-city page's declaration finds it.

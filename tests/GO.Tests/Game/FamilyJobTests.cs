@@ -53,7 +53,7 @@ namespace GO.Tests.Game
             Assert.Equal(HeroState.FamilyTeamProcess, hero.State);
             item.TokenOnClick();
             Assert.Null(Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200 }));
-            Assert.Equal("hero_undispatchable_reason_3", UISystem.Instance.commonDlg.contentLabel.text);
+            Assert.Equal("This hero is out with the family team.", UISystem.Instance.commonDlg.contentLabel.text);
         }
 
         [Fact]
@@ -93,13 +93,16 @@ namespace GO.Tests.Game
             Assert.False(join.IsFinished);
         }
 
-        [Fact]
-        public void TheVipLevelComesFromItsExpWithItsGiftAndOnlyTheGainedGiftsAreMarked()
+        // 1000 is the highest exp step: its level is the last row's.
+        [Theory]
+        [InlineData(150, 2, 2002)]
+        [InlineData(1000, 3, 2003)]
+        public void TheVipLevelComesFromItsExpWithItsGiftAndOnlyTheGainedGiftsAreMarked(int exp, int vip, int gift)
         {
-            Player.VipExp = 150;
+            Player.VipExp = exp;
             Player.InitSyncVipGiftData((JsonArray)SimpleJson.SimpleJson.DeserializeObject("[{\"vip\":1}]"));
-            Assert.Equal(2, Player.Vip);
-            Assert.Equal(2002, Player.VipGiftDict[Player.Vip].GiftData.ID);
+            Assert.Equal(vip, Player.Vip);
+            Assert.Equal(gift, Player.VipGiftDict[Player.Vip].GiftData.ID);
             Assert.True(Player.VipGiftDict[1].Gained);
             Assert.False(Player.VipGiftDict[2].Gained);
         }

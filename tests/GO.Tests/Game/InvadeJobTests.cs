@@ -24,7 +24,7 @@ namespace GO.Tests.Game
         public void NoArmyIsRefusedTheCooldownShowsAfterAWinAndTheFightTakesInTheTokensAndWins()
         {
             InvadeTroop.GoBattle(0, "[]", 60, "Rival", 2);
-            Assert.Equal("has_no_army", UISystem.Instance.commonDlg.contentLabel.text);
+            Assert.Equal("You have no army to send.", UISystem.Instance.commonDlg.contentLabel.text);
             Assert.NotEqual(BattleType.Invade, BattleManager.BattleType);
 
             long now = GameSystem.GetCurrentServerTimeLong();

@@ -98,7 +98,7 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
 
         // A legion that is out keeps its heroes: the picker refuses with the code's dialog and sends nothing.
         game.Tap("look('GameSystem', 'legionList[0].DispatchState', 1)", Chooser, "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')");
-        Assert.Equal(new[] { "legion_undispatchable", "1" }, game.Look(Dialog, "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
+        Assert.Equal(new[] { "This army is out and cannot be changed now.", "1" }, game.Look(Dialog, "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
         game.Tap("look('GameSystem', 'legionList[0].DispatchState', 0)", "tap('HeroChoosingUI', 'ButtonCloseOnClick')");
     }
 
@@ -108,7 +108,7 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
         const string Input = "look('ArmyGroupUI', 'inputHeroGroupsNameUI.heroGroupsNameInput.value', '{0}')", Confirm = "tap('ArmyGroupUI', 'inputHeroGroupsNameUI.ButtonConfirmOnClick')";
         game.Tap("tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", "tap('ArmyGroupUI', 'ButtonModifyHeroGroupsNameOnClick')", string.Format(Input, "Lion"), Confirm);
         Assert.Equal(new[] { "Lion", "Lion" }, game.Look("look('GameSystem', 'legionList[0].LegionName')", "look('ArmyGroupUI', 'heroGroupButtonItemList[0].HeroGroupName')"));
-        foreach (var (name, text) in new[] { ("Lioness", "hero_groups_name_length_error"), ("", "hero_groups_name_length_error"), ("Shit", "armygroupui_name_contain_dirtyword") })
+        foreach (var (name, text) in new[] { ("Lioness", "A name has 1 to 4 letters."), ("", "A name has 1 to 4 letters."), ("Shit", "The name has a word that is not allowed.") })
         {
             game.Tap(string.Format(Input, name), Confirm);
             Assert.Equal(new[] { text, "Lion" }, game.Look(Dialog, "look('GameSystem', 'legionList[0].LegionName')"));
