@@ -12,36 +12,36 @@ static partial class GameServer
             {
                 int sid = ArmyInt(body["armyid"]);
                 var army = ArmyOf(game, sid);
-                if (army == null || army["tTrainEnd"] != null) return ArmyRefuse(4052, "soldier cannot train");
-                var levels = ArmyTable($"Soldier/SoldierLevel/SoldierLevelData{sid}.json");
+                if (army == null || army["tTrainEnd"] != null) return Refuse(4052, "soldier cannot train");
+                var levels = Table($"Soldier/SoldierLevel/SoldierLevelData{sid}");
                 int level = ArmyInt(army["trainLv"]);
                 var row = levels.FirstOrDefault(r => ArmyInt(r["Level"]) == level);
-                if (row == null || level >= levels.Count) return ArmyRefuse(4052, "soldier level is max");
+                if (row == null || level >= levels.Count) return Refuse(4052, "soldier level is max");
                 var cost = new List<(int, int)>();
                 for (int i = 1; i <= 4; i++)
                     if (ArmyInt(row["ConsumeResource" + i]) != 0) cost.Add((ArmyInt(row["ConsumeResource" + i]), ArmyInt(row["ConsumeResourceCount" + i])));
-                if (!ArmyPay(game, cost)) return ArmyRefuse(4057, "resource not enough");
+                if (!Pay(game, cost)) return Refuse(4057, "resource not enough");
                 army["tTrainEnd"] = Now / 1000.0 + ArmyInt(row["CD"]) * 60;
                 return new JsonObject
                 {
                     ["code"] = 200, ["tTrainEnd"] = army["tTrainEnd"].DeepClone(),
                     ["cutRids"] = new JsonArray(cost.Select(c => (JsonNode)c.Item1).ToArray()),
                     ["cutNums"] = new JsonArray(cost.Select(c => (JsonNode)c.Item2).ToArray()),
-                    ["newNums"] = new JsonArray(cost.Select(c => (JsonNode)ArmyResCount(game, c.Item1)).ToArray()),
+                    ["newNums"] = new JsonArray(cost.Select(c => (JsonNode)ResourceOf(game, c.Item1)).ToArray()),
                 };
             }
             case "game.buildingHandler.armyTrainFinish":
             {
                 var army = ArmyOf(game, ArmyInt(body["armyid"]));
-                if (army == null || army["tTrainEnd"] == null) return ArmyRefuse(4052, "soldier is not training");
+                if (army == null || army["tTrainEnd"] == null) return Refuse(4052, "soldier is not training");
                 double left = (double)army["tTrainEnd"] - Now / 1000.0;
                 bool instant = ArmyInt(body["isInstant"]) == 1;
                 var player = game["player"].AsObject();
                 if (!instant && left > 0) return new JsonObject { ["code"] = 200, ["isInstant"] = 0, ["leftTime"] = (int)Math.Ceiling(left), ["diamond"] = player["diamond"].DeepClone() };
                 if (instant)
                 {
-                    int diamonds = TrainDiamondCost(left);
-                    if (ArmyInt(player["diamond"]) < diamonds) return ArmyRefuse(4051, "diamond not enough");
+                    int diamonds = DiamondCost(left);
+                    if (ArmyInt(player["diamond"]) < diamonds) return Refuse(4051, "diamond not enough");
                     player["diamond"] = ArmyInt(player["diamond"]) - diamonds;
                 }
                 army.Remove("tTrainEnd");
@@ -57,10 +57,10 @@ static partial class GameServer
             case "game.battleHandler.legionSetArmyNum":
             {
                 var legion = LegionOf(ArmyInt(body["lineid"]));
-                if (ArmyInt(legion["lockPlace"]) != 0) return ArmyRefuse(4052, "legion is dispatched");
+                if (ArmyInt(legion["lockPlace"]) != 0) return Refuse(4052, "legion is dispatched");
                 var group = GroupOf(legion, ArmyInt(body["sid"]));
                 int add = ArmyInt(body["sNum"]) - ArmyInt(group["num"]);
-                if (!ArmyPay(game, SoldierCost(game, ArmyInt(body["sid"]), add))) return ArmyRefuse(4057, "resource not enough");
+                if (!Pay(game, SoldierCost(game, ArmyInt(body["sid"]), add))) return Refuse(4057, "resource not enough");
                 group["num"] = ArmyInt(body["sNum"]);
                 return new JsonObject { ["code"] = 200 };
             }
@@ -68,41 +68,41 @@ static partial class GameServer
             {
                 int sid = ArmyInt(body["sid"]), line = ArmyInt(body["lineid"]);
                 var legion = LegionOf(line);
-                if (ArmyInt(legion["lockPlace"]) != 0) return ArmyRefuse(4052, "legion is dispatched");
+                if (ArmyInt(legion["lockPlace"]) != 0) return Refuse(4052, "legion is dispatched");
                 // What the owned equipment lacks is made from its recipe's resources, as the client's dialog counts it.
                 var cost = new List<(int, int)>();
                 foreach (var (rid, need) in SoldierCost(game, sid, ArmyInt(body["needSoldier"])))
                 {
-                    int own = Math.Min(need, ArmyResCount(game, rid));
+                    int own = Math.Min(need, ResourceOf(game, rid));
                     cost.Add((rid, own));
-                    var data = ArmyTable("Goods/ResourceData.json").First(r => ArmyInt(r["ID"]) == rid);
+                    var data = Table("Goods/ResourceData").First(r => ArmyInt(r["ID"]) == rid);
                     for (int i = 1; i <= 2 && need > own; i++)
                         if (ArmyInt(data["ConsumeResource" + i]) != 0) cost.Add((ArmyInt(data["ConsumeResource" + i]), ArmyInt(data["ConsumeResourceCount" + i]) * (need - own)));
                     if (need > own && ArmyInt(data["ConsumeResource1"]) == 0) cost.Add((rid, need));
                 }
-                if (!ArmyPay(game, cost)) return ArmyRefuse(4057, "resource not enough");
+                if (!Pay(game, cost)) return Refuse(4057, "resource not enough");
                 var group = GroupOf(legion, sid);
                 group["num"] = ArmyInt(group["num"]) + ArmyInt(body["needSoldier"]);
                 var resChange = new JsonObject();
-                foreach (var c in cost) resChange[c.Item1.ToString()] = ArmyResCount(game, c.Item1);
+                foreach (var c in cost) resChange[c.Item1.ToString()] = ResourceOf(game, c.Item1);
                 return new JsonObject { ["code"] = 200, ["resChange"] = resChange, ["sid"] = sid, ["soldierTotal"] = group["num"].DeepClone(), ["lineid"] = line };
             }
             case "game.buildingHandler.equipMake":
             {
                 var making = game["extra"]["EquipMake"].AsArray();
                 EquipMade(game);
-                if (making.Count > 0) return ArmyRefuse(4052, "equipment queue is busy");
+                if (making.Count > 0) return Refuse(4052, "equipment queue is busy");
                 var lines = new JsonArray();
                 var changeResource = new JsonObject();
                 foreach (var e in body["edata"].AsObject())
                 {
-                    var data = ArmyTable("Goods/ResourceData.json").First(r => ArmyInt(r["ID"]) == int.Parse(e.Key));
+                    var data = Table("Goods/ResourceData").First(r => ArmyInt(r["ID"]) == int.Parse(e.Key));
                     int num = ArmyInt(e.Value);
                     var cost = new List<(int, int)>();
                     for (int i = 1; i <= 2; i++)
                         if (ArmyInt(data["ConsumeResource" + i]) != 0) cost.Add((ArmyInt(data["ConsumeResource" + i]), ArmyInt(data["ConsumeResourceCount" + i]) * num));
-                    if (!ArmyPay(game, cost)) return ArmyRefuse(4057, "resource not enough");
-                    foreach (var c in cost) changeResource[c.Item1.ToString()] = ArmyResCount(game, c.Item1);
+                    if (!Pay(game, cost)) return Refuse(4057, "resource not enough");
+                    foreach (var c in cost) changeResource[c.Item1.ToString()] = ResourceOf(game, c.Item1);
                     int cd = ArmyInt(data["Cycle"]) * num;
                     lines.Add(new JsonObject { ["makeNum"] = num, ["tMakeEnd"] = Now + cd * 1000L, ["tTotalCD"] = cd });
                     making.Add(new JsonObject { ["rid"] = int.Parse(e.Key), ["makeNum"] = num, ["tMakeEnd"] = Now + cd * 1000L, ["tTotalCD"] = cd });
@@ -119,24 +119,14 @@ static partial class GameServer
         var making = game["extra"]["EquipMake"].AsArray();
         foreach (var m in making.Where(m => (long)m["tMakeEnd"] <= Now).ToList())
         {
-            ArmyPay(game, new List<(int, int)> { (ArmyInt(m["rid"]), -ArmyInt(m["makeNum"])) });
+            AddResource(game, ArmyInt(m["rid"]), ArmyInt(m["makeNum"]));
             making.Remove(m);
         }
     }
 
     static int ArmyInt(JsonNode n) => n == null ? 0 : (int)double.Parse(n.ToString());
 
-    static JsonObject ArmyRefuse(int code, string msg) => new JsonObject { ["code"] = code, ["msg"] = msg };
-
     static JsonObject ArmyOf(JsonObject game, int sid) => game["army"].AsArray().FirstOrDefault(a => ArmyInt(a["sid"]) == sid)?.AsObject();
-
-    static JsonObject LegionOf(int line)
-    {
-        var legions = Program.State["legions"].AsArray();
-        var legion = legions.FirstOrDefault(l => ArmyInt(l["lineid"]) == line)?.AsObject();
-        if (legion == null) legions.Add(legion = new JsonObject { ["lineid"] = line, ["lockPlace"] = 0, ["group"] = new JsonArray() });
-        return legion;
-    }
 
     static JsonObject GroupOf(JsonObject legion, int sid)
     {
@@ -146,38 +136,11 @@ static partial class GameServer
         return group;
     }
 
-    static int ArmyResCount(JsonObject game, int rid) => ArmyInt(game["resource"].AsArray().FirstOrDefault(r => ArmyInt(r["rid"]) == rid)?["num"]);
-
-    // Takes each (rid, count) from the player's resources, or nothing when one of them is short.
-    static bool ArmyPay(JsonObject game, List<(int, int)> cost)
-    {
-        if (cost.Any(c => ArmyResCount(game, c.Item1) < c.Item2)) return false;
-        var res = game["resource"].AsArray();
-        foreach (var (rid, n) in cost)
-        {
-            var r = res.FirstOrDefault(x => ArmyInt(x["rid"]) == rid);
-            if (r == null) res.Add(r = new JsonObject { ["rid"] = rid, ["num"] = 0 });
-            r["num"] = ArmyInt(r["num"]) - n;
-        }
-        return true;
-    }
-
     // A soldier costs one of each resource of its row in SoldierData (at its transfer level).
     static List<(int, int)> SoldierCost(JsonObject game, int sid, int count)
     {
         int elv = ArmyInt(game["soldierEvolve"].AsArray().FirstOrDefault(s => ArmyInt(s["sid"]) == sid)?["elv"]);
-        var row = ArmyTable("Soldier/SoldierData.json").First(r => ArmyInt(r["ID"]) == sid && ArmyInt(r["Transfer"]) == elv);
+        var row = Table("Soldier/SoldierData").First(r => ArmyInt(r["ID"]) == sid && ArmyInt(r["Transfer"]) == elv);
         return Enumerable.Range(1, 4).Select(i => ArmyInt(row["Resource" + i])).Where(r => r != 0).Select(r => (r, count)).ToList();
-    }
-
-    // The client's own rate (Constant.TimeToDiamondCost) for finishing a time left at once.
-    static int TrainDiamondCost(double time) =>
-        2 * (time <= 60 ? 0 : time <= 3600 ? (int)Math.Round((time - 60) / 186 + 1) : time <= 86400 ? (int)Math.Round((time - 3600) / 345 + 20) : (int)Math.Round((time - 86400) / 700 + 260));
-
-    static JsonArray ArmyTable(string path)
-    {
-        string dir = AppContext.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "002_GO"))) dir = Path.GetDirectoryName(dir);
-        return JsonNode.Parse(File.ReadAllText(Path.Combine(dir, "002_GO", "Data", "Tables", path))).AsArray();
     }
 }

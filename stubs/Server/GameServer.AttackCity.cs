@@ -31,6 +31,7 @@ static partial class GameServer
             case "game.atkcityHandler.cityLogs":
                 return new JsonObject { ["code"] = 200, ["crequest"] = body.DeepClone(), ["logs"] = war["logs"]?.DeepClone() ?? new JsonArray() };
             case "game.atkcityHandler.rankData":
+                if (((int?)siege["phase"] ?? 0) != 5) return new JsonObject { ["code"] = 500, ["msg"] = "the war is not over" };   // 5: AttackCityState.Result
                 if (war["rank"] == null) return new JsonObject { ["code"] = 500, ["msg"] = "no ranking for this city" };
                 int uid = (int)Program.State["account"]["uid"];
                 var self = war["rank"].AsArray().FirstOrDefault(r => (int)r["uid"] == uid)?.DeepClone().AsObject() ?? new JsonObject();
@@ -44,10 +45,11 @@ static partial class GameServer
         return null;
     }
 
-    // A family's declaration on an open city, by a member with the right to declare (permission 1): the
+    // A family's declaration on an open city in the declare phase, by a member with the right to declare: the
     // family (of the siege level) joins the city's attackers and marches on it (pkCityID); one family declares on one city.
     static JsonObject DeclareWar(JsonObject siege, JsonObject game, int cityId, int fid)
     {
+        if (((int?)siege["phase"] ?? 0) != 1) return new JsonObject { ["code"] = 500, ["msg"] = "not the declare phase" };   // 1: AttackCityState.Declare
         JsonObject info = game["family"]?["info"]?.AsObject();
         if (info == null || (int)info["fid"] != fid) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
         if (info["permissions"]?.AsArray().Any(p => (int)p == 4) != true) return new JsonObject { ["code"] = 500, ["msg"] = "no right to declare war" }; // 4: the game's FamilyPermission.declareWar

@@ -14,10 +14,10 @@ static partial class GameServer
             case "game.battleHandler.robberSweep":
             {
                 var robber = BattleRobber(robbers, body);
-                int left = BattleResource(game, 34);
+                int left = ResourceOf(game, 34);
                 if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
                 if (left < 1) return new JsonObject { ["code"] = 4057, ["msg"] = "no sweep left" };
-                BattleGive(game, 34, -1);
+                AddResource(game, 34, -1);
                 robbers.Remove(robber);
                 BattleWin(game);
                 return new JsonObject { ["code"] = 200, ["isDoubleReward"] = 0, ["leftSweepNum"] = left - 1, ["reward"] = BattleReward(game, robber["reward"]) };
@@ -80,7 +80,7 @@ static partial class GameServer
     static JsonArray BattleLegionArmys(JsonObject game, int lineid)
     {
         var armys = new JsonArray();
-        var legion = (Program.State["legions"] as JsonArray)?.FirstOrDefault(l => (int)l["lineid"] == lineid);
+        var legion = FindBy(Program.State["legions"]?.AsArray() ?? new JsonArray(), "lineid", lineid);
         if (legion == null) return armys;
         foreach (var g in legion["group"].AsArray())
         {
@@ -98,8 +98,8 @@ static partial class GameServer
     }
 
     // The fight of the player's legion against def, refused without AP or troops. The side with more soldiers wins and
-    // the loser loses all; the winner loses half the loser's count. Troops meet in order, one round each, with a
-    // hero-against-hero exchange first where both troops have heroes.
+    // the loser loses all; the winner loses half the loser's count, and the legion keeps what is left. Troops meet in
+    // order, one round each, with a hero-against-hero exchange first where both troops have heroes.
     static JsonObject BattleFight(JsonObject game, JsonObject body, JsonArray def, int apCost)
     {
         var extent = game["extra"]["UserExtent"][0];
@@ -113,6 +113,8 @@ static partial class GameServer
         int result = atkTotal > defTotal ? 1 : atkTotal < defTotal ? -1 : 0;
         BattleLosses(atk, result == 1 ? defTotal / 2 : atkTotal);
         BattleLosses(def, result == -1 ? atkTotal / 2 : defTotal);
+        var groups = LegionOf((int?)body["lineid"] ?? 1)["group"].AsArray();
+        foreach (var a in atk) FindBy(groups, "sid", (int)a["sid"])["num"] = a["end"].DeepClone();
         var records = new JsonArray();
         for (int i = 0; i < Math.Min(atk.Count, def.Count); i++)
         {
@@ -120,9 +122,9 @@ static partial class GameServer
             var rec = new JsonArray();
             if (a["heros"].AsArray().Count > 0 && d["heros"].AsArray().Count > 0)
                 rec.Add(new JsonObject { ["type"] = "battle", ["AH"] = BattleHeroHit(a, result != 1), ["DH"] = BattleHeroHit(d, result != -1) });
-            rec.Add(new JsonObject { ["type"] = "battle",
-                ["AS"] = new JsonObject { ["id"] = (int)a["sid"] * 10 + (int)a["pos"], ["LN"] = (int)a["begin"] - (int)a["end"], ["NN"] = a["end"].DeepClone() },
-                ["DS"] = new JsonObject { ["id"] = (int)d["sid"] * 10 + (int)d["pos"], ["LN"] = (int)d["begin"] - (int)d["end"], ["NN"] = d["end"].DeepClone() } });
+            // The troops' exchange in two steps, half the losses each (the replay ends a round at its last step).
+            for (int step = 1; step <= 2; step++)
+                rec.Add(new JsonObject { ["type"] = "battle", ["AS"] = BattleStep(a, step), ["DS"] = BattleStep(d, step) });
             var record = new JsonObject { ["ASID"] = (int)a["sid"] * 10 + (int)a["pos"], ["DSID"] = (int)d["sid"] * 10 + (int)d["pos"], ["rec"] = rec };
             if ((int)a["end"] == 0) record["AEMT"] = record["ASID"].DeepClone();
             if ((int)d["end"] == 0) record["DEMT"] = record["DSID"].DeepClone();
@@ -149,6 +151,13 @@ static partial class GameServer
         }
     }
 
+    // A troop's part of an exchange step: the first half of its losses, then the rest.
+    static JsonObject BattleStep(JsonNode troop, int step)
+    {
+        int begin = (int)troop["begin"], end = (int)troop["end"], half = (begin - end) / 2;
+        return new JsonObject { ["id"] = (int)troop["sid"] * 10 + (int)troop["pos"], ["LN"] = step == 1 ? half : begin - end - half, ["NN"] = step == 1 ? begin - half : end };
+    }
+
     // A hero's part of a hero-against-hero exchange: the loser's first hero falls, the winner's loses half its HP.
     static JsonObject BattleHeroHit(JsonNode troop, bool loses)
     {
@@ -160,32 +169,19 @@ static partial class GameServer
     static JsonNode BattleRobber(JsonArray robbers, JsonObject body) =>
         robbers.FirstOrDefault(r => (string)r["robberID"] == body["robberID"]?.ToString());
 
-    static int BattleResource(JsonObject game, int rid) =>
-        (int?)game["resource"].AsArray().FirstOrDefault(r => (int)r["rid"] == rid)?["num"] ?? 0;
-
-    // Adds num of resource rid to the player and returns the new count.
-    static int BattleGive(JsonObject game, int rid, int num)
-    {
-        var res = game["resource"].AsArray();
-        var row = res.FirstOrDefault(r => (int)r["rid"] == rid);
-        if (row == null) res.Add(row = new JsonObject { ["rid"] = rid, ["num"] = 0 });
-        row["num"] = (int)row["num"] + num;
-        return (int)row["num"];
-    }
-
     static void BattleWin(JsonObject game)
     {
         var extent = game["extra"]["UserExtent"][0];
         extent["nRobberWin"] = ((int?)extent["nRobberWin"] ?? 0) + 1;
     }
 
-    // A reward {type[], id[], num[]} of resources given to the player, with each resource's new total.
+    // A reward {type[], id[], num[]} given to the player, each item to the store of its type, with each item's new total.
     static JsonObject BattleReward(JsonObject game, JsonNode reward)
     {
         var r = reward.DeepClone().AsObject();
         var total = new JsonArray();
         var ids = r["id"].AsArray();
-        for (int i = 0; i < ids.Count; i++) total.Add(BattleGive(game, (int)ids[i], (int)r["num"][i]));
+        for (int i = 0; i < ids.Count; i++) total.Add(Give(game, (int)r["type"][i], (int)ids[i], (int)r["num"][i]));
         r["total"] = total;
         return r;
     }

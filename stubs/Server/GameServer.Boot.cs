@@ -1,4 +1,5 @@
-// Stands in for the game server's routes that the boot into the city sends after entering the game: the AP sync.
+// Stands in for the game server's routes that the boot into the city sends after entering the game: the message ids' reset
+// and the legions' fighting power (whose replies the client reads only the code of), and the AP sync.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -7,6 +8,9 @@ static partial class GameServer
     {
         switch (route)
         {
+            case "connector.entryHandler.initMsgID":
+            case "game.battleHandler.updateTroopPower":
+                return new JsonObject { ["code"] = 200 };
             case "game.cityHandler.apSync":
                 var extent = game["extra"]["UserExtent"][0];
                 return new JsonObject { ["code"] = 200, ["apValue"] = extent["apValue"].DeepClone(), ["apTime"] = extent["apTime"].DeepClone() };

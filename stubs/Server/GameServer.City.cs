@@ -64,7 +64,7 @@ static partial class GameServer
             case "game.playerHandler.cityLevelUp":
             {
                 int level = (int)player["cityLevel"];
-                var rows = CityTable("Manor/CityLevelData.json");
+                var rows = Table("Manor/CityLevelData");
                 JsonObject row = FindBy(rows, "Level", level), next = FindBy(rows, "Level", level + 1);
                 bool ok = row != null && next != null && level < (int)game["global"]["maxCityLevel"]
                     && buildings.Sum(x => (int)x["Level"]) >= (int)row["NeedProsperity"];
@@ -114,30 +114,10 @@ static partial class GameServer
         return null;
     }
 
-    static JsonArray CityTable(string file) =>
-        JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../../002_GO/Data/Tables", file))).AsArray();
-
     // The row of BuildinglevelData_<bid> for a level, or null.
     static JsonObject LevelRow(int bid, int level)
     {
-        string file = $"Manor/BuildingLevel/BuildinglevelData_{bid}.json";
-        return File.Exists(Path.Combine(AppContext.BaseDirectory, "../../../../../002_GO/Data/Tables", file)) ? FindBy(CityTable(file), "Level", level) : null;
+        string file = $"Manor/BuildingLevel/BuildinglevelData_{bid}";
+        return File.Exists(TablePath(file)) ? FindBy(Table(file), "Level", level) : null;
     }
-
-    static JsonObject FindBy(JsonArray list, string key, int value) => list.FirstOrDefault(x => (int?)x[key] == value)?.AsObject();
-
-    static int ResourceOf(JsonObject game, int rid) => (int?)FindBy(game["resource"].AsArray(), "rid", rid)?["num"] ?? 0;
-
-    // Adds to a resource of the player (a new entry when it has none) and returns the new total.
-    static int AddResource(JsonObject game, int rid, int change)
-    {
-        var r = FindBy(game["resource"].AsArray(), "rid", rid);
-        if (r == null) game["resource"].AsArray().Add(r = new JsonObject { ["rid"] = rid, ["num"] = 0 });
-        r["num"] = (int)r["num"] + change;
-        return (int)r["num"];
-    }
-
-    // The diamonds for the time left, as the client prices it (Constant.TimeToDiamondCost, RESOURCE_REFRESH_INTERVAL 60 s).
-    static int DiamondCost(long seconds) => 2 * (seconds <= 60 ? 0 : seconds <= 3600 ? (int)Math.Round((seconds - 60) / 186f + 1)
-        : seconds <= 86400 ? (int)Math.Round((seconds - 3600) / 345f + 20) : (int)Math.Round((seconds - 86400) / 700f + 260));
 }

@@ -10,11 +10,11 @@ static partial class GameServer
         {
             case "game.battleHandler.legionSetHpos":
             {
-                var legion = HeroLegion((int)body["lineid"]);
-                if ((int?)legion["lockPlace"] != 0) return HeroFail(500, "legion is out");
+                var legion = LegionOf((int)body["lineid"]);
+                if ((int?)legion["lockPlace"] != 0) return Refuse(500, "legion is out");
                 var army = body["army"].AsObject();
                 foreach (var slot in army["hpos"].AsObject())
-                    if (HeroOf(game, (int)slot.Value) == null) return HeroFail(500, "no such hero");
+                    if (HeroOf(game, (int)slot.Value) == null) return Refuse(500, "no such hero");
                 var group = legion["group"].AsArray().FirstOrDefault(g => (int)g["sid"] == (int)army["sid"])?.AsObject();
                 if (group == null) legion["group"].AsArray().Add(group = new JsonObject { ["sid"] = (int)army["sid"], ["num"] = (int)army["num"], ["pos"] = (int)army["pos"] });
                 group["hpos"] = army["hpos"].DeepClone();
@@ -23,8 +23,8 @@ static partial class GameServer
             case "game.battleHandler.legionSetName":
             {
                 string name = (string)body["gname"] ?? "";
-                if (name.Length == 0) return HeroFail(500, "empty name");
-                HeroLegion((int)body["lineid"])["gname"] = name;
+                if (name.Length == 0) return Refuse(500, "empty name");
+                LegionOf((int)body["lineid"])["gname"] = name;
                 return new JsonObject { ["code"] = 200 };
             }
             case "game.heroHandler.levelUp":
@@ -32,20 +32,20 @@ static partial class GameServer
             {
                 var hero = HeroOf(game, (int)body["heroid"]);
                 int lv = (int?)hero?["herolv"] ?? 0, to = lv + ((int?)body["lvnum"] ?? 1);
-                if (hero == null || to <= lv || to > (int)game["global"]["maxHeroLevel"]) return HeroFail(500, "no such level");
+                if (hero == null || to <= lv || to > (int)game["global"]["maxHeroLevel"]) return Refuse(500, "no such level");
                 int food = 0;
-                for (int l = lv; l < to; l++) food += HeroRow("HeroUpgradeData", "Level", l)?["ConsumeResourceCount"].GetValue<int>() ?? 0;
-                if (!HeroSpend(game, 2, food)) return HeroFail(500, "food not enough");
+                for (int l = lv; l < to; l++) food += FindBy(Table("Hero/HeroUpgradeData"), "Level", l)?["ConsumeResourceCount"].GetValue<int>() ?? 0;
+                if (!Pay(game, new List<(int, int)> { (2, food) })) return Refuse(500, "food not enough");
                 hero["herolv"] = to;
                 return new JsonObject { ["code"] = 200, ["herolv"] = to };
             }
             case "game.heroHandler.starTransfer":
             {
                 var hero = HeroOf(game, (int)body["heroid"]);
-                var next = hero == null ? null : HeroRow("HeroTransferData", "Star", (int)hero["star"] + 1);
-                if (next == null) return HeroFail(500, "no such star");
-                if ((int)hero["num"] < (int)next["CardNum"]) return HeroFail(4057, "cards not enough");
-                if (!HeroSpend(game, 0, (int)next["QualityGold"])) return HeroFail(4065, "gold not enough");
+                var next = hero == null ? null : FindBy(Table("Hero/HeroTransferData"), "Star", (int)hero["star"] + 1);
+                if (next == null) return Refuse(500, "no such star");
+                if ((int)hero["num"] < (int)next["CardNum"]) return Refuse(4057, "cards not enough");
+                if (!Pay(game, new List<(int, int)> { (0, (int)next["QualityGold"]) })) return Refuse(4065, "gold not enough");
                 hero["num"] = (int)hero["num"] - (int)next["CardNum"];
                 hero["star"] = (int)hero["star"] + 1;
                 return new JsonObject { ["code"] = 200 };
@@ -55,7 +55,7 @@ static partial class GameServer
                 var hero = HeroOf(game, (int)body["heroid"]);
                 int step = (int)game["global"]["heroStar2Transfer"];
                 int elevel = (int?)hero?["elevel"] ?? (hero == null ? 2 : (int)hero["star"] / step);
-                if (elevel >= 2 || (int)hero["star"] < (elevel + 1) * step) return HeroFail(500, "cannot evolve");
+                if (elevel >= 2 || (int)hero["star"] < (elevel + 1) * step) return Refuse(500, "cannot evolve");
                 hero["elevel"] = elevel + 1;
                 return new JsonObject { ["code"] = 200 };
             }
@@ -64,13 +64,11 @@ static partial class GameServer
                 var hero = HeroOf(game, (int)body["heroid"]);
                 string param = (string)body["studyParam"];
                 int count = (int)body["studyCount"];
-                if (hero == null || count < 1 || !new[] { "force", "wisdom", "leadership", "fortune", "polity" }.Contains(param)) return HeroFail(500, "cannot study");
+                if (hero == null || count < 1 || !new[] { "force", "wisdom", "leadership", "fortune", "polity" }.Contains(param)) return Refuse(500, "cannot study");
                 // The training row of the hero's level: the highest HeroLevel not above it.
-                var row = HeroTable("HeroTrainData").Where(r => (int)r["HeroLevel"] <= (int)hero["herolv"]).OrderBy(r => (int)r["HeroLevel"]).Last();
-                for (int i = 1; i <= 3; i++)
-                    if (game["resource"].AsArray().FirstOrDefault(r => (int)r["rid"] == (int)row["ConsumeResource" + i]) is JsonNode res
-                        && (int)res["num"] < (int)row["ConsumeResourceCount" + i] * count) return HeroFail(500, "resource not enough");
-                for (int i = 1; i <= 3; i++) HeroSpend(game, (int)row["ConsumeResource" + i], (int)row["ConsumeResourceCount" + i] * count);
+                var row = Table("Hero/HeroTrainData").Where(r => (int)r["HeroLevel"] <= (int)hero["herolv"]).OrderBy(r => (int)r["HeroLevel"]).Last();
+                if (!Pay(game, Enumerable.Range(1, 3).Select(i => ((int)row["ConsumeResource" + i], (int)row["ConsumeResourceCount" + i] * count)).ToList()))
+                    return Refuse(500, "resource not enough");
                 var study = (hero["study"] ??= new JsonObject()).AsObject();
                 int value = Math.Min(((int?)study[param] ?? 0) + count, (int)row["limit"]);
                 study[param] = value;
@@ -80,32 +78,6 @@ static partial class GameServer
         return null;
     }
 
-    static JsonObject HeroFail(int code, string msg) => new JsonObject { ["code"] = code, ["msg"] = msg };
-
     static JsonObject HeroOf(JsonObject game, int heroId) =>
         game["heros"].AsArray().FirstOrDefault(h => (int)h["heroid"] == heroId)?.AsObject();
-
-    // The legion of that line in the player state, made empty when the player has none yet.
-    static JsonObject HeroLegion(int lineId)
-    {
-        var legions = (Program.State["legions"] ??= new JsonArray()).AsArray();
-        var legion = legions.FirstOrDefault(l => (int)l["lineid"] == lineId)?.AsObject();
-        if (legion == null) legions.Add(legion = new JsonObject { ["lineid"] = lineId, ["lockPlace"] = 0, ["gname"] = "", ["group"] = new JsonArray() });
-        return legion;
-    }
-
-    // Takes count of the resource; false (and nothing taken) when the player has less.
-    static bool HeroSpend(JsonObject game, int rid, int count)
-    {
-        if (count <= 0) return true;
-        var res = game["resource"].AsArray().FirstOrDefault(r => (int)r["rid"] == rid);
-        if (res == null || (int)res["num"] < count) return false;
-        res["num"] = (int)res["num"] - count;
-        return true;
-    }
-
-    static JsonArray HeroTable(string name) => JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory,
-        "../../../../../002_GO/Data/Tables/Hero", name + ".json"))).AsArray();
-
-    static JsonNode HeroRow(string name, string key, int value) => HeroTable(name).FirstOrDefault(r => (int)r[key] == value);
 }

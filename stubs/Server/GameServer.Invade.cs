@@ -17,14 +17,14 @@ static partial class GameServer
             {
                 var rival = invade["rival"];
                 if (rival == null || (int)rival["uid"] != ((int?)body["rivalid"] ?? 0)) return new JsonObject { ["code"] = 500, ["msg"] = "no such rival" };
-                if (BattleResource(game, 21) < 1) return new JsonObject { ["code"] = 4058, ["msg"] = "no invade token" };
+                if (ResourceOf(game, 21) < 1) return new JsonObject { ["code"] = 4058, ["msg"] = "no invade token" };
                 var def = new JsonArray();
                 int pos = 0;
                 foreach (var a in rival["army"].AsArray())
                     def.Add(new JsonObject { ["sid"] = a["sid"].DeepClone(), ["elv"] = a["elv"].DeepClone(), ["pos"] = ++pos, ["num"] = a["num"].DeepClone(), ["trainLv"] = 1, ["heros"] = new JsonArray() });
                 var reply = BattleFight(game, body, def, 0);
                 if ((int)reply["code"] != 200) return reply;
-                reply["invadeOrderNum"] = BattleGive(game, 21, -1);
+                reply["invadeOrderNum"] = AddResource(game, 21, -1);
                 reply["defUser"] = new JsonObject { ["uid"] = rival["uid"].DeepClone(), ["nick"] = rival["nick"].DeepClone(), ["headIcon"] = rival["headIcon"].DeepClone() };
                 if ((int)reply["battleResult"]["result"] == 1)
                 {
@@ -32,7 +32,10 @@ static partial class GameServer
                     invade["tInvadeBegin"] = Now;
                     invade["tInvadeEnd"] = Now + 1000L * (int)invade["cdSeconds"];
                     invade.Remove("rival");
-                    foreach (var r in rival["ress"].AsArray()) BattleGive(game, (int)r["rid"], (int)r["num"]);
+                    // The loot joins a resource below the storehouse's cap, as the client's GameSystem.ChangeResourceCount adds it.
+                    int cap = (int)(double)LevelRow(0, (int)FindBy(game["building"].AsArray(), "bid", 0)["Level"])["EffectValue"];
+                    foreach (var r in rival["ress"].AsArray())
+                        if (ResourceOf(game, (int)r["rid"]) < cap) AddResource(game, (int)r["rid"], (int)r["num"]);
                     reply["ress"] = rival["ress"].DeepClone();
                 }
                 else rival["army"] = new JsonArray(def.Select(a => (JsonNode)new JsonObject { ["sid"] = a["sid"].DeepClone(), ["num"] = a["end"].DeepClone(), ["elv"] = a["elv"].DeepClone() }).ToArray());

@@ -45,47 +45,39 @@ static partial class GameServer
         return siege["myTroops"]?.DeepClone().AsArray() ?? new JsonArray();
     }
 
-    // One stroll: spends the AP, draws the event by weight among the city level's rows, and adds the event's find.
+    // One stroll: draws the event by weight among the rows of the city's level (those of the highest CityLevel not above
+    // it), spends the AP, and gives the event's find (the client's ItemType: 1 resource, 2 hero, 9 prop).
     static JsonObject Stroll(JsonObject game)
     {
         JsonObject extent = game["extra"]["UserExtent"][0].AsObject();
         int cost = (int?)game["global"]["apStroll"] ?? 2, ap = (int)extent["apValue"], level = (int)game["player"]["cityLevel"];
-        if (ap < cost) return new JsonObject { ["code"] = 501, ["msg"] = "not enough ap" };
+        if (ap < cost) return Refuse(501, "not enough ap");
+        var events = Table("Manor/ManorEventData");
+        int rowsLevel = events.Select(r => (int)r["CityLevel"]).Where(l => l <= level).DefaultIfEmpty(0).Max();
+        JsonNode row = Draw(events.Where(r => (int)r["CityLevel"] == rowsLevel));
+        if (row == null) return Refuse(502, "no stroll event at this city level");
         extent["apValue"] = ap - cost;
         extent["apTime"] = Now;
         extent["nStrollTotal"] = (int)extent["nStrollTotal"] + 1;
-        JsonNode row = Draw(SiegeTable("Manor/ManorEventData").Where(r => (int)r["CityLevel"] == level));
         int ev = (int)row["Event"];
         var reply = new JsonObject { ["code"] = 200, ["apValue"] = extent["apValue"].DeepClone(), ["apTime"] = Now, ["event"] = ev, ["nStrollTotal"] = extent["nStrollTotal"].DeepClone() };
-        JsonNode find = ev == 0 || ev == 1 ? Draw(SiegeTable("Goods/ResourceData").Where(r => (int)r["CityLevel"] <= level))
-            : ev == 14 ? Draw(SiegeTable("Goods/ItemData").Where(r => (int)r["CityLevel"] <= level))
-            : ev == 2 ? SiegeTable("Hero/HeroData").OrderBy(h => strollRandom.Next()).First() : null;
+        JsonNode find = ev == 0 || ev == 1 ? Draw(Table("Goods/ResourceData").Where(r => (int)r["CityLevel"] <= level))
+            : ev == 14 ? Draw(Table("Goods/ItemData").Where(r => (int)r["CityLevel"] <= level))
+            : ev == 2 ? Draw(Table("Hero/HeroData")) : null;
         if (find == null) return reply;
-        int type = ev == 14 ? 8 : ev == 2 ? 1 : 0, id = (int)find["ID"], num = ev == 2 ? 1 : int.Parse((string)find["PickupNum"]) * (ev == 1 ? 2 : 1);
-        JsonArray list = game[type == 0 ? "resource" : type == 8 ? "prop" : "heros"].AsArray();
-        string key = type == 0 ? "rid" : type == 8 ? "pid" : "heroid";
-        JsonNode held = list.FirstOrDefault(x => (int)x[key] == id);
-        if (held == null) list.Add(type == 1 ? new JsonObject { ["heroid"] = id, ["herolv"] = 1, ["num"] = 0, ["star"] = 0, ["bid"] = 0, ["busy"] = 0 } : new JsonObject { [key] = id, ["num"] = num });
-        else if (type != 1) held["num"] = (int)held["num"] + num;
-        int total = type == 1 ? 1 : (int)list.First(x => (int)x[key] == id)["num"];
-        reply["reward"] = new JsonObject { ["type"] = new JsonArray(type), ["id"] = new JsonArray(id), ["num"] = new JsonArray(num), ["total"] = new JsonArray(total) };
+        int type = ev == 14 ? 9 : ev == 2 ? 2 : 1, id = (int)find["ID"], num = ev == 2 ? 1 : int.Parse((string)find["PickupNum"]) * (ev == 1 ? 2 : 1);
+        reply["reward"] = new JsonObject { ["type"] = new JsonArray(type), ["id"] = new JsonArray(id), ["num"] = new JsonArray(num), ["total"] = new JsonArray(Give(game, type, id, num)) };
         return reply;
     }
 
+    // A row drawn by its weight (an event's Weight, a find's PickupWeight, a hero's EncounterWeight), or null when none has one.
     static JsonNode Draw(IEnumerable<JsonNode> rows)
     {
-        var weighted = rows.Where(r => ((int?)r["Weight"] ?? (int?)r["PickupWeight"] ?? 0) > 0).ToList();
-        int pick = strollRandom.Next(weighted.Sum(r => (int?)r["Weight"] ?? (int)r["PickupWeight"]));
+        int Weight(JsonNode r) => (int?)r["Weight"] ?? (int?)r["PickupWeight"] ?? (int?)r["EncounterWeight"] ?? 0;
+        var weighted = rows.Where(r => Weight(r) > 0).ToList();
+        int pick = strollRandom.Next(weighted.Sum(Weight));
         foreach (var r in weighted)
-            if ((pick -= (int?)r["Weight"] ?? (int)r["PickupWeight"]) < 0) return r;
+            if ((pick -= Weight(r)) < 0) return r;
         return null;
-    }
-
-    // A table of the game's data (002_GO/Data/Tables), found from the server's folder up to the repository.
-    static IEnumerable<JsonNode> SiegeTable(string name)
-    {
-        string dir = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "GO.sln"))) dir = Path.GetDirectoryName(dir);
-        return JsonNode.Parse(File.ReadAllText(Path.Combine(dir, "002_GO", "Data", "Tables", name + ".json"))).AsArray();
     }
 }

@@ -1,5 +1,6 @@
 // Stands in for the game server's routes that grant what was paid for: refused unless the player file's
-// player.paidPayid holds the payment ({payid}: a recharge row's ID, as the client reads it at entry; a month card is a row of Type 2, a growth fund one of Type 3).
+// player.paidPayid holds the payment ({payid}: a recharge row's ID, as the client reads it at entry; a month card is a row of Type 2, a growth fund one of
+// Type 3, a super month card one of Type 4; the hero reward of payments needs one).
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -27,6 +28,10 @@ static partial class GameServer
                 return new JsonObject { ["code"] = 200 };
             case "game.activityHandler.buyGrowFund":
                 return PaidType(3) ? new JsonObject { ["code"] = 200 } : unpaid;
+            case "game.activityHandler.superMCardRecv":
+                return PaidType(4) ? new JsonObject { ["code"] = 200 } : unpaid;
+            case "game.activityHandler.heroPayReward":
+                return paid.Count > 0 ? new JsonObject { ["code"] = 200 } : unpaid;
         }
         return null;
     }

@@ -1,5 +1,5 @@
 // Stands in for the game server's pushes (route server.push.msg): those that the player file lists under "pushes",
-// each sent on the connection after the reply to its route ("after"), "seconds" later.
+// each sent on the connection after the reply to its route ("after"), "seconds" later; a siegePhaseChanged push moves the siege to its phase.
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
 
@@ -12,7 +12,12 @@ static partial class GameServer
             {
                 var msg = new JsonObject { ["type"] = "push", ["route"] = "server.push.msg", ["body"] = push["body"].DeepClone() };
                 int ms = (int)(((double?)push["seconds"] ?? 0) * 1000);
-                new Thread(() => { Thread.Sleep(ms); try { Send(s, msg); Console.WriteLine("game push " + msg["body"]["event"]); } catch (Exception) { } }) { IsBackground = true }.Start();
+                new Thread(() =>
+                {
+                    Thread.Sleep(ms);
+                    if ((string)msg["body"]["event"] == "siegePhaseChanged") lock (Program.State) Program.State["siege"]["phase"] = msg["body"]["phase"].DeepClone();
+                    try { Send(s, msg); Console.WriteLine("game push " + msg["body"]["event"]); } catch (Exception) { }
+                }) { IsBackground = true }.Start();
             }
     }
 }

@@ -54,9 +54,9 @@ static class Program
             string command = Uri.UnescapeDataString((q < 0 ? target : target[..q]).Trim('/'));
             var form = Parse(q < 0 ? "" : target[(q + 1)..]);
             foreach (var kv in Parse(Encoding.UTF8.GetString(body))) form[kv.Key] = kv.Value;
-            if (port == DataPort && files != null && (command.StartsWith("assets/") || command.StartsWith("tables/")))
+            if (port == DataPort && (command == "assets" || command.StartsWith("assets/") || command.StartsWith("tables/")))
             {
-                ServeFile(s, Path.Combine(files, command));
+                ServeFile(s, files == null ? null : Path.Combine(files, command));
                 return;
             }
             JsonObject reply;
@@ -71,12 +71,13 @@ static class Program
         catch (Exception e) { Console.WriteLine("http error: " + e.Message); }
     }
 
-    // The data server's files (the asset list and assets, the table packages and their md5 files) from the player file's serverFolder.
+    // The data server's files (the asset list and assets, the table packages and their md5 files) from the player file's serverFolder;
+    // without one, none.
     static void ServeFile(Stream s, string path)
     {
-        bool found = File.Exists(path);
+        bool found = path != null && File.Exists(path);
         byte[] data = found ? File.ReadAllBytes(path) : Array.Empty<byte>();
-        Console.WriteLine($"http :{DataPort} file {path} -> {(found ? data.Length + " bytes" : "404")}");
+        Console.WriteLine($"http :{DataPort} file {path ?? "(no serverFolder)"} -> {(found ? data.Length + " bytes" : "404")}");
         s.Write(Encoding.ASCII.GetBytes($"HTTP/1.1 {(found ? "200 OK" : "404 Not Found")}\r\nContent-Type: application/octet-stream\r\nContent-Length: {data.Length}\r\nConnection: close\r\n\r\n"));
         s.Write(data);
     }
@@ -144,8 +145,11 @@ static class Program
             case "slgPayCancel":
             case "slgPayAppstoreDone":
                 return Fail(500, "this server takes no payments");
-            default:
+            case "ActiveGame":
+            case "clientError":
                 return Ok();
+            default:
+                return Fail(500, $"no answer here for the command {command}");
         }
     }
 }

@@ -1,6 +1,6 @@
-// The army and workshop pages through the game's own code, typed as taps on the game booted once (CityGame): the player
-// file's first legion has 40 of the 60 archers that its hero leads, wood (an archer's equipment), 200 wheat; the
-// workshop's queue size is the institute's, set here at its player-file level 1 (CityGame leaves it at 0).
+// The army and workshop pages and the soldiers' training through the game's own code, typed as taps on the game booted
+// once (CityGame, city level 1): the player file's first legion has 40 of the 60 archers that its hero leads, wood (an
+// archer's equipment), 200 wheat, 200 food, 500 diamonds; the workshop's queue size is the institute's (level 1).
 using Xunit;
 
 public class ArmyJobsTests : IClassFixture<CityGame>
@@ -17,6 +17,11 @@ public class ArmyJobsTests : IClassFixture<CityGame>
     [Fact]
     public void ArmyGroupPositionsAreSaved()
     {
+        // The army button opens the page from city level 2 (here it opens by name).
+        string log = game.Do("^LOCKED", "tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", "print('LOCKED', look('UISystem', 'commonDlg.contentLabel.text'))");
+        Assert.Contains("LOCKED\tCity level 2 is needed to unlock this.", log);
+        game.Do("=>", "tap('UISystem', 'Instance.commonDlg.Show', false)");
+
         Open(OpenArmy);
         game.Do("SetArmyGroupPosCallback -+ with code:200", $"tap('ArmyGroupUI', '{Item}.TokenOnClick')", "tap('ArmyGroupUI', 'ConfirmSaveDialog', true)");
         Assert.Contains("POS\t0", game.Do("^POS", $"print('POS', look('ArmyGroupUI', '{Item}.ArmyGroup.Pos'))"));
@@ -38,19 +43,12 @@ public class ArmyJobsTests : IClassFixture<CityGame>
         Open(info);
         game.Do("AutoAddSoldierCallback -+ with code:200", "tap('ArmyInfoUI', 'armyInfoItem.ButtonAutoAddSoldierOnClick')", "tap('ArmyInfoUI', 'ConfirmAutoAddSoldier', true)");
         Assert.Contains("AUTO\t60\t20", game.Do("^AUTO", $"print('AUTO', look('ArmyGroupUI', '{Item}.ArmyGroup.SoldierCount'), wood - look('GameSystem', 'Resources[Wood].Count'))"));
-
-        Open(info, "look(tap('GameSystem', 'GetLegion', 1), 'DispatchState', 1)");
-        string log = game.Do("^DISPATCHED", adjust + "DecreaseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.ButtonRecruitOnClick')",
-            "print('DISPATCHED', look('UISystem', 'Instance.commonDlg.gameObject.activeSelf'), look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text'))");
-        Assert.Contains("DISPATCHED\ttrue\t60/60", log);
-        Assert.DoesNotContain("legionSetArmyNum", log);
-        game.Do("=>", "look(tap('GameSystem', 'GetLegion', 1), 'DispatchState', 0)", "tap('UISystem', 'Instance.commonDlg.Show', false)");
     }
 
     [Fact]
     public void WorkshopMakesEquipmentWithItsCostAndTimerAndRefusesOnePastItsResources()
     {
-        Open("look('GameSystem', 'Buildings[TGInstitute].Level', 1)", "UISystem.OpenPage('equipMakeUI', 'MainUI', false, '')");
+        Open("UISystem.OpenPage('equipMakeUI', 'MainUI', false, '')");
         Assert.Contains("SHOP\t200", game.Do("^SHOP", "print('SHOP', look('EquipMakeUI', 'maxEquipNum.text'))"));
         string build = "tap('EquipmentItem', 'ButtonBuild')", save = "tap('EquipmentItem', 'ComfirmSaveDialog', true)";
         game.Do("HandleMakeEquipmentFinish -+ with code:4057", build, build, save);
@@ -58,5 +56,19 @@ public class ArmyJobsTests : IClassFixture<CityGame>
 
         game.Do("HandleMakeEquipmentFinish -+ with code:200", "tap('UISystem', 'Instance.commonDlg.Show', false)", build, save);
         Assert.Contains("MADE\t0\ttrue", game.Do("^MADE", "print('MADE', look('GameSystem', 'Resources[Wheat].Count'), look('WorkShop', 'Instance.LeftTime') > 5900)"));
+    }
+
+    [Fact]
+    public void TrainingTakesItsCostIsRefusedWhileItRunsAndFinishesAtOnceForDiamonds()
+    {
+        const string Archer = "look('GameSystem', 'Soldiers[1]')";
+        game.Do("ArmyStartTrainingCallback -+ with code:200", "attack = " + Archer + ".FinalAttack", "tap(" + Archer + ", 'StartTraining')");
+        Assert.Matches(@"TRAINING\t180\ttrue\t1[78]\d\d", game.Do("^TRAINING", "print('TRAINING', look('GameSystem', 'Resources[Food].Count'), " + Archer + ".IsTraining, " + Archer + ".TrainingRemainingTime)"));
+
+        game.Do("ArmyStartTrainingCallback -+ with code:4052", "tap(" + Archer + ", 'StartTraining')");
+        Assert.Contains("REFUSED\t180\ttrue", game.Do("^REFUSED", "print('REFUSED', look('GameSystem', 'Resources[Food].Count'), " + Archer + ".IsTraining)"));
+
+        game.Do("ArmyFinishTrainingCallback -+ with code:200", "tap(" + Archer + ", 'InstantFinishTraining')");
+        Assert.Contains("TRAINED\t2\tfalse\t480\ttrue", game.Do("^TRAINED", "print('TRAINED', " + Archer + ".Level, " + Archer + ".IsTraining, look('Player', 'YuanBao'), " + Archer + ".FinalAttack > attack)"));
     }
 }

@@ -1,5 +1,6 @@
 // The game booted once to the city on the stand-in servers, for the city jobs' tests: the player file's buildings
-// at the levels given, and Lua lines typed on the player as a tester would, each answered by the log that follows it.
+// at the levels given and 2 AP (a stroll or two robber fights), and Lua lines typed on the player as a tester would, each
+// answered by the log that follows it.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -26,7 +27,8 @@ public class CityGame : IDisposable
         while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
         var state = JsonNode.Parse(File.ReadAllText(Path.Combine(root, "stubs", "Server", "player.json")), null,
             new System.Text.Json.JsonDocumentOptions { CommentHandling = System.Text.Json.JsonCommentHandling.Skip });
-        foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0 }[Math.Min((int)b["bid"], 7)];
+        foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1 }[(int)b["bid"]];
+        state["game"]["extra"]["UserExtent"][0]["apValue"] = 2;
         string file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + ".json");
         File.WriteAllText(file, state.ToJsonString());
         string bin = Path.Combine("bin", "Debug", "net10.0");

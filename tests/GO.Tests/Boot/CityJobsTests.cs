@@ -1,5 +1,6 @@
 // The city's jobs through the game's own code, typed as taps on the game booted once (CityGame): the player file has
-// StoreHouse 1, House 2, Field 1 and Mill 1 (prosperity 5, the first level-up's need), 300 wood, no stone, 500 diamonds.
+// StoreHouse 1, House 2, Field 1, Mill 1 and the institute 1 (prosperity 6, past the first level-up's need of 5), 300 wood,
+// no stone, 500 diamonds, 2 recruit orders.
 using Xunit;
 
 public class CityJobsTests : IClassFixture<CityGame>
@@ -63,5 +64,15 @@ public class CityJobsTests : IClassFixture<CityGame>
         log = game.Do("^CANCELLED", "tap('PopulationUI'," + item + "DecreaseButtonOnClick') print('LESS', " + farmers + ") tap('PopulationUI','ButtonCancelOnClick')",
             "tap('PopulationUI','workerItemList[0].workerEventTrigger.onClick[0].Execute') print('CANCELLED', " + farmers + ", look('UISystem','instance.workerDialog.titleLabel.text'))");
         Assert.Matches(@"LESS\t3/\d+\t3\n(.*\n)*CANCELLED\t4/\d+\t4\tFarmer", log);
+    }
+
+    [Fact]
+    public void ARecruitOrderAddsItsRecruitsAtTheNextResourceSync()
+    {
+        game.Do("UseCivilianRecruitmentPropCallback -+ with code:200", "recruits = look('GameSystem','Resources[Civilian].Count')",
+            "tap('UISystem','ShowPropDialog', look('GameSystem','Props[CivilianRecruitmentProp]'))", "tap('UISystem','resourceDialog.YesButtonOnClick')");
+        game.Do("HandleResourceSyncFinish -+ with code:200", "look('GameSystem','gameCircleTimer', 60)");
+        string log = game.Do("^RECRUITED", "print('RECRUITED', look('GameSystem','Resources[Civilian].Count') - recruits, look('GameSystem','Props[CivilianRecruitmentProp].Count'))");
+        Assert.Contains("RECRUITED\t10\t1", log);
     }
 }

@@ -53,17 +53,21 @@ public class MapJobTests : IClassFixture<CityGame>
     }
 
     [Fact]
-    public void StrollSpinsToTheServersEventAndTooLittleApSendsNothing()
+    public void StrollSpinsToTheServersEventAddsItsFindAndTooLittleApSendsNothing()
     {
+        // The diamonds before the stroll spends CityGame's 2 AP: a diamond find adds to them.
+        string diamonds = Regex.Match(game.Do("^BEFORE", "print('BEFORE', look('Player','YuanBao'))"), @"BEFORE\t(\d+)").Groups[1].Value;
         string log = game.Do("RandomEventFinish.*\\n", "tap('MainUI','ButtonStateCtrRandomOnClick') tap('CityUI','tigerMachinePage.Show') tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
         game.Do("^OFF", "print('OFF', look('CityUI','tigerMachinePage.AutoTigerMachineOn', false))");
-        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":\\d+(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[\\d+\\],\"total\":\\[(\\d+)\\])?");
+        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":\\d+(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[(\\d+)\\],\"total\":\\[(\\d+)\\])?");
+        bool resource = reply.Groups[3].Value == "1";
         Thread.Sleep(6000);
-        string check = reply.Groups[3].Value == "0" ? "look('GameSystem','Resources[" + reply.Groups[4].Value + "].Count')" : "'-'";
+        string check = resource ? "look('GameSystem','Resources[" + reply.Groups[4].Value + "].Count')" : "'-'";
         log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
-        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[3].Value == "0" ? reply.Groups[5].Value : "-")}", log);
+        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(resource ? reply.Groups[6].Value : "-")}", log);
+        if (resource && reply.Groups[4].Value == "18") Assert.Equal(int.Parse(diamonds) + int.Parse(reply.Groups[5].Value), int.Parse(reply.Groups[6].Value));
 
-        log = game.Do("^LOW", "look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'))");
+        log = game.Do("^LOW", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'))");
         Thread.Sleep(1000);
         log += game.Do("^AFTER", "print('AFTER')");
         Assert.Contains("LOW\ttrue", log);

@@ -1,5 +1,6 @@
-// The hero jobs from the city at city level 2, on the stand-in player against the stand-in servers (one boot for the
-// class): taps typed as Lua, results read back with the look global and from the game's log.
+// The hero jobs and a stroll from the city at city level 2, on the stand-in player against the stand-in servers (one boot for
+// the class): taps typed as Lua, results read back with the look global and from the game's log. The player file's second
+// legion (20 archers that hero 1004 leads) is out at the city war.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -82,9 +83,7 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
     [Fact]
     public void AFreeHeroChosenIntoTheFirstGroupIsSavedAndTakenOutAgain()
     {
-        game.Tap("look('City', 'CityLevel', 1)", "tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')");
-        Assert.Equal("City level 2 is needed to unlock this.", game.Look(Dialog)[0]);
-        game.Tap("look('City', 'CityLevel', 2)", "tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", Chooser);
+        game.Tap("tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", Chooser);
         Assert.Equal(new[] { "1002", "false" }, game.Look("look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.Hero.id')",
             "look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.IsSelected')"));
         game.Tap("tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')", Yes);
@@ -95,11 +94,20 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
         game.Tap(Chooser, "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')", Yes);
         Assert.Equal(new[] { "Free", "nil", "1" }, game.Look(Hero + ".State", Hero + ".IHeroStorage",
             "look('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ArmyGroup.Heros.Count')"));
+    }
 
-        // A legion that is out keeps its heroes: the picker refuses with the code's dialog and sends nothing.
-        game.Tap("look('GameSystem', 'legionList[0].DispatchState', 1)", Chooser, "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')");
-        Assert.Equal(new[] { "legion_undispatchable", "1" }, game.Look(Dialog, "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
-        game.Tap("look('GameSystem', 'legionList[0].DispatchState', 0)", "tap('HeroChoosingUI', 'ButtonCloseOnClick')");
+    [Fact]
+    public void ALegionOutAtWarKeepsItsHeroesAndSoldiers()
+    {
+        // The picker refuses with the code's dialog and sends nothing; so does the army info's recruitment.
+        game.Tap("tap('MainUI', 'homeButtonCtrl.ButtonArmyOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 2)", Chooser, "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')");
+        Assert.Equal(new[] { "attackCity", "legion_undispatchable", "1" }, game.Look("look('GameSystem', 'legionList[1].DispatchState')", Dialog,
+            "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
+        game.Tap("tap('HeroChoosingUI', 'ButtonCloseOnClick')", "tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')",
+            "tap('ArmyInfoUI', 'armyInfoItem.adjustNumberControl.DecreaseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.ButtonRecruitOnClick')");
+        Assert.Matches(@"^true\|20/\d+$", string.Join("|", game.Look("look('UISystem', 'Instance.commonDlg.gameObject.activeSelf')", "look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')")));
+        Assert.DoesNotContain("legionSetArmyNum", game.Log);
+        game.Tap("tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 1)");
     }
 
     [Fact]
@@ -132,5 +140,15 @@ public class HeroJobTests : IClassFixture<HeroJobTests.Game>
         Assert.Equal(new[] { "85", "75" }, game.Look(Hero + ".FinalForce", Hero + ".BaseForce"));
         Assert.Equal(2, Regex.Matches(game.Log, "requestKey: game.heroHandler.levelUp").Count);
         Assert.Single(Regex.Matches(game.Log, "requestKey: game.heroHandler.starTransfer"));
+    }
+
+    [Fact]
+    public void AStrollAtCityLevelTwoSpendsItsAPAndLandsOnAnEventOfTheLevelsRows()
+    {
+        game.Tap("tap('MainUI','ButtonStateCtrRandomOnClick')", "tap('CityUI','tigerMachinePage.Show')", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
+        game.WaitFor("RandomEventFinish -+ with code:200");
+        game.Tap("look('CityUI','tigerMachinePage.AutoTigerMachineOn', false)");
+        Assert.Equal(new[] { "98", "1" }, game.Look("look('Player','AP')", "look('Player','StrollTotalCount')"));
+        Assert.Single(Regex.Matches(game.Log, "requestKey: game.cityHandler.stroll"));
     }
 }
