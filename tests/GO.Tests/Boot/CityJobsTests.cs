@@ -1,5 +1,6 @@
 // The city's jobs through the game's own code, typed as taps on the game booted once (CityGame): the player file has
-// StoreHouse 1, House 2, Field 1 and Mill 1 (prosperity 5, the first level-up's need), 300 wood, no stone, 500 diamonds.
+// StoreHouse 1, House 2, Field 1, Mill 1 and the institute 1 (prosperity 6, past the first level-up's need of 5), 300 wood,
+// no stone, 500 diamonds, 2 recruit orders.
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -37,13 +38,14 @@ public class CityJobsTests
     public void ThreeLeviesPayTheHousesGoldAndAFourthIsRefused()
     {
         string levy = "tap(tap('CityUI','GetBuildingItemByID', 1), 'ButtonLevyOnClick')";
+        game.Do("^GOLD", "gold = look('GameSystem','Resources[Gold].Count') print('GOLD')");
         for (int i = 0; i < 3; i++) game.Do("LevyPeopleHouse -+ with code:200", levy);
-        string log = game.Do("^LEVIED", "print('LEVIED', look('GameSystem','Resources[Gold].Count'), look('Player','Levy'))");
-        Assert.Contains("LEVIED\t1060\t0", log);
+        string log = game.Do("^LEVIED", "print('LEVIED', look('GameSystem','Resources[Gold].Count') - gold, look('Player','Levy'))");
+        Assert.Contains("LEVIED\t60\t0", log);
 
         game.Do("LevyPeopleHouse -+ with code:500", levy);
-        log = game.Do("^REFUSED", "print('REFUSED', look('GameSystem','Resources[Gold].Count'), " + Dialog + ")");
-        Assert.Contains("REFUSED\t1060\ttrue\tno levy left today", log);
+        log = game.Do("^REFUSED", "print('REFUSED', look('GameSystem','Resources[Gold].Count') - gold, " + Dialog + ")");
+        Assert.Contains("REFUSED\t60\ttrue\tno levy left today", log);
     }
 
     [Fact]
@@ -51,6 +53,10 @@ public class CityJobsTests
     {
         string log = game.Do("^LEVEL", "print('LEVEL', look('CityUI','walker[0].activeSelf'), look('CityUI','walker[1].activeSelf'))");
         Assert.Contains("LEVEL\ttrue\tfalse", log);
+        // The army button opens the page from city level 2.
+        log = game.Do("^LOCKED", "tap('MainUI','homeButtonCtrl.ButtonArmyOnClick')", "print('LOCKED', look('UISystem','instance.commonDlg.contentLabel.text'))");
+        Assert.Contains("LOCKED\tCity level 2 is needed to unlock this.", log);
+        game.Do("=>", "tap('UISystem','instance.commonDlg.Show', false)");
         game.Do("CityLevelUpFinish", "tap('City','Upgrade')");
         log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
         Assert.Contains("CITY\t2\tfalse\ttrue\tfalse\t5", log);
@@ -106,5 +112,15 @@ public class CityJobsTests
         log = game.Do("^CANCELLED", "tap('PopulationUI'," + item + "DecreaseButtonOnClick') print('LESS', " + farmers + ") tap('PopulationUI','ButtonCancelOnClick')",
             "tap('PopulationUI','workerItemList[0].workerEventTrigger.onClick[0].Execute') print('CANCELLED', " + farmers + ", look('UISystem','instance.workerDialog.titleLabel.text'))");
         Assert.Matches(@"LESS\t3/\d+\t3\n(.*\n)*CANCELLED\t4/\d+\t4\tFarmer", log);
+    }
+
+    [Fact]
+    public void ARecruitOrderAddsItsRecruitsAtTheNextResourceSync()
+    {
+        game.Do("UseCivilianRecruitmentPropCallback -+ with code:200", "recruits = look('GameSystem','Resources[Civilian].Count')",
+            "tap('UISystem','ShowPropDialog', look('GameSystem','Props[CivilianRecruitmentProp]'))", "tap('UISystem','resourceDialog.YesButtonOnClick')");
+        game.Do("HandleResourceSyncFinish -+ with code:200", "look('GameSystem','gameCircleTimer', 60)");
+        string log = game.Do("^RECRUITED", "print('RECRUITED', look('GameSystem','Resources[Civilian].Count') - recruits, look('GameSystem','Props[CivilianRecruitmentProp].Count'))");
+        Assert.Contains("RECRUITED\t10\t1", log);
     }
 }
