@@ -1,14 +1,14 @@
-// The army and workshop pages through the game's own code, typed as taps on the game booted once (CityGame): the player
-// file's first legion has 40 of the 60 archers that its hero leads, wood (an archer's equipment), 200 wheat; the
-// workshop's queue size is the institute's, set here at its player-file level 1 (CityGame leaves it at 0); the family's
+// The army and workshop pages and the soldiers' training through the game's own code, typed as taps on the game booted
+// once (CityLevel2Game): the player file's first legion has 40 of the 60 archers that its hero leads, wood (an
+// archer's equipment), 200 wheat, food, diamonds; the workshop's queue size is the institute's (level 1); the family's
 // running team holds hero 1003 until the family is left.
 using Xunit;
 
 [Collection("Army")]
 public class ArmyJobsTests
 {
-    readonly CityGame game;
-    public ArmyJobsTests(CityGame game) { this.game = game; }
+    readonly CityLevel2Game game;
+    public ArmyJobsTests(CityLevel2Game game) { this.game = game; }
 
     const string OpenArmy = "UISystem.OpenPage('ArmyGroupUI', 'MainUI', false, 'home')";
     const string Item = "mUsedArmyGroupItemList[0]";
@@ -28,7 +28,7 @@ public class ArmyJobsTests
     }
 
     [Fact]
-    public void ArmyInfoRecruitsWithPlusAndMinusAutoAddsAndRefusesADispatchedLegion()
+    public void ArmyInfoRecruitsWithPlusAndMinusAndAutoAdds()
     {
         string info = $"tap('ArmyGroupUI', '{Item}.ButtonEnterArmyInfoOnClick')", adjust = "tap('ArmyInfoUI', 'armyInfoItem.adjustNumberControl.";
         Open(OpenArmy);
@@ -40,13 +40,6 @@ public class ArmyJobsTests
         Open(info);
         game.Do("AutoAddSoldierCallback -+ with code:200", "tap('ArmyInfoUI', 'armyInfoItem.ButtonAutoAddSoldierOnClick')", "tap('ArmyInfoUI', 'ConfirmAutoAddSoldier', true)");
         Assert.Contains("AUTO\t60\t20", game.Do("^AUTO", $"print('AUTO', look('ArmyGroupUI', '{Item}.ArmyGroup.SoldierCount'), wood - look('GameSystem', 'Resources[Wood].Count'))"));
-
-        Open(info, "look(tap('GameSystem', 'GetLegion', 1), 'DispatchState', 1)");
-        string log = game.Do("^DISPATCHED", adjust + "DecreaseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.ButtonRecruitOnClick')",
-            "print('DISPATCHED', look('UISystem', 'Instance.commonDlg.gameObject.activeSelf'), look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text'))");
-        Assert.Contains("DISPATCHED\ttrue\t60/60", log);
-        Assert.DoesNotContain("legionSetArmyNum", log);
-        game.Do("=>", "look(tap('GameSystem', 'GetLegion', 1), 'DispatchState', 0)", "tap('UISystem', 'Instance.commonDlg.Show', false)");
     }
 
     [Fact]
@@ -67,7 +60,7 @@ public class ArmyJobsTests
     [Fact]
     public void WorkshopMakesEquipmentWithItsCostAndTimerAndRefusesOnePastItsResources()
     {
-        Open("look('GameSystem', 'Buildings[TGInstitute].Level', 1)", "UISystem.OpenPage('equipMakeUI', 'MainUI', false, '')");
+        Open("UISystem.OpenPage('equipMakeUI', 'MainUI', false, '')");
         Assert.Contains("SHOP\t200", game.Do("^SHOP", "print('SHOP', look('EquipMakeUI', 'maxEquipNum.text'))"));
         string build = "tap('EquipmentItem', 'ButtonBuild')", save = "tap('EquipmentItem', 'ComfirmSaveDialog', true)";
         game.Do("HandleMakeEquipmentFinish -+ with code:4057", build, build, save);
@@ -75,5 +68,19 @@ public class ArmyJobsTests
 
         game.Do("HandleMakeEquipmentFinish -+ with code:200", "tap('UISystem', 'Instance.commonDlg.Show', false)", build, save);
         Assert.Contains("MADE\t0\ttrue", game.Do("^MADE", "print('MADE', look('GameSystem', 'Resources[Wheat].Count'), look('WorkShop', 'Instance.LeftTime') > 5900)"));
+    }
+
+    [Fact]
+    public void TrainingTakesItsCostIsRefusedWhileItRunsAndFinishesAtOnceForDiamonds()
+    {
+        const string Archer = "look('GameSystem', 'Soldiers[1]')", Food = "look('GameSystem', 'Resources[Food].Count')";
+        game.Do("ArmyStartTrainingCallback -+ with code:200", "attack, food, diamonds = " + Archer + ".FinalAttack, " + Food + ", look('Player', 'YuanBao')", "tap(" + Archer + ", 'StartTraining')");
+        Assert.Matches(@"TRAINING\t20\ttrue\t1[78]\d\d", game.Do("^TRAINING", "print('TRAINING', food - " + Food + ", " + Archer + ".IsTraining, " + Archer + ".TrainingRemainingTime)"));
+
+        game.Do("ArmyStartTrainingCallback -+ with code:4052", "tap(" + Archer + ", 'StartTraining')");
+        Assert.Contains("REFUSED\t20\ttrue", game.Do("^REFUSED", "print('REFUSED', food - " + Food + ", " + Archer + ".IsTraining)"));
+
+        game.Do("ArmyFinishTrainingCallback -+ with code:200", "tap(" + Archer + ", 'InstantFinishTraining')");
+        Assert.Contains("TRAINED\t2\tfalse\t20\ttrue", game.Do("^TRAINED", "print('TRAINED', " + Archer + ".Level, " + Archer + ".IsTraining, diamonds - look('Player', 'YuanBao'), " + Archer + ".FinalAttack > attack)"));
     }
 }

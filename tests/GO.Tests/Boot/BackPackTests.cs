@@ -1,13 +1,13 @@
-// The backpack from the city on the game booted once (CityGame): its button opens the page with the player file's props,
+// The backpack from the city on the game booted once (CityLevel2Game): its button opens the page with the player file's props,
 // and a prop used to its last shows 0.
 using System.Threading;
 using Xunit;
 
-[Collection("City")]
+[Collection("Army")]
 public class BackPackTests
 {
-    readonly CityGame game;
-    public BackPackTests(CityGame game) { this.game = game; }
+    readonly CityLevel2Game game;
+    public BackPackTests(CityLevel2Game game) { this.game = game; }
 
     [Fact]
     public void BackPackButtonOpensThePageWithThePropsAndTheirCounts()

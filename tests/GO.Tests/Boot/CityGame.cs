@@ -1,5 +1,6 @@
 // The game booted once to the city on the stand-in servers, shared by the job tests of a collection below: the player file's
-// buildings at the levels given, and Lua lines typed on the player as a tester would, each answered by the log that follows it.
+// buildings at the levels given, the city level and AP of the collection's game, and Lua lines typed on the player as a
+// tester would, each answered by the log that follows it.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -10,12 +11,17 @@ using System.Threading;
 using Xunit;
 
 // The classes of a collection share its game; no collection's cases spend or change what another class of it asserts:
-// City: the city's jobs (gold, wood, diamonds, the city level), the backpack's props, the attack-city page's siege;
-// Army: the hero jobs (food, gold, the first legion's heroes and name) and the army and workshop pages (its soldiers, wheat);
-// Map: the maps and the stroll (AP, at city level 1, a chance find) and the robber and invade fights (AP, relative gold).
+// City (city level 1, 2 AP): the city's jobs (wood, diamonds, the city level, relative gold), the attack-city page's siege,
+// and the robber and invade fights (the AP, the robbers, the first legion, relative gold);
+// Army (city level 2): the hero jobs (gold, relative food, the legions' heroes and names), the army and workshop pages (the
+// first legion's soldiers, wheat), the training (relative food and diamonds) and the backpack's props (AP among them);
+// Map (city level 2, 4 AP): the maps and the stroll (the AP, a chance find).
 [CollectionDefinition("City")] public class CityCollection : ICollectionFixture<CityGame> { }
-[CollectionDefinition("Army")] public class ArmyCollection : ICollectionFixture<CityGame> { }
-[CollectionDefinition("Map")] public class MapCollection : ICollectionFixture<CityGame> { }
+[CollectionDefinition("Army")] public class ArmyCollection : ICollectionFixture<CityLevel2Game> { }
+[CollectionDefinition("Map")] public class MapCollection : ICollectionFixture<CityLevel2Game> { }
+
+// The game at city level 2 (the second legion and the army button unlocked, the stroll's rows of that level), with 4 AP (two strolls).
+public class CityLevel2Game : CityGame { public CityLevel2Game() : base(2, 4) { } }
 
 public class CityGame : IDisposable
 {
@@ -30,14 +36,18 @@ public class CityGame : IDisposable
         return Process.Start(info);
     }
 
-    public CityGame()
+    public CityGame() : this(1, 2) { }
+
+    protected CityGame(int cityLevel, int ap)
     {
         string root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
         var state = JsonNode.Parse(File.ReadAllText(Path.Combine(root, "stubs", "Server", "player.json")), null,
             new System.Text.Json.JsonDocumentOptions { CommentHandling = System.Text.Json.JsonCommentHandling.Skip });
-        foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0 }[Math.Min((int)b["bid"], 7)];
-        string file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + ".json");
+        foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1 }[(int)b["bid"]];
+        state["game"]["player"]["cityLevel"] = cityLevel;
+        state["game"]["extra"]["UserExtent"][0]["apValue"] = ap;
+        string file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + "-" + Guid.NewGuid() + ".json");
         File.WriteAllText(file, state.ToJsonString());
         string bin = Path.Combine("bin", "Debug", "net10.0");
         server = Start(Path.Combine(root, "stubs", "Server", bin, "Server.dll"), "\"" + file + "\"");

@@ -1,5 +1,5 @@
 // The global map, the state map and the stroll through the game's own code, typed as taps on the game booted once
-// (CityGame): state 1 holds the realm's city 101 (the family's), 102 of another realm and the neutral 103; the family's
+// (CityLevel2Game): state 1 holds the realm's city 101 (the family's), 102 of another realm and the neutral 103; the family's
 // troop marches from 101 on 102. A city item is placed on the global map by hand (the scripts place them from data).
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -8,8 +8,8 @@ using Xunit;
 [Collection("Map")]
 public class MapJobTests
 {
-    readonly CityGame game;
-    public MapJobTests(CityGame game) { this.game = game; }
+    readonly CityLevel2Game game;
+    public MapJobTests(CityLevel2Game game) { this.game = game; }
 
     void OpenGlobalMapWithACity()
     {
@@ -64,8 +64,10 @@ public class MapJobTests
     }
 
     [Fact]
-    public void StrollSpinsToTheServersEventRestartsAfterAPauseAndTooLittleApSendsNothing()
+    public void StrollSpinsToTheServersEventAddsItsFindRestartsAfterAPauseAndTooLittleApSendsNothing()
     {
+        // The diamonds before the stroll: a diamond find adds to them.
+        string diamonds = Regex.Match(game.Do("^BEFORE", "print('BEFORE', look('Player','YuanBao'))"), @"BEFORE\t(\d+)").Groups[1].Value;
         // The main page's button opens the stroll page and resets its reels; its start button strolls, and again pauses.
         string log = game.Do("^OPEN", "tap('MainUI','ButtonStateCtrRandomOnClick') print('OPEN')");
         Thread.Sleep(500);
@@ -73,11 +75,15 @@ public class MapJobTests
         game.Do("^PAUSED", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('PAUSED')");
         Assert.Contains("REELS\t3.0", log);
         Assert.DoesNotContain("Coroutine couldn't be started", log);
-        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":(\\d+)(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[\\d+\\],\"total\":\\[(\\d+)\\])?");
+        // At city level 2 the stroll spends 2 of the game's 4 AP and draws an event of the level's rows.
+        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":(\\d+)(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[(\\d+)\\],\"total\":\\[(\\d+)\\])?");
+        Assert.Equal("2", reply.Groups[1].Value);
+        bool resource = reply.Groups[4].Value == "1";
         Thread.Sleep(6000);
-        string check = reply.Groups[4].Value == "0" ? "look('GameSystem','Resources[" + reply.Groups[5].Value + "].Count')" : "'-'";
+        string check = resource ? "look('GameSystem','Resources[" + reply.Groups[5].Value + "].Count')" : "'-'";
         log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
-        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(reply.Groups[4].Value == "0" ? reply.Groups[6].Value : "-")}", log);
+        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(resource ? reply.Groups[7].Value : "-")}", log);
+        if (resource && reply.Groups[5].Value == "18") Assert.Equal(int.Parse(diamonds) + int.Parse(reply.Groups[6].Value), int.Parse(reply.Groups[7].Value));
 
         // The restart sends one stroll, which the next tap pauses: the last stroll's log line, parked, asks for none.
         game.Do("RandomEventFinish", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");
@@ -86,8 +92,9 @@ public class MapJobTests
         log = game.Do("^RESTARTED", "print('RESTARTED', look('Player','StrollTotalCount'))");
         Assert.Contains("RESTARTED\t" + (int.Parse(reply.Groups[3].Value) + 1), log);
 
-        // The buy-AP dialog's text (the placeholder dialog reads visible whether raised or not), blank before the tap.
-        log = game.Do("^LOW", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') look('Player','AP',1) tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')",
+        // The two strolls took the 4 AP. The buy-AP dialog's text (the placeholder dialog reads visible whether raised or not),
+        // blank before the tap.
+        log = game.Do("^LOW", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')",
             "print('LOW', look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
         Thread.Sleep(1000);
         log += game.Do("^AFTER", "print('AFTER')");
