@@ -25,7 +25,7 @@ public class UIWidget : UIRect
 	public AspectRatioSource keepAspectRatio { get { return mKeep; } set { mKeep = value; if (value != AspectRatioSource.Free) mAspect = (float)mWidth / Mathf.Max(1, mHeight); } }
 
 	public virtual Color color { get { return mColor; } set { mColor = value; MarkAsChanged(); } }
-	public override float alpha { get { return mColor.a; } set { mColor.a = value; MarkAsChanged(); } }
+	public override float alpha { get { return mColor.a; } set { mColor.a = Mathf.Clamp01(value); MarkAsChanged(); } }
 	public int width { get { return mWidth; } set { SetSize(value, mKeep == AspectRatioSource.BasedOnWidth ? Mathf.RoundToInt(value / mAspect) : mHeight); } }
 	public int height { get { return mHeight; } set { SetSize(mKeep == AspectRatioSource.BasedOnHeight ? Mathf.RoundToInt(value * mAspect) : mWidth, value); } }
 	public int depth { get { return mDepth; } set { mDepth = value; } }
