@@ -1,11 +1,12 @@
 -- The script side of GOSceneManager: the C# pages that the code opens by name, registered at start as
--- GOSceneManager.InitFrontend registers the first five.
+-- GOSceneManager.InitFrontend registers the first five. ArmyInfoUI stays loaded (GameState.All): its item keeps its army
+-- group's handlers, which read UISystem.armyInfoUI.
 SceneManager = {}
 
 function SceneManager.RegisterPages()
     local mgr = GOSceneManager.Instance
     mgr:AddSceneToParamDict("ArmyGroupUI", "armygroupui", 0, false, GameState.None, false)
-    mgr:AddSceneToParamDict("ArmyInfoUI", "armyinfoui", 0, false, GameState.None, false)
+    mgr:AddSceneToParamDict("ArmyInfoUI", "armyinfoui", 0, false, GameState.All, false)
     mgr:AddSceneToParamDict("HeroChoosingUI", "herochoosingui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("PreBattleUI", "prebattleui", 0, false, GameState.None, false)
     mgr:AddSceneToParamDict("BattleUI", "battleui", 0, false, GameState.None, false)
