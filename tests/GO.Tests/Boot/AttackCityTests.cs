@@ -32,7 +32,8 @@ public class AttackCityTests
 
         // The war ends (the server's siegePhaseChanged push closes the page); opened again, the page shows the war's log and ranking.
         for (int i = 0; i < 30 && !game.Do("^PHASE", "print('PHASE', look('AttackCityModel','AttackCityState'))").Contains("PHASE\tResult"); i++) System.Threading.Thread.Sleep(1000);
-        game.Do("RefreshCityLogs", "tap('GridMapModel','OpenStateMap', 1, 102)", OpenPage, EnterPage);
+        game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
+        game.Do("RefreshCityLogs", OpenPage, EnterPage);
         log = game.Do("^ENDED", "print('ENDED', look('AttackCityModel','AttackCityState'), look('AttackCityUI','cityLogsLabel.text'))");
         Assert.Contains("ENDED\tResult\tOak declares war on the city.", log);
         game.Do("AcRankDataFinish -+ with code:200", "tap('AttackCityUI','ButtonRankOnClick', nil)");
