@@ -16,11 +16,12 @@ public class HeroJobTests
     [Fact]
     public void AFreeHeroChosenIntoTheFirstGroupIsSavedAndTakenOutAgain()
     {
-        game.Tap(Army, Chooser);
+        // The army info opened and closed first, as a user looks before choosing: the save still runs to its end.
+        game.Tap(Army, "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", Chooser);
         Assert.Equal(new[] { "1002", "false" }, game.Look("look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.Hero.id')",
             "look('HeroChoosingUI', 'usedHeroChoosingItems[1].heroChoosingIntermediate.IsSelected')"));
         game.Tap("tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')", Yes);
-        game.WaitFor("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001,\"2\":1002\\}");
+        game.WaitFor("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001,\"2\":1002\\}.*\\n.*updateTroopPower");
         Assert.Equal(new[] { "InArmy", "2", "true" }, game.Look(Hero + ".State", Hero + ".SlotIndex",
             "look('ArmyGroupUI', 'mUsedArmyGroupItemList[0].memberItemList[1].gameObject.activeSelf')"));
 
