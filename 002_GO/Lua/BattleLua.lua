@@ -28,11 +28,32 @@ local function ShowRewards(rewards, count)
     end
 end
 
--- A fight starts with no rewards on its result page; an invade ends the countdown that its start had
+-- The won sub city (winSub {taxResID, sublv, taxTime}, or nil) on the result page: its tax resource and the tax gathered since
+-- taxTime at its row's rate (Manor/SubData), against its cap, as the robber list's item shows it (RobberItem.RefreshRewards);
+-- its bar (a GameObject, whose binding gives Lua no transform) keeps its scale.
+local function ShowSubCity(winSub)
+    local ui = BattleUI.Instance
+    ui.noGainSubCity:SetActive(winSub == nil)
+    ui.gainSubCity:SetActive(winSub ~= nil)
+    if winSub == nil then return end
+    local data, rate, ids = SubDatas.New():GetData(winSub.sublv), 0, {}
+    for id in string.gmatch(data.ResourceIDs, "%d+") do ids[#ids + 1] = tonumber(id) end
+    local i = 0
+    for num in string.gmatch(data.ResourceNums, "%d+") do
+        i = i + 1
+        if ids[i] == winSub.taxResID then rate = tonumber(num) end
+    end
+    local tax = math.floor((GameSystem.GetCurrentServerTime() - winSub.taxTime * 0.001) * 60 * rate)
+    ui.subCityResIcon.spriteName = "resource_" .. winSub.taxResID
+    ui.subCityResNumLabel.text = string.format("%d/%d", tax, data.MaxResource)
+end
+
+-- A fight starts with no rewards and no sub city on its result page; an invade ends the countdown that its start had
 -- (InvadeTroop.GoBattle) and shows its loot (the reply's ress) there.
 function BattleLua.StartBattleOnClick(battleType)
     BattleUI.Instance:RefreshButtons(false, false)
     ShowRewards(nil, 0)
+    ShowSubCity(nil)
     if battleType == BattleType.AttackRobber then
         BattleField.Instance:CallRobberFight(PreBattleUI.currentRobber, BattleManager.LegionIndex)
     elseif battleType == BattleType.Invade then
@@ -65,12 +86,13 @@ function BattleLua.ReceiveBattleRewards(rewards)
     ItemHelper.ReceiveItems(rewards)
 end
 
--- The result page's reward items from the same rewards (and the won sub city's, which takes the third item's place).
+-- The result page's reward items from the same rewards, and the won sub city, which takes the third item's place.
 function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
     local rewards = Json.Decode(rewardsJson)
     local count = #rewards.type
     if winSubRewardsJson ~= "" and count > 2 then count = 2 end
     ShowRewards(rewards, count)
+    ShowSubCity(winSubRewardsJson ~= "" and Json.Decode(winSubRewardsJson) or nil)
 end
 
 function BattleLua.OnQuitBattle(battleType)

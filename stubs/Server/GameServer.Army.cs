@@ -1,5 +1,5 @@
 // Stands in for the game server's soldier, army group and workshop routes: training a soldier type, the legions'
-// positions and soldier counts, and making equipment, with costs and times from the game's tables (002_GO/Data/Tables).
+// positions and soldier counts, the army page's settings, and making equipment, with costs and times from the game's tables (002_GO/Data/Tables).
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -86,6 +86,14 @@ static partial class GameServer
                 var resChange = new JsonObject();
                 foreach (var c in cost) resChange[c.Item1.ToString()] = ResourceOf(game, c.Item1);
                 return new JsonObject { ["code"] = 200, ["resChange"] = resChange, ["sid"] = sid, ["soldierTotal"] = group["num"].DeepClone(), ["lineid"] = line };
+            }
+            case "game.playerHandler.setPlayerField":
+            {
+                // The army page's settings, kept in the player that the entry answers: the default legion and the top-line sort.
+                string field = (string)body["field"];
+                if (field != "lineidPK" && field != "isTopPkLine") return Refuse(500, "no such field");
+                game["player"][field] = ArmyInt(body["value"]);
+                return new JsonObject { ["code"] = 200 };
             }
             case "game.buildingHandler.equipMake":
             {

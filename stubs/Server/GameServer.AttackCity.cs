@@ -16,7 +16,7 @@ static partial class GameServer
             case "game.atkcityHandler.getPhase":
                 return new JsonObject { ["code"] = 200, ["phase"] = (int?)siege["phase"] ?? 0 };
             case "game.atkcityHandler.getCitySummery":
-                if (city == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such city" };
+                if (city == null) return Refuse(500, "no such city");
                 var times = new JsonObject();
                 foreach (string t in new[] { "tSendBegin", "tPrepareEnd", "tSendEnd", "tSiegeStart", "tFinalSendStop", "tSiegeOpen" }) times[t] = (long?)siege[t] ?? 0;
                 var owner = new JsonObject { ["realm"] = city["realm"].DeepClone() };
@@ -31,8 +31,8 @@ static partial class GameServer
             case "game.atkcityHandler.cityLogs":
                 return new JsonObject { ["code"] = 200, ["crequest"] = body.DeepClone(), ["logs"] = war["logs"]?.DeepClone() ?? new JsonArray() };
             case "game.atkcityHandler.rankData":
-                if (((int?)siege["phase"] ?? 0) != 5) return new JsonObject { ["code"] = 500, ["msg"] = "the war is not over" };   // 5: AttackCityState.Result
-                if (war["rank"] == null) return new JsonObject { ["code"] = 500, ["msg"] = "no ranking for this city" };
+                if (((int?)siege["phase"] ?? 0) != 5) return Refuse(500, "the war is not over");   // 5: AttackCityState.Result
+                if (war["rank"] == null) return Refuse(500, "no ranking for this city");
                 int uid = (int)Program.State["account"]["uid"];
                 var self = war["rank"].AsArray().FirstOrDefault(r => (int)r["uid"] == uid)?.DeepClone().AsObject() ?? new JsonObject();
                 if (self.Count != 0) self["isrecv"] = (int?)war["rankRecv"] ?? 0;
@@ -49,14 +49,14 @@ static partial class GameServer
     // family (of the siege level) joins the city's attackers and marches on it (pkCityID); one family declares on one city.
     static JsonObject DeclareWar(JsonObject siege, JsonObject game, int cityId, int fid)
     {
-        if (((int?)siege["phase"] ?? 0) != 1) return new JsonObject { ["code"] = 500, ["msg"] = "not the declare phase" };   // 1: AttackCityState.Declare
+        if (((int?)siege["phase"] ?? 0) != 1) return Refuse(500, "not the declare phase");   // 1: AttackCityState.Declare
         JsonObject info = game["family"]?["info"]?.AsObject();
-        if (info == null || (int)info["fid"] != fid) return new JsonObject { ["code"] = 3101, ["msg"] = "no family" };
-        if (info["permissions"]?.AsArray().Any(p => (int)p == 4) != true) return new JsonObject { ["code"] = 500, ["msg"] = "no right to declare war" }; // 4: the game's FamilyPermission.declareWar
-        if (siege["openCityIDs"]?.AsArray().Any(c => (int)c == cityId) != true) return new JsonObject { ["code"] = 500, ["msg"] = "city not open" };
-        if ((int)info["level"] < ((int?)game["global"]["familySiegeLevel"] ?? 0)) return new JsonObject { ["code"] = 500, ["msg"] = "family level too low" };
+        if (info == null || (int)info["fid"] != fid) return Refuse(3101, "no family");
+        if (info["permissions"]?.AsArray().Any(p => (int)p == 4) != true) return Refuse(500, "no right to declare war"); // 4: the game's FamilyPermission.declareWar
+        if (siege["openCityIDs"]?.AsArray().Any(c => (int)c == cityId) != true) return Refuse(500, "city not open");
+        if ((int)info["level"] < ((int?)game["global"]["familySiegeLevel"] ?? 0)) return Refuse(500, "family level too low");
         int declared = (int?)siege["pkCityID"] ?? 0;
-        if (declared != 0 && declared != cityId) return new JsonObject { ["code"] = 500, ["msg"] = "already declared on another city" };
+        if (declared != 0 && declared != cityId) return Refuse(500, "already declared on another city");
         JsonArray wars = siege["wars"] as JsonArray ?? (JsonArray)(siege["wars"] = new JsonArray());
         JsonObject war = wars.FirstOrDefault(w => (int)w["cityid"] == cityId)?.AsObject();
         if (war == null) wars.Add(war = new JsonObject { ["cityid"] = cityId });

@@ -1,5 +1,5 @@
 // Stands in for the game server's robber handlers (list, sweep, persuade, formation, fight), from the player file's
-// "robbers", its legions and the state kept in memory.
+// "robbers" (a robber's winSub: the sub city that its defeat wins), its legions and the state kept in memory.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -15,8 +15,8 @@ static partial class GameServer
             {
                 var robber = BattleRobber(robbers, body);
                 int left = ResourceOf(game, 34);
-                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
-                if (left < 1) return new JsonObject { ["code"] = 4057, ["msg"] = "no sweep left" };
+                if (robber == null) return Refuse(500, "no such robber");
+                if (left < 1) return Refuse(4057, "no sweep left");
                 AddResource(game, 34, -1);
                 robbers.Remove(robber);
                 BattleWin(game);
@@ -25,8 +25,8 @@ static partial class GameServer
             case "game.battleHandler.robberPersuade":
             {
                 var robber = BattleRobber(robbers, body);
-                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
-                if ((int)robber["nPersuade"] != 0) return new JsonObject { ["code"] = 500, ["msg"] = "persuaded already" };
+                if (robber == null) return Refuse(500, "no such robber");
+                if ((int)robber["nPersuade"] != 0) return Refuse(500, "persuaded already");
                 if (Random.Shared.Next(100) >= (int)robber["odd"])
                 {
                     robber["nPersuade"] = 1;
@@ -39,13 +39,13 @@ static partial class GameServer
             case "game.battleHandler.viewRobberFormation":
             {
                 var robber = BattleRobber(robbers, body);
-                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
+                if (robber == null) return Refuse(500, "no such robber");
                 return new JsonObject { ["code"] = 200, ["defArmys"] = BattleRobberArmys(robber), ["defUser"] = new JsonObject { ["uid"] = 0, ["leaderHeroID"] = robber["leaderHeroID"].DeepClone() } };
             }
             case "game.battleHandler.robberFight":
             {
                 var robber = BattleRobber(robbers, body);
-                if (robber == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such robber" };
+                if (robber == null) return Refuse(500, "no such robber");
                 var reply = BattleFight(game, body, BattleRobberArmys(robber), (int?)game["global"]["apRobber"] ?? 1);
                 if ((int)reply["code"] != 200) return reply;
                 reply["defUser"] = new JsonObject { ["uid"] = 0, ["nick"] = "", ["leaderHeroID"] = robber["leaderHeroID"].DeepClone() };
@@ -54,6 +54,13 @@ static partial class GameServer
                     robbers.Remove(robber);
                     BattleWin(game);
                     reply["reward"] = BattleReward(game, robber["reward"]);
+                    // The sub city that the robber held is the player's, its tax counted from the win.
+                    if (robber["winSub"] != null)
+                    {
+                        reply["winSub"] = robber["winSub"].DeepClone();
+                        reply["winSub"]["taxTime"] = Now;
+                        game["extra"]["subCnt"] = ((int?)game["extra"]["subCnt"] ?? 0) + 1;
+                    }
                 }
                 else robber["army"] = new JsonArray(reply["defArmys"].AsArray().Select(a => (JsonNode)new JsonObject { ["sid"] = a["sid"].DeepClone(), ["num"] = a["end"].DeepClone(), ["elv"] = a["elv"].DeepClone() }).ToArray());
                 return reply;
@@ -97,26 +104,29 @@ static partial class GameServer
         return armys;
     }
 
-    // The fight of the player's legion against def, refused without AP or troops. The side with more soldiers wins and
-    // the loser loses all; the winner loses half the loser's count, and the legion keeps what is left. Troops meet in
-    // order, one round each, with a hero-against-hero exchange first where both troops have heroes.
+    // The fight of the player's legion against def, refused without AP or troops. Troops meet in order, one round each, with
+    // a hero-against-hero exchange first where both troops have heroes; a troop left without a pair has no round and loses
+    // nothing. The side with more soldiers in the rounds wins and its troops there lose half the loser's count, the loser's all;
+    // the legion keeps what is left, and the client is pushed to fetch it again.
     static JsonObject BattleFight(JsonObject game, JsonObject body, JsonArray def, int apCost)
     {
         var extent = game["extra"]["UserExtent"][0];
         int ap = (int?)extent["apValue"] ?? 0;
-        if (ap < apCost) return new JsonObject { ["code"] = 4010, ["msg"] = "AP not enough" };
+        if (ap < apCost) return Refuse(4010, "AP not enough");
         var atk = BattleLegionArmys(game, (int?)body["lineid"] ?? 1);
-        if (atk.Count == 0) return new JsonObject { ["code"] = 500, ["msg"] = "no army" };
+        if (atk.Count == 0) return Refuse(500, "no army");
         extent["apValue"] = ap - apCost;
         extent["apTime"] = Now;
-        int atkTotal = atk.Sum(a => (int)a["num"]), defTotal = def.Sum(a => (int)a["num"]);
+        int rounds = Math.Min(atk.Count, def.Count);
+        int atkTotal = atk.Take(rounds).Sum(a => (int)a["num"]), defTotal = def.Take(rounds).Sum(a => (int)a["num"]);
         int result = atkTotal > defTotal ? 1 : atkTotal < defTotal ? -1 : 0;
-        BattleLosses(atk, result == 1 ? defTotal / 2 : atkTotal);
-        BattleLosses(def, result == -1 ? atkTotal / 2 : defTotal);
+        BattleLosses(atk, rounds, result == 1 ? defTotal / 2 : atkTotal);
+        BattleLosses(def, rounds, result == -1 ? atkTotal / 2 : defTotal);
         var groups = LegionOf((int?)body["lineid"] ?? 1)["group"].AsArray();
         foreach (var a in atk) FindBy(groups, "sid", (int)a["sid"])["num"] = a["end"].DeepClone();
+        if (atk.Any(a => (int)a["end"] != (int)a["begin"])) Push(new JsonObject { ["event"] = "legionRefresh" });
         var records = new JsonArray();
-        for (int i = 0; i < Math.Min(atk.Count, def.Count); i++)
+        for (int i = 0; i < rounds; i++)
         {
             JsonNode a = atk[i], d = def[i];
             var rec = new JsonArray();
@@ -139,12 +149,12 @@ static partial class GameServer
             ["apValue"] = ap - apCost, ["apTime"] = Now, ["ress"] = new JsonArray() };
     }
 
-    // Spreads loss over the troops in order, setting each one's begin and end.
-    static void BattleLosses(JsonArray armys, int loss)
+    // Spreads loss over the first troops (those with a round) in order, setting each troop's begin and end.
+    static void BattleLosses(JsonArray armys, int rounds, int loss)
     {
         foreach (var a in armys)
         {
-            int num = (int)a["num"], lost = Math.Min(num, loss);
+            int num = (int)a["num"], lost = rounds-- > 0 ? Math.Min(num, loss) : 0;
             a["begin"] = num;
             a["end"] = num - lost;
             loss -= lost;

@@ -15,13 +15,13 @@ static partial class GameServer
                 int bid = (int)body["bid"];
                 JsonObject b = FindBy(buildings, "bid", bid), row = b == null ? null : LevelRow(bid, (int)b["Level"]);
                 if (row == null || FindBy(upgrades, "bid", bid) != null || LevelRow(bid, (int)b["Level"] + 1) == null)
-                    return new JsonObject { ["code"] = 500, ["msg"] = "this building cannot be upgraded now" };
+                    return Refuse(500, "this building cannot be upgraded now");
                 JsonArray rids = new JsonArray(), nums = new JsonArray(), newNums = new JsonArray();
                 for (int i = 1; i <= 3; i++)
                 {
                     int rid = (int)row["ConsumeResource" + i], num = (int)row["ConsumeResourceCount" + i];
                     if (num <= 0) continue;
-                    if (ResourceOf(game, rid) < num) return new JsonObject { ["code"] = 500, ["msg"] = "resource not enough" };
+                    if (ResourceOf(game, rid) < num) return Refuse(500, "resource not enough");
                     rids.Add(rid); nums.Add(num);
                 }
                 for (int i = 0; i < rids.Count; i++) newNums.Add(AddResource(game, (int)rids[i], -(int)nums[i]));
@@ -35,12 +35,12 @@ static partial class GameServer
             {
                 int bid = (int)body["bid"], instant = (int?)body["isInstant"] ?? 0;
                 JsonObject b = FindBy(buildings, "bid", bid), up = FindBy(upgrades, "bid", bid);
-                if (b == null || up == null) return new JsonObject { ["code"] = 500, ["msg"] = "this building is not being upgraded" };
+                if (b == null || up == null) return Refuse(500, "this building is not being upgraded");
                 long left = Math.Max(0, ((long)up["tUpgradeEnd"] - Now + 999) / 1000);
                 if (instant == 1 && left > 0)
                 {
                     int cost = DiamondCost(left), diamond = (int)player["diamond"];
-                    if (diamond < cost) return new JsonObject { ["code"] = 4051, ["msg"] = "diamond not enough" };
+                    if (diamond < cost) return Refuse(4051, "diamond not enough");
                     player["diamond"] = diamond - cost;
                     left = 0;
                 }
@@ -55,7 +55,7 @@ static partial class GameServer
                 JsonObject online = game["extra"]["OnlineUser"][0].AsObject(), house = FindBy(buildings, "bid", 1);
                 int done = (int)online["levyNum"];
                 if (done >= (int)game["global"]["houseLevyMax"] || house == null || (int)house["Level"] <= 0)
-                    return new JsonObject { ["code"] = 500, ["msg"] = "no levy left today" };
+                    return Refuse(500, "no levy left today");
                 int gold = (int)LevelRow(1, (int)house["Level"])["ProduceSpeed"];
                 online["levyNum"] = done + 1;
                 return new JsonObject { ["code"] = 200, ["levydata"] = new JsonObject { ["levyNum"] = done + 1 }, ["reward"] = new JsonObject {
@@ -73,7 +73,7 @@ static partial class GameServer
                     int need = (int)row["NeedBuilding" + i];
                     ok = need == 0 || (int?)FindBy(buildings, "bid", need)?["Level"] >= (int)row["NeedBuildingLevel" + i];
                 }
-                if (!ok) return new JsonObject { ["code"] = 500, ["msg"] = "the city cannot level up yet" };
+                if (!ok) return Refuse(500, "the city cannot level up yet");
                 player["cityLevel"] = level + 1;
                 var unlockBuilding = new JsonArray();
                 foreach (var id in ((string)next["UnlockBuilding"]).Split('_').Select(int.Parse).Where(id => id != 0))
@@ -87,8 +87,8 @@ static partial class GameServer
                 int bid = (int)body["bid"];
                 JsonObject b = FindBy(buildings, "bid", bid);
                 JsonArray heros = game["heros"].AsArray(), ids = body["heroids"].AsArray();
-                if (b == null) return new JsonObject { ["code"] = 500, ["msg"] = "no such building" };
-                if (ids.Any(id => (int?)FindBy(heros, "heroid", (int)id)?["busy"] != 0)) return new JsonObject { ["code"] = 500, ["msg"] = "a hero is absent or busy" };
+                if (b == null) return Refuse(500, "no such building");
+                if (ids.Any(id => (int?)FindBy(heros, "heroid", (int)id)?["busy"] != 0)) return Refuse(500, "a hero is absent or busy");
                 foreach (var h in heros) if ((int)h["bid"] == bid) h["bid"] = 21;   // BuildingId.None
                 foreach (var id in ids) FindBy(heros, "heroid", (int)id)["bid"] = bid;
                 return new JsonObject { ["code"] = 200, ["bid"] = bid, ["heroids"] = ids.DeepClone(), ["exSpeed"] = (int?)b["exSpeed"] ?? 0, ["affectedBuilding"] = new JsonArray() };
@@ -100,7 +100,7 @@ static partial class GameServer
                 {
                     int wid = (int)p["wid"], num = (int)p["num"];
                     var row = buildings.Select(x => LevelRow((int)x["bid"], (int)x["Level"])).FirstOrDefault(r => r != null && (int)r["Worker"] == wid);
-                    if (row == null || num < 0 || num > (int)row["WorkerLimit"]) return new JsonObject { ["code"] = 500, ["msg"] = "too many workers" };
+                    if (row == null || num < 0 || num > (int)row["WorkerLimit"]) return Refuse(500, "too many workers");
                     people.Add(new JsonObject { ["wid"] = wid, ["num"] = num });
                 }
                 foreach (var p in people)

@@ -16,8 +16,8 @@ static partial class GameServer
             case "game.invadeHandler.invadeFight":
             {
                 var rival = invade["rival"];
-                if (rival == null || (int)rival["uid"] != ((int?)body["rivalid"] ?? 0)) return new JsonObject { ["code"] = 500, ["msg"] = "no such rival" };
-                if (ResourceOf(game, 21) < 1) return new JsonObject { ["code"] = 4058, ["msg"] = "no invade token" };
+                if (rival == null || (int)rival["uid"] != ((int?)body["rivalid"] ?? 0)) return Refuse(500, "no such rival");
+                if (ResourceOf(game, 21) < 1) return Refuse(4058, "no invade token");
                 var def = new JsonArray();
                 int pos = 0;
                 foreach (var a in rival["army"].AsArray())

@@ -1,6 +1,8 @@
-// Stands in for the game server's siege-map and stroll handlers (game.atkcityHandler.* of the state map, game.cityHandler.stroll and
-// getRewards): the state's cities and troops from the player file's "siege", the stroll's event drawn from the game's tables.
+// Stands in for the game server's siege-map and stroll handlers (game.atkcityHandler.* of the state map, game.cityHandler.stroll,
+// getRewards, collectRewards and apBuy): the state's cities and troops from the player file's "siege", the stroll's event drawn from
+// the game's tables, the reward of the robbers that strolls killed from the player file's "strollRobberReward".
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 
 static partial class GameServer
 {
@@ -33,6 +35,31 @@ static partial class GameServer
                 return new JsonObject { ["code"] = 200, ["hasReward"] = (int?)game["extra"]["robberCnt"] > 0 };
             case "game.cityHandler.stroll":
                 return Stroll(game);
+            case "game.cityHandler.collectRewards":
+            {
+                // Each robber that strolls killed (robberCnt) gives the reward of one.
+                int killed = (int?)game["extra"]["robberCnt"] ?? 0;
+                if (killed <= 0 || Program.State["strollRobberReward"] == null) return Refuse(4059, "no reward to collect");
+                var reward = Program.State["strollRobberReward"].DeepClone().AsObject();
+                reward["num"] = new JsonArray(reward["num"].AsArray().Select(n => (JsonNode)((int)n * killed)).ToArray());
+                game["extra"]["robberCnt"] = 0;
+                return new JsonObject { ["code"] = 200, ["reward"] = BattleReward(game, reward) };
+            }
+            case "game.cityHandler.apBuy":
+            {
+                // Priced and counted as the client's Player.BuyAPYuanBaoCost and Constant.AP_MAX_BUY_CCOUNT: (buys + 1) × apBuyBaseYB,
+                // at most the VIP row's ApBuyPlus buys a day; a buy fills the AP to its limit (apMax and the row's ApPlus, Player.AP_Limit).
+                JsonNode online = game["extra"]["OnlineUser"][0], extent = game["extra"]["UserExtent"][0], player = game["player"];
+                var vip = VipRow((int)player["vip"]);
+                int buys = (int)online["nApBuy"], price = (buys + 1) * (int)game["global"]["apBuyBaseYB"], diamond = (int)player["diamond"];
+                if (buys >= vip["ApBuyPlus"]) return Refuse(4053, "no AP buy left today");
+                if (diamond < price) return Refuse(4051, "diamond not enough");
+                player["diamond"] = diamond - price;
+                online["nApBuy"] = buys + 1;
+                extent["apValue"] = Math.Max((int)extent["apValue"], (int)game["global"]["apMax"] + vip["ApPlus"]);
+                extent["apTime"] = Now;
+                return new JsonObject { ["code"] = 200, ["apValue"] = extent["apValue"].DeepClone(), ["apTime"] = Now, ["nApBuy"] = buys + 1, ["uDiamond"] = diamond - price };
+            }
         }
         return null;
     }
@@ -68,6 +95,14 @@ static partial class GameServer
         int type = ev == 14 ? 9 : ev == 2 ? 2 : 1, id = (int)find["ID"], num = ev == 2 ? 1 : int.Parse((string)find["PickupNum"]) * (ev == 1 ? 2 : 1);
         reply["reward"] = new JsonObject { ["type"] = new JsonArray(type), ["id"] = new JsonArray(id), ["num"] = new JsonArray(num), ["total"] = new JsonArray(Give(game, type, id, num)) };
         return reply;
+    }
+
+    // A VIP level's row, which the game's scripts hold (002_GO/Lua/LuaDataManager.lua, "[level] = { Name = number, ... }").
+    static Dictionary<string, int> VipRow(int level)
+    {
+        string lua = File.ReadAllText(RepoPath(Path.Combine("002_GO", "Lua", "LuaDataManager.lua")));
+        string row = Regex.Match(lua, $@"\[{level}\] = \{{([^}}]*)\}}").Groups[1].Value;
+        return Regex.Matches(row, @"(\w+) = (\d+)").ToDictionary(m => m.Groups[1].Value, m => int.Parse(m.Groups[2].Value));
     }
 
     // A row drawn by its weight (an event's Weight, a find's PickupWeight, a hero's EncounterWeight), or null when none has one.

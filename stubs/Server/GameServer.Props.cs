@@ -11,8 +11,8 @@ static partial class GameServer
         int pid = (int)body["propID"], num = (int?)(body["useNum"] ?? body["num"]) ?? 1;
         var prop = game["prop"].AsArray().FirstOrDefault(p => (int)p["pid"] == pid);
         var row = FindBy(Table("Goods/ItemData"), "ID", pid);
-        if (prop == null || row == null) return new JsonObject { ["code"] = 4050, ["msg"] = "no such prop" };
-        if (num <= 0 || (int)prop["num"] < num) return new JsonObject { ["code"] = 4052, ["msg"] = "not enough props" };
+        if (prop == null || row == null) return Refuse(4050, "no such prop");
+        if (num <= 0 || (int)prop["num"] < num) return Refuse(4052, "not enough props");
         prop["num"] = (int)prop["num"] - num;
         var reply = new JsonObject { ["code"] = 200, ["propNum"] = (int)prop["num"], ["propID"] = pid };
         int value = (int)row["Value"];

@@ -9,7 +9,7 @@ static partial class GameServer
         if (route != "game.taskHandler.finishTask") return null;
         int tid = (int)body["tid"];
         var task = game["tasks"].AsArray().FirstOrDefault(t => (int)t["tid"] == tid);
-        if (task == null) return new JsonObject { ["code"] = 500, ["msg"] = "task " + tid + " is not open" };
+        if (task == null) return Refuse(500, "task " + tid + " is not open");
         game["tasks"].AsArray().Remove(task);
         var gift = FindBy(Table("Goods/GiftData"), "ID", (int)FindBy(Table("Task/TaskData"), "ID", tid)["TaskReward"]);
         for (int i = 1; gift != null && i <= 5; i++)

@@ -44,11 +44,12 @@ static partial class GameServer
                     case "request":
                         string route = (string)msg["route"];
                         JsonObject reply;
+                        routePushes = new List<JsonObject>();
                         lock (Program.State) reply = Answer(route, body, ref uid);
                         if (body["msgID"] != null) reply["msgID"] = body["msgID"].DeepClone();
                         Console.WriteLine($"game request {route} -> {reply["code"]}");
                         Send(s, new JsonObject { ["type"] = "response", ["id"] = msg["id"].DeepClone(), ["body"] = reply });
-                        Pushes(s, route);
+                        if ((int)reply["code"] == 200) Pushes(s, route);
                         break;
                 }
             }
@@ -67,7 +68,7 @@ static partial class GameServer
             case "connector.entryHandler.reEnterGame":
                 string token = (string)body["token"] ?? "";
                 if (!Program.Tokens.TryGetValue(token, out int owner) || owner != Convert.ToInt32(body["uid"]?.ToString()))
-                    return new JsonObject { ["code"] = 1002, ["msg"] = "token invalid" };
+                    return Refuse(1002, "token invalid");
                 uid = owner;
                 var state = game.DeepClone().AsObject();
                 state["code"] = 200;
@@ -75,7 +76,7 @@ static partial class GameServer
                 return state;
         }
         if (route == "connector.entryHandler.getServerTime") return new JsonObject { ["code"] = 200, ["serverTime"] = Now };
-        if (uid == 0) return new JsonObject { ["code"] = 400, ["msg"] = "not entered" };
+        if (uid == 0) return Refuse(400, "not entered");
         switch (route)
         {
             case "game.buildingHandler.resourceSync":
@@ -93,15 +94,18 @@ static partial class GameServer
         }
     }
 
-    static JsonObject Refuse(int code, string msg) => new JsonObject { ["code"] = code, ["msg"] = msg };
+    internal static JsonObject Refuse(int code, string msg) => new JsonObject { ["code"] = code, ["msg"] = msg };
 
-    // A table of the game's data (002_GO/Data/Tables/<name>.json), found from the server's folder up to the repository.
-    static string TablePath(string name)
+    // A file of the repository, found from the server's folder up.
+    static string RepoPath(string path)
     {
         string dir = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(dir, "GO.sln"))) dir = Path.GetDirectoryName(dir);
-        return Path.Combine(dir, "002_GO", "Data", "Tables", name + ".json");
+        return Path.Combine(dir, path);
     }
+
+    // A table of the game's data (002_GO/Data/Tables/<name>.json).
+    static string TablePath(string name) => RepoPath(Path.Combine("002_GO", "Data", "Tables", name + ".json"));
 
     static JsonArray Table(string name) => JsonNode.Parse(File.ReadAllText(TablePath(name))).AsArray();
 

@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json.Nodes;
+using static GameServer;
 
 static class Program
 {
@@ -93,8 +94,6 @@ static class Program
         return o;
     }
 
-    static JsonObject Fail(int code, string msg) => new() { ["code"] = code, ["msg"] = msg };
-
     static JsonNode Copy(string key) => State[key]?.DeepClone();
 
     static JsonObject Answer(string command, Dictionary<string, string> form)
@@ -118,20 +117,20 @@ static class Program
             case "getDataVersion":
                 return Ok(("dataVersion", Copy("dataVersion")));
             case "slgRegister":
-                if (user == "") return Fail(2002, "user name invalid");
-                if (known) return Fail(2004, "user name taken");
+                if (user == "") return Refuse(2002, "user name invalid");
+                if (known) return Refuse(2004, "user name taken");
                 users[user] = pass;
                 return Ok(("sdkuid", user));
             case "slgBind":
                 // the guest's account (autouid) becomes the named one
-                if (user == "") return Fail(2002, "user name invalid");
-                if (known) return Fail(2004, "user name taken");
-                if (!users.Remove(form.GetValueOrDefault("autouid") ?? "")) return Fail(2005, "guest not registered");
+                if (user == "") return Refuse(2002, "user name invalid");
+                if (known) return Refuse(2004, "user name taken");
+                if (!users.Remove(form.GetValueOrDefault("autouid") ?? "")) return Refuse(2005, "guest not registered");
                 users[user] = pass;
                 return Ok(("sdkuid", user), ("session", Guid.NewGuid().ToString("N")), ("lastServerId", lastServerId));
             case "slgLogin":
-                if (!known) return Fail(2005, "user not registered");
-                if (pass != password) return Fail(2003, "wrong password");
+                if (!known) return Refuse(2005, "user not registered");
+                if (pass != password) return Refuse(2003, "wrong password");
                 return Ok(("sdkuid", user), ("session", Guid.NewGuid().ToString("N")), ("lastServerId", lastServerId));
             case "slgServerList":
                 var areas = new JsonArray();
@@ -142,24 +141,24 @@ static class Program
             case "slgGetBulletin":
                 return Ok(("notice", Copy("notice") ?? new JsonArray()));
             case "slgGetuid":
-                if (!known || pass != password) return Fail(1002, "not logged in");
+                if (!known || pass != password) return Refuse(1002, "not logged in");
                 // a server that the list doesn't hold, or closed (status 0)
-                if (!servers.Any(x => x["serverId"].ToString() == form.GetValueOrDefault("serverid") && (int)x["status"] != 0)) return Fail(2001, "no server available");
+                if (!servers.Any(x => x["serverId"].ToString() == form.GetValueOrDefault("serverid") && (int)x["status"] != 0)) return Refuse(2001, "no server available");
                 string token = Guid.NewGuid().ToString("N");
                 Tokens[token] = (int)account["uid"];
                 return Ok(("uid", (int)account["uid"]), ("token", token), ("host", Host), ("port", GamePort));
             case "slgRechargeData":
                 return Ok(("data", Copy("recharge") ?? new JsonArray()));
             case "slgPayStart":
-                return Fail(500, $"this server takes no payments (payid {form.GetValueOrDefault("payid")}, money {form.GetValueOrDefault("money")})");
+                return Refuse(500, $"this server takes no payments (payid {form.GetValueOrDefault("payid")}, money {form.GetValueOrDefault("money")})");
             case "slgPayCancel":
             case "slgPayAppstoreDone":
-                return Fail(500, "this server takes no payments");
+                return Refuse(500, "this server takes no payments");
             case "ActiveGame":
             case "clientError":
                 return Ok();
             default:
-                return Fail(500, $"no answer here for the command {command}");
+                return Refuse(500, $"no answer here for the command {command}");
         }
     }
 }

@@ -2,8 +2,9 @@
 // result and back to the city, the server keeping the legion's losses: the player's legion of 40 invades the player file's
 // rival of 10 (refused with no army; the battle's start ends the countdown that the invade started; the loot on the result
 // page, not added to the full storehouse; the cooldown on the main page after the win), then beats the robber of 30 (its
-// reward on its label), sweeps the next with the player file's one sweep (a second refused) and loses to the robber of 60;
-// with no AP left, no fight is sent.
+// reward on its label, the sub city it held beside it; the army info then shows the legion's soldiers left), sweeps the next
+// with the player file's one sweep (a second refused) and loses to the robber of 60 in two troops, whose second, with no
+// round, keeps its soldiers; with no AP left, no fight is sent.
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -17,8 +18,9 @@ public class RobberFightTests
     const string Result = "look('BattleManager','battleResult'), look('BattleUI','failTitle.gameObject.activeSelf'), look('BattleUI','winTitle.gameObject.activeSelf'), look('BattleUI','resultButtons.activeSelf'), look('BattleUI','rewardItems[0].activeSelf'), look('BattleUI','rewardLabels[0].text')";
     const string Countdown = "look('UISystem','instance.timeDownlog.downTimeGameObj.activeSelf')", Gold = "look('GameSystem','Resources[Gold].Count')";
 
-    // Opens the battle page, starts the fight and reads the field until the result's title shows; returns the log and the readings.
-    string Fight(List<string> field, string open = "tap('PreBattleUI','RobberAttackButton')", string start = "")
+    // Opens the battle page, starts the fight and reads the field until the result's title shows, then the result page (and
+    // the looks of more); returns the log and the readings.
+    string Fight(List<string> field, string open = "tap('PreBattleUI','RobberAttackButton')", string start = "", string more = "")
     {
         game.Do(@"battleUI\.Show\(\) +: +True", open);
         string log = game.Do("FightCallback", start + "tap('BattleUI','StartBattleOnClick')");
@@ -28,7 +30,7 @@ public class RobberFightTests
             field.Add(Regex.Match(reading, @"FIELD\t.*").Value);
             log += reading;
         }
-        return log + game.Do("^RESULT", "print('RESULT', " + Result + ")") + game.Do("^OUT", "tap('BattleUI','QuitBattleOnClick')", "print('OUT', look('UISystem','CurrentPage.name'))");
+        return log + game.Do("^RESULT", "print('RESULT', " + Result + more + ")") + game.Do("^OUT", "tap('BattleUI','QuitBattleOnClick')", "print('OUT', look('UISystem','CurrentPage.name'))");
     }
 
     [Fact]
@@ -55,13 +57,19 @@ public class RobberFightTests
 
         // The robber of 30 meets the 35 that the invade left, and its reward's gold total is the server's.
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
-        log = Fight(new List<string>()) + game.Do("^GOLD", "print('GOLD', " + Gold + ")");
+        log = Fight(new List<string>(), more: ", look('BattleUI','gainSubCity.activeSelf'), look('BattleUI','subCityResIcon.spriteName'), look('BattleUI','subCityResNumLabel.text')")
+            + game.Do("^GOLD", "print('GOLD', " + Gold + ")");
         Assert.Matches(@"""atkArmys"":\[\{""sid"":1,""elv"":0,""pos"":1,""num"":35,", log);
         Assert.Contains("OnHeroPKShow", log);
-        Assert.Contains("RESULT\t1\tfalse\ttrue\ttrue\ttrue\tGold +80", log);
+        Assert.Matches(@"RESULT\t1\tfalse\ttrue\ttrue\ttrue\tGold \+80\ttrue\tresource_1\t\d+/1000", log);
         Assert.Contains(@"""reward"":{""type"":[1],""id"":[0],""num"":[80],""total"":[" + (gold + 80) + "]}", log);
         Assert.Contains("GOLD\t" + (gold + 80), log);
         Assert.Contains("OUT\tCityUI", log);
+        game.Do("=>", "UISystem.OpenPage('ArmyGroupUI', 'MainUI', false, 'home')");
+        System.Threading.Thread.Sleep(3000);
+        game.Do("=>", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')");
+        System.Threading.Thread.Sleep(3000);
+        Assert.Contains("INFO\t20/", game.Do("^INFO", "print('INFO', look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')) tap('ArmyInfoUI', 'ButtonCloseOnClick') tap('ArmyGroupUI', 'ButtonCloseOnClick')"));
 
         // The player file's one sweep takes the next robber: a second is refused with the server's message and leaves the list.
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
@@ -71,11 +79,11 @@ public class RobberFightTests
         System.Threading.Thread.Sleep(1500);
         Assert.Contains("SWEEP\t1\tno sweep left", game.Do("^SWEEP", "print('SWEEP', look('PreBattleUI','robberList.Count'), look('UISystem','instance.commonDlg.contentLabel.text'))"));
 
-        // The robber of 60 beats the 20 left; the lost fight shows no reward.
-        log = Fight(new List<string>());
+        // The robber of 60 beats the 20 left with its first troop of 30; the lost fight shows no reward and no sub city.
+        log = Fight(new List<string>(), more: ", look('BattleUI','gainSubCity.activeSelf'), look('BattleField','rightTroops[1].ArmyGroup.SoldierCount')");
         Assert.Matches(@"""atkArmys"":\[\{""sid"":1,""elv"":0,""pos"":1,""num"":20,", log);
         Assert.Contains("OnHeroPKShow", log);
-        Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue\tfalse", log);
+        Assert.Matches(@"(?m)RESULT\t-1\ttrue\tfalse\ttrue\tfalse\t.*\tfalse\t30\r?$", log);
         Assert.Contains("OUT\tCityUI", log);
 
         // The two robber fights took the game's 2 AP: the buy-AP dialog's text (the placeholder dialog reads visible whether

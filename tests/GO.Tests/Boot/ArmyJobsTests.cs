@@ -17,7 +17,7 @@ public class ArmyJobsTests
     void Open(params string[] lines) { game.Do("=>", lines); System.Threading.Thread.Sleep(3000); }
 
     [Fact]
-    public void ArmyGroupPositionsAreSaved()
+    public void ArmyGroupPositionsAndThePageSettingsAreSaved()
     {
         Open(OpenArmy);
         game.Do("SetArmyGroupPosCallback -+ with code:200", $"tap('ArmyGroupUI', '{Item}.TokenOnClick')", "tap('ArmyGroupUI', 'ConfirmSaveDialog', true)");
@@ -25,6 +25,13 @@ public class ArmyJobsTests
 
         game.Do("SetArmyGroupPosCallback -+ with code:200", $"tap('ArmyGroupUI', '{Item}.TokenOnClick')", "tap('ArmyGroupUI', 'ConfirmSaveDialog', true)");
         Assert.Contains("POS\t1", game.Do("^POS", $"print('POS', look('ArmyGroupUI', '{Item}.ArmyGroup.Pos'))"));
+
+        // The page's settings are kept: the top-line sort, and the second legion made the default, then the first again.
+        const string Saved = "SetPlayerFieldCallBack -+ with code:200";
+        game.Do(Saved, "tap('ArmyGroupUI', 'ButtonSortBySelectedOnClick')");
+        game.Do(Saved, "tap('ArmyGroupUI', 'SwitchToLegion', 2, true)", "tap('ArmyGroupUI', 'ButtonChooseDefaultOnClick')");
+        Assert.Contains("DEFAULT\ttrue\t2\ttrue", game.Do("^DEFAULT", "print('DEFAULT', look('ArmyGroupUI', 'sortButtonObj.activeSelf'), look('Player', 'DefaultLegionIndex'), look('ArmyGroupUI', 'defaultLegionButtonEX.Press'))"));
+        game.Do(Saved, "tap('ArmyGroupUI', 'SwitchToLegion', 1, true)", "tap('ArmyGroupUI', 'ButtonChooseDefaultOnClick')");
     }
 
     [Fact]

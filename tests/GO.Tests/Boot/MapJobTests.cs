@@ -100,5 +100,19 @@ public class MapJobTests
         log += game.Do("^AFTER", "print('AFTER')");
         Assert.Contains("LOW\t1", log);
         Assert.DoesNotContain("game.cityHandler.stroll", log);
+
+        // The dialog's yes buys AP at its price: filled to the VIP limit (100 + 10) for 50 diamonds, the VIP's one buy a day,
+        // after which the yes buys none.
+        game.Do("HandleBuyAPFinish", "diamonds = look('Player','YuanBao')", "tap('UISystem','instance.diamondCostDialog.YesButtonOnClick')");
+        Assert.Contains("BOUGHT\t110\t50\t1", game.Do("^BOUGHT", "print('BOUGHT', look('Player','AP'), diamonds - look('Player','YuanBao'), look('Player','APBuyTimes'))"));
+        log = game.Do("^LIMIT", "tap('UISystem','ConfirmBuyAPResult',true) print('LIMIT', look('UISystem','instance.commonDlg.contentLabel.text'))");
+        Assert.Contains("LIMIT\tNo more AP can be bought today.", log);
+        Assert.DoesNotContain("apBuy", log);
+
+        // The player file's two robbers that strolls killed: their reward item, opened with the page, gives 2 × 50 gold once.
+        Assert.Contains("ITEM\ttrue", game.Do("^ITEM", "item, gold = look('CityUI','tigerMachinePage.EventList[\"KillRobber\"]'), look('GameSystem','Resources[Gold].Count')",
+            "print('ITEM', look(item,'gameObject.activeSelf'))"));
+        game.Do("GetKillRobbersReword", "tap('CityUI','tigerMachinePage.ButtonGetRobberRewordOnClick')");
+        Assert.Contains("KILLED\ttrue\t100\tfalse", game.Do("^KILLED", "print('KILLED', look(item,'gameObject.activeSelf') == false, look('GameSystem','Resources[Gold].Count') - gold, look('CityUI','tigerMachinePage.HasKillRobbersRewards'))"));
     }
 }
