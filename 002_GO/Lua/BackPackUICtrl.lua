@@ -7,17 +7,17 @@ function BackPackUICtrl.Open()
 end
 
 function BackPackUICtrl.LoadRes(uiObj, loadedUI, param)
-    BackPackUICtrl.page = loadedUI
+    BackPackUI.instance = loadedUI
     UISystem.ReadyForShow("BackPackUI", loadedUI)
 end
 
 function BackPackUICtrl.UnLoadRes()
-    BackPackUICtrl.page = nil
+    BackPackUI.instance = nil
 end
 
 -- The page's items again from GameSystem.Props: any prop that it lacks is added, and each item shows its prop's count.
 function BackPackUICtrl.UpdateNow()
-    local page = BackPackUICtrl.page
+    local page = BackPackUI.instance
     if page == nil then return end
     page:InitPropResourceItems()
     local items = page.stockPropItemList

@@ -73,7 +73,9 @@ function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
     ShowRewards(rewards, count)
 end
 
+-- Leaving ends the countdown that an invade's start had (InvadeTroop.GoBattle), as the fight's start does.
 function BattleLua.OnQuitBattle(battleType)
+    UISystem.CancelInvokeFun()
     UISystem.Instance.battleUI:SetPageVisible(false)
     UISystem.EnterCity(true)
 end

@@ -7,7 +7,7 @@ using BeltaVel.Tool;
 
 public class StateMapUI : BaseUI
 {
-	// The second part of the page's parameter (OnShow reads these two): centre on a city by its id, or on a troop.
+	// The second part of the page's parameter, as GridMapModel passes it: centre on a city by its id, or on a troop.
 	public enum CenterType
 	{
 		City = 1,

@@ -1,9 +1,9 @@
 // The fights through the game's own code on the game booted once (CityGame, 2 AP), each replayed on the battle page to its
 // result and back to the city, the server keeping the legion's losses: the player's legion of 40 invades the player file's
-// rival of 10 (refused with no army; the battle's start ends the countdown that the invade started; the loot on the result
-// page, not added to the full storehouse; the cooldown on the main page after the win), then beats the robber of 30 (its
-// reward on its label), sweeps the next with the player file's one sweep (a second refused) and loses to the robber of 60;
-// with no AP left, no fight is sent.
+// rival of 10 (refused with no army; leaving before the start, as the battle's start, ends the countdown that the invade
+// started; the loot on the result page, not added to the full storehouse; the cooldown on the main page after the win), then
+// beats the robber of 30 (its reward on its label), sweeps the next with the player file's one sweep (a second refused) and
+// loses to the robber of 60; with no AP left, no fight is sent.
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -38,6 +38,14 @@ public class RobberFightTests
         Assert.Contains("NOARMY\tYou have no army to send.", log);
         game.Do("GetInvadeInfoFinish -+ with code:200", "tap('UISystem','instance.commonDlg.Show', false) tap('InvadeTroop','RequestInvadeCD')");
         Assert.Contains("NOCD\tfalse", game.Do("^NOCD", "print('NOCD', look('MainUI','invadeStateCtrl.gameObject.activeSelf'))"));
+
+        // An invade left before its start (the seek page's countdown here 2 s) ends its countdown: it quits no battle after.
+        game.Do(@"battleUI\.Show\(\) +: +True", "tap('InvadeTroop','GoBattle',1,'[{\"sid\":2,\"elv\":0,\"pos\":1,\"num\":10,\"trainLv\":1,\"heros\":[]}]',2,'Rival',2)");
+        log = game.Do("^LEFT", "tap('BattleUI','QuitBattleOnClick')", "print('LEFT', look('UISystem','CurrentPage.name'), " + Countdown + ")");
+        System.Threading.Thread.Sleep(4000);
+        log += game.Do("^AFTER", "print('AFTER')");
+        Assert.Contains("LEFT\tCityUI\tfalse", log);
+        Assert.DoesNotMatch(@"Exception|lua error", log);
 
         // The invade: the troops charge (the field's Battle state) and the rival's soldiers fall before the result shows.
         int gold = int.Parse(Regex.Match(game.Do("^BEFORE", "print('BEFORE', " + Gold + ")"), @"BEFORE\t(\d+)").Groups[1].Value);
