@@ -141,8 +141,6 @@ return H
             lua.SetField(-2, "__call");
             PushFunction(main, ToLua.AddDelegate);
             lua.SetField(-2, "__add");
-            PushFunction(main, ToLua.SubDelegate);
-            lua.SetField(-2, "__sub");
             HelperCall("initclass", 1, () => { lua.PushCopy(-2); lua.PushString("delegate"); });
             lua.Pop(1);
             delegateMeta = lua.Ref(LuaRegistry.Index);
@@ -369,7 +367,7 @@ return H
         {
             if (resolved.TryGetValue(t, out int r)) return r;
             r = FindMeta(t, true);
-            if (r == 0) r = typeof(Delegate).IsAssignableFrom(t) || t == typeof(EventObject) ? delegateMeta : defaultMeta;
+            if (r == 0) r = typeof(Delegate).IsAssignableFrom(t) ? delegateMeta : defaultMeta;
             resolved[t] = r;
             return r;
         }

@@ -262,28 +262,11 @@ namespace LuaInterface
             return 1;
         }
 
-        // __add and __sub of a C# delegate or event object held by Lua (d + f, d - f, event + f, event - f): the delegate
-        // with the Lua function (or delegate) on the right added or taken off; a function stands for one delegate each
-        // time, so that a - takes off what a + put on.
-        internal static int AddDelegate(IntPtr L) => Combine(L, EventOp.Add);
-        internal static int SubDelegate(IntPtr L) => Combine(L, EventOp.Sub);
-
-        static readonly Dictionary<(Type, LuaFunction), Delegate> made = new Dictionary<(Type, LuaFunction), Delegate>();
-
-        static int Combine(IntPtr L, EventOp op)
+        // __add of a C# delegate held by Lua (d + e): the delegate with the one on the right (or a Lua function made one) added.
+        internal static int AddDelegate(IntPtr L)
         {
-            object left = ToVarObject(L, 1);
-            Type t = left is EventObject e ? e.type : left.GetType();
-            Delegate f;
-            if (S(L).Type(2) == LuaType.Function)
-            {
-                var key = (t, new LuaFunction(L, 2));
-                if (made.TryGetValue(key, out f)) key.Item2.Dispose();
-                else made[key] = f = DelegateTraits.Create(t, key.Item2, null);
-            }
-            else f = (Delegate)CheckObject(L, 2, t);
-            if (left is EventObject) Push(L, new EventObject(t) { op = op, func = f });
-            else Push(L, op == EventOp.Add ? Delegate.Combine((Delegate)left, f) : Delegate.Remove((Delegate)left, f));
+            Delegate left = (Delegate)ToVarObject(L, 1);
+            Push(L, Delegate.Combine(left, (Delegate)CheckObject(L, 2, left.GetType())));
             return 1;
         }
 
