@@ -4,7 +4,8 @@ using System.Text.Json.Nodes;
 
 static partial class GameServer
 {
-    static readonly Random strollRandom = new Random();
+    // Seeded by the player file's "strollSeed" where it gives one (the same strolls on each start), else unseeded.
+    static readonly Random strollRandom = Program.State["strollSeed"] is JsonNode seed ? new Random((int)seed) : new Random();
 
     static JsonObject RouteMap(string route, JsonObject body, JsonObject game)
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace GO.Tests
 {
     // The player's folders for tests that run the game's code in this process: the shipped tables are
-    // installed into a fresh persistent-data folder before the engine or DataManager is first touched.
+    // installed into a fresh persistent-data folder before the engine or DataManager is first touched, removed at the run's end.
     public static class TestEnv
     {
         static bool ready;
@@ -25,6 +25,7 @@ namespace GO.Tests
                 File.Copy(file, to, true);
             }
             Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", root);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(root, true);
         }
     }
 }

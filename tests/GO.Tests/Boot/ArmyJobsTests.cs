@@ -1,7 +1,6 @@
 // The army and workshop pages and the soldiers' training through the game's own code, typed as taps on the game booted
 // once (CityLevel2Game): the player file's first legion has 40 of the 60 archers that its hero leads, wood (an
-// archer's equipment), 200 wheat, food, diamonds; the workshop's queue size is the institute's (level 1); the family's
-// running team holds hero 1003 until the family is left.
+// archer's equipment), 200 wheat, food, diamonds; the workshop's queue size is the institute's (level 1).
 using Xunit;
 
 [Collection("Army")]
@@ -40,21 +39,6 @@ public class ArmyJobsTests
         Open(info);
         game.Do("AutoAddSoldierCallback -+ with code:200", "tap('ArmyInfoUI', 'armyInfoItem.ButtonAutoAddSoldierOnClick')", "tap('ArmyInfoUI', 'ConfirmAutoAddSoldier', true)");
         Assert.Contains("AUTO\t60\t20", game.Do("^AUTO", $"print('AUTO', look('ArmyGroupUI', '{Item}.ArmyGroup.SoldierCount'), wood - look('GameSystem', 'Resources[Wood].Count'))"));
-    }
-
-    [Fact]
-    public void AfterLeavingTheFamilyItsTeamsHeroIsFreeAndTheArmyGroupsPickerTakesIt()
-    {
-        game.Do("DismissFamilyFinish -+ with code:200", "tap('Player', 'DismissFamily')");
-        Assert.Contains("LEFT\t0\tFree", game.Do("^LEFT", "print('LEFT', Player.Family:GetMyFamilyID(), look('GameSystem', 'Heros[1003].State'))"));
-
-        string choose = $"tap('ArmyGroupUI', '{Item}.ButtonChooseHeroOnClick')", take = "for i = 0, 2 do local item = look('HeroChoosingUI', 'usedHeroChoosingItems[' .. i .. ']') if tostring(look(item, 'heroChoosingIntermediate.Hero.id')) == '1003' then tap(item, 'TokenOnClick') end end", yes = "tap('UISystem', 'saveDialog.YesButtonOnClick')";
-        Open(OpenArmy);
-        Open(choose);
-        game.Do("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001,\"2\":1003\\}", take, yes);
-        Assert.Contains("TAKEN\tInArmy", game.Do("^TAKEN", "print('TAKEN', look('GameSystem', 'Heros[1003].State'))"));
-        Open(choose);
-        game.Do("SetArmyGroupHeroData.Callback.*\"hpos\":\\{\"1\":1001\\}", take, yes);
     }
 
     [Fact]

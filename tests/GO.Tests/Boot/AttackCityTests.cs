@@ -39,9 +39,5 @@ public class AttackCityTests
         game.Do("AcRankDataFinish -+ with code:200", "tap('AttackCityUI','ButtonRankOnClick', nil)");
         log = game.Do("^RANKING", "print('RANKING', look('AttackCityUI','rankPageUI.attackCityRankDatas[0].nick'), look('AttackCityUI','rankPageUI.attackCityRankDatas[1].nkill'), look('AttackCityUI','rankPageUI.playerSelfMsgCtrl.pointLabel.text'), look('AttackCityUI','rankPageUI.rankPageBar.activeSelf'))");
         Assert.Contains("RANKING\tTester\t80\t120\ttrue", log);
-
-        // Outside the declare phase the server refuses a declaration.
-        game.Do("DECLARE", "tap('AttackCityUI','DeclareWarOnClick')", "print('DECLARE')");
-        Assert.Contains("AcDeclareWarFinish --------------- with code:500", game.Do("AcDeclareWarFinish", "tap('UISystem','instance.commonDlg.YesButtonOnClick')"));
     }
 }

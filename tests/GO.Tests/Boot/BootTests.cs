@@ -16,6 +16,7 @@ public class BootTests
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
         info.Environment["UNITY_PERSISTENT_DATA_PATH"] = Path.Combine(Path.GetTempPath(), "go-boot-" + Guid.NewGuid().ToString("N"));
+        info.Environment["DOTNET_EnableDiagnostics"] = "0";   // killed, it leaves no diagnostic pipes in the temp folder
         return Process.Start(info);
     }
 
@@ -52,6 +53,7 @@ public class BootTests
         {
             if (!player.HasExited) player.Kill(true);
             server.Kill(true);
+            Directory.Delete(player.StartInfo.Environment["UNITY_PERSISTENT_DATA_PATH"], true);
         }
         string text;
         lock (log) text = log.ToString();

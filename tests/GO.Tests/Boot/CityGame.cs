@@ -13,9 +13,10 @@ using Xunit;
 // The classes of a collection share its game; no collection's cases spend or change what another class of it asserts:
 // City (city level 1, 2 AP): the city's jobs (wood, diamonds, the city level, relative gold), the attack-city page's siege,
 // and the robber and invade fights (the AP, the robbers, the first legion, relative gold);
-// Army (city level 2): the hero jobs (gold, relative food, the legions' heroes and names), the army and workshop pages (the
-// first legion's soldiers, wheat), the training (relative food and diamonds) and the backpack's props (AP among them);
-// Map (city level 2, 4 AP): the maps and the stroll (the AP, a chance find).
+// Army (city level 2): the hero jobs (gold, relative food, the family, the legions' heroes and names), the army and
+// workshop pages (the first legion's soldiers, wheat), the training (relative food and diamonds) and the backpack's props
+// (AP among them);
+// Map (city level 2, 4 AP): the maps (the siege's phase), the stroll (the AP, the diamonds) and the task claim (the tasks).
 [CollectionDefinition("City")] public class CityCollection : ICollectionFixture<CityGame> { }
 [CollectionDefinition("Army")] public class ArmyCollection : ICollectionFixture<CityLevel2Game> { }
 [CollectionDefinition("Map")] public class MapCollection : ICollectionFixture<CityLevel2Game> { }
@@ -26,6 +27,7 @@ public class CityLevel2Game : CityGame { public CityLevel2Game() : base(2, 4) { 
 public class CityGame : IDisposable
 {
     readonly Process server, player;
+    readonly string file;
     readonly StringBuilder log = new StringBuilder();
     int marks;
 
@@ -33,6 +35,7 @@ public class CityGame : IDisposable
     {
         var info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args)
         { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+        info.Environment["DOTNET_EnableDiagnostics"] = "0";   // killed, it leaves no diagnostic pipes in the temp folder
         return Process.Start(info);
     }
 
@@ -47,7 +50,8 @@ public class CityGame : IDisposable
         foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1 }[(int)b["bid"]];
         state["game"]["player"]["cityLevel"] = cityLevel;
         state["game"]["extra"]["UserExtent"][0]["apValue"] = ap;
-        string file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + "-" + Guid.NewGuid() + ".json");
+        state["strollSeed"] = 171;   // the first stroll finds 5 diamonds
+        file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + "-" + Guid.NewGuid() + ".json");
         File.WriteAllText(file, state.ToJsonString());
         string bin = Path.Combine("bin", "Debug", "net10.0");
         server = Start(Path.Combine(root, "stubs", "Server", bin, "Server.dll"), "\"" + file + "\"");
@@ -76,25 +80,12 @@ public class CityGame : IDisposable
         return Wait(from, pattern);
     }
 
-    // Types the Lua lines, each followed by a moment for the pages and replies that it starts.
-    public void Tap(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            player.StandardInput.WriteLine(line);
-            Thread.Sleep(2000);
-        }
-    }
-
     // The values of the Lua expressions, read after the lines typed before them have run.
     public string[] Look(params string[] expressions)
     {
         string mark = "LOOK" + Interlocked.Increment(ref marks);
         return Regex.Match(Do("^" + mark + "\t", "print('" + mark + "', " + string.Join(", ", expressions) + ")"), mark + "\t(.*)").Groups[1].Value.TrimEnd('\r').Split('\t');
     }
-
-    // The first match of the pattern in the whole log, once there is one.
-    public Match WaitFor(string pattern) => Regex.Match(Wait(0, pattern), pattern, RegexOptions.Multiline);
 
     string Wait(int from, string pattern)
     {
@@ -111,5 +102,6 @@ public class CityGame : IDisposable
     {
         if (!player.HasExited) player.Kill(true);
         server.Kill(true);
+        File.Delete(file);
     }
 }

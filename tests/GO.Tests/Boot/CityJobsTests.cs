@@ -1,7 +1,6 @@
 // The city's jobs through the game's own code, typed as taps on the game booted once (CityGame): the player file has
 // StoreHouse 1, House 2, Field 1, Mill 1 and the institute 1 (prosperity 6, past the first level-up's need of 5), 300 wood,
 // no stone, 500 diamonds, 2 recruit orders.
-using System.IO;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
@@ -79,24 +78,6 @@ public class CityJobsTests
             "for i = 0, 3 do tap(n,'NoticeButtonOnClick',look(n,'stateList['..i..'].gameObject')) s = s..'|'..look(n,'contentLabel.text') end print('TABS', s, look(n,'stateList[3].Press')) tap(n,'CloseOnClick')");
         Assert.Contains("TABS\tThe realm opens its new state today.|The realm opens its new state today.|Next week: the family siege season.|"
             + "Stroll three times a day for a bonus.|Write to support from the settings page.\tfalse", log);
-    }
-
-    [Fact]
-    public void APatchInThePersistentLuaFolderRegisteredByNameReplacesItsMethod()
-    {
-        string dir = Path.Combine(Regex.Match(game.Do("^DIR", "print('DIR', LuaFramework.Util.DataPath)"), @"DIR\t(.*)").Groups[1].Value.Trim(), "lua");
-        Directory.CreateDirectory(dir);
-        string file = Path.Combine(dir, "TextDatas_HF.lua");
-        File.WriteAllText(file, "TextDatas_HF = {}\nfunction TextDatas_HF.GetData(self, key)\n    local data = TextData.New()\n    data.ID, data.text = key, 'Patched ' .. key\n    return data\nend\n");
-        try
-        {
-            Assert.Contains("PATCHED\tPatched login", game.Do("^PATCHED", "LuaInject.AddHotfixLuaFile('TextDatas', 'TextDatas_HF') print('PATCHED', TextManager.GetText('login'))"));
-        }
-        finally
-        {
-            File.Delete(file);
-            game.Do("^UNPATCHED", "TextDatas_HF = nil print('UNPATCHED')");
-        }
     }
 
     [Fact]

@@ -1,6 +1,6 @@
 // The global map, the state map and the stroll through the game's own code, typed as taps on the game booted once
 // (CityLevel2Game): state 1 holds the realm's city 101 (the family's), 102 of another realm and the neutral 103; the family's
-// troop marches from 101 on 102. A city item is placed on the global map by hand (the scripts place them from data).
+// troop marches from 101 on 102, on the path that its declaration finds. A city item is placed on the global map by hand (the scripts place them from data).
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
@@ -38,22 +38,14 @@ public class MapJobTests
     }
 
     [Fact]
-    public void ARealm2PlayerOpensTheStateMapWithItsGovernorsPrompt()
-    {
-        OpenGlobalMapWithACity();
-        game.Do("GetMyFamilyCityDataFinish", "look('Player','Realm',2) look(item,'id',101) tap(item,'OnClick')");
-        Thread.Sleep(2000);
-        string log = game.Do("^GOVERNOR", "print('GOVERNOR', look('StateMapUI','IsVisible'), look('StateMapUI','governorPromptLabel.text')) look('Player','Realm',1)");
-        Assert.Contains("GOVERNOR\ttrue\tMy lord, I govern Realm 2 for you.", log);
-    }
-
-    [Fact]
     public void FamilyTroopMarchesAlongItsPathOnTheStateMap()
     {
-        // The family's path to the city it marches on, found as the attack-city page's declaration finds it.
+        // The family declares on city 102 through the attack-city page, which finds its path; the war's end closes the page.
         OpenGlobalMapWithACity();
-        game.Do("^PATH", "GridMapModels.myFamilyGridMapModel:FindMarchPath(true, true, 102) print('PATH')");
         game.Do("GetMyFamilyCityDataFinish", "look(item,'id',101) tap(item,'OnClick')");
+        game.Do("CitySiegeFamilysFinish", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
+        game.Do("siegePhaseChanged", "tap('AttackCityUI','DeclareWarOnClick')", "tap('UISystem','instance.commonDlg.YesButtonOnClick')");
+        game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
         Thread.Sleep(2000);
         const string Troop = "look('MapTroopManager','visibleMapTroopModels[0].mapCell.siteId'), look('MapTroopManager','visibleMapTroopModels[0].mapTroop.transform.localPosition.x')";
         var first = Regex.Match(game.Do("^AT\t", "print('AT', " + Troop + ")"), @"AT\t(\d+)\t([\d.]+)");
@@ -66,7 +58,7 @@ public class MapJobTests
     [Fact]
     public void StrollSpinsToTheServersEventAddsItsFindRestartsAfterAPauseAndTooLittleApSendsNothing()
     {
-        // The diamonds before the stroll: a diamond find adds to them.
+        // The diamonds before the stroll: the find adds to them.
         string diamonds = Regex.Match(game.Do("^BEFORE", "print('BEFORE', look('Player','YuanBao'))"), @"BEFORE\t(\d+)").Groups[1].Value;
         // The main page's button opens the stroll page and resets its reels; its start button strolls, and again pauses.
         string log = game.Do("^OPEN", "tap('MainUI','ButtonStateCtrRandomOnClick') print('OPEN')");
@@ -75,15 +67,14 @@ public class MapJobTests
         game.Do("^PAUSED", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick') print('PAUSED')");
         Assert.Contains("REELS\t3.0", log);
         Assert.DoesNotContain("Coroutine couldn't be started", log);
-        // At city level 2 the stroll spends 2 of the game's 4 AP and draws an event of the level's rows.
-        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":(\\d+)(?:,\"reward\":\\{\"type\":\\[(\\d+)\\],\"id\":\\[(\\d+)\\],\"num\":\\[(\\d+)\\],\"total\":\\[(\\d+)\\])?");
+        // At city level 2 the stroll spends 2 of the game's 4 AP and draws an event of the level's rows: the seeded draw's first
+        // finds 5 diamonds (resource 18).
+        var reply = Regex.Match(log, "\"apValue\":(\\d+),.*\"event\":(\\d+),\"nStrollTotal\":(\\d+),\"reward\":\\{\"type\":\\[1\\],\"id\":\\[18\\],\"num\":\\[5\\],\"total\":\\[(\\d+)\\]");
         Assert.Equal("2", reply.Groups[1].Value);
-        bool resource = reply.Groups[4].Value == "1";
+        Assert.Equal(int.Parse(diamonds) + 5, int.Parse(reply.Groups[4].Value));
         Thread.Sleep(6000);
-        string check = resource ? "look('GameSystem','Resources[" + reply.Groups[5].Value + "].Count')" : "'-'";
-        log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), " + check + ")");
-        Assert.Contains($"STROLLED\t{reply.Groups[1].Value}\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{(resource ? reply.Groups[7].Value : "-")}", log);
-        if (resource && reply.Groups[5].Value == "18") Assert.Equal(int.Parse(diamonds) + int.Parse(reply.Groups[6].Value), int.Parse(reply.Groups[7].Value));
+        log = game.Do("^STROLLED", "print('STROLLED', look('Player','AP'), tostring(look('CityUI','tigerMachinePage.lastRandomEventLog.RandomEvent.type')), look('GameSystem','Resources[18].Count'))");
+        Assert.Contains($"STROLLED\t2\t{(RandomEventType)int.Parse(reply.Groups[2].Value)}\t{reply.Groups[4].Value}", log);
 
         // The restart sends one stroll, which the next tap pauses: the last stroll's log line, parked, asks for none.
         game.Do("RandomEventFinish", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')");

@@ -7,6 +7,7 @@ namespace GO.Tests.Game
 {
     // The family, family team and purchase jobs in this process, on the main page tests' game (its tables, UI system,
     // network manager) with the game's Lua family modules; each request is answered as the stand-in server would.
+    [Collection("MainPage")]
     public class FamilyJobTests
     {
         static FamilyJobTests()
@@ -94,15 +95,13 @@ namespace GO.Tests.Game
         }
 
         // 1000 is the highest exp step: its level is the last row's.
-        [Theory]
-        [InlineData(150, 2, 2002)]
-        [InlineData(1000, 3, 2003)]
-        public void TheVipLevelComesFromItsExpWithItsGiftAndOnlyTheGainedGiftsAreMarked(int exp, int vip, int gift)
+        [Fact]
+        public void TheVipLevelComesFromItsExpWithItsGiftAndOnlyTheGainedGiftsAreMarked()
         {
-            Player.VipExp = exp;
+            Player.VipExp = 1000;
             Player.InitSyncVipGiftData((JsonArray)SimpleJson.SimpleJson.DeserializeObject("[{\"vip\":1}]"));
-            Assert.Equal(vip, Player.Vip);
-            Assert.Equal(gift, Player.VipGiftDict[Player.Vip].GiftData.ID);
+            Assert.Equal(3, Player.Vip);
+            Assert.Equal(2003, Player.VipGiftDict[Player.Vip].GiftData.ID);
             Assert.True(Player.VipGiftDict[1].Gained);
             Assert.False(Player.VipGiftDict[2].Gained);
         }

@@ -5,8 +5,14 @@ using Xunit;
 
 namespace GO.Tests.Game
 {
+    // The main page's game in this process, shared by the classes of the collection: at their end its HTTP sender thread
+    // stops, as the app's quit stops it, so that the test host ends by itself and removes its persistent folder.
+    [CollectionDefinition("MainPage")] public class MainPageCollection : ICollectionFixture<MainPageGame> { }
+    public class MainPageGame : System.IDisposable { public void Dispose() => HttpThread.StopThread(); }
+
     // The main page's jobs in this process: the game's structures from the tables, the UI system with its main page,
     // the network manager (reconnecting: a request waits in its list) and the game's Lua modules that the jobs call.
+    [Collection("MainPage")]
     public class MainPageJobTests
     {
         static readonly MainUI main;

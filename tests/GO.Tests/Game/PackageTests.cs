@@ -11,9 +11,12 @@ using Xunit;
 namespace GO.Tests.Game
 {
     // The boot's update step in this process, on the main page tests' game, against the stand-in servers: as the README's
-    // recipe makes it, a folder with a newer asset list and table package (one text changed) and a player file that names
-    // it; PackageManager asks for the asset info, downloads the changed table and the package, checks it against its md5
-    // file and installs it, in a fresh persistent folder that holds the shipped tables and their list as an install leaves them.
+    // recipe makes it, a folder with a newer asset list (one text changed, a hot-fix patch of TextDatas added) and table
+    // package and a player file that names it; PackageManager asks for the asset info, downloads the changed table, the
+    // patch and the package, checks it against its md5 file and installs it, in a fresh persistent folder that holds the
+    // shipped tables and their list as an install leaves them; the scripts then started, the patch registered by name
+    // replaces its method.
+    [Collection("MainPage")]
     public class PackageTests
     {
         public PackageTests() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(MainPageJobTests).TypeHandle); }
@@ -33,12 +36,17 @@ namespace GO.Tests.Game
 
         static string Md5(string file) => Convert.ToHexStringLower(MD5.HashData(File.ReadAllBytes(file)));
 
-        static void WriteList(string tables, string list) => File.WriteAllText(list, string.Concat(
-            Directory.GetFiles(tables, "*", SearchOption.AllDirectories).Select(f => "Tables/" + Path.GetRelativePath(tables, f)).OrderBy(p => p, StringComparer.Ordinal)
-                .Select(p => p + "|" + Md5(Path.Combine(Path.GetDirectoryName(tables), p)) + "|" + new FileInfo(Path.Combine(Path.GetDirectoryName(tables), p)).Length + "\n")));
+        // The list of the files under the tables' folder and its sibling lua/, as the README's `find Tables lua` makes it.
+        static void WriteList(string tables, string list)
+        {
+            string assets = Path.GetDirectoryName(tables);
+            File.WriteAllText(list, string.Concat(Directory.GetFiles(assets, "*", SearchOption.AllDirectories).Select(f => Path.GetRelativePath(assets, f).Replace('\\', '/'))
+                .Where(p => p.StartsWith("Tables/") || p.StartsWith("lua/")).OrderBy(p => p, StringComparer.Ordinal)
+                .Select(p => p + "|" + Md5(Path.Combine(assets, p)) + "|" + new FileInfo(Path.Combine(assets, p)).Length + "\n")));
+        }
 
         [Fact]
-        public void PackageManagerDownloadsTheChangedTableAndTheNewerTablePackageFromTheDataServer()
+        public void PackageManagerDownloadsTheChangedTableAPatchAndTheNewerTablePackageFromTheDataServer()
         {
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
@@ -46,6 +54,9 @@ namespace GO.Tests.Game
             CopyTables(tables, null);
             string text = Path.Combine(tables, "TextData.json");
             File.WriteAllText(text, File.ReadAllText(text).Replace("\"Log in\"", "\"Sign in\""));
+            Directory.CreateDirectory(Path.Combine(folder, "assets", "lua"));
+            File.WriteAllText(Path.Combine(folder, "assets", "lua", "TextDatas_HF.lua"), "TextDatas_HF = {}\nfunction TextDatas_HF.GetData(self, key)\n"
+                + "    local data = TextData.New()\n    data.ID, data.text = key, 'Patched ' .. key\n    return data\nend\n");
             WriteList(tables, Path.Combine(folder, "assets", "files.txt"));
             Directory.CreateDirectory(Path.Combine(folder, "tables", "2"));
             ZipFile.CreateFromDirectory(tables, Path.Combine(folder, "tables", "2", "achieve.zip"));
@@ -86,10 +97,20 @@ namespace GO.Tests.Game
                 Assert.Equal(2, package.GetLocalDataVersion());
                 Assert.Contains("\"Sign in\"", File.ReadAllText(Path.Combine(persistent, "Tables", "TextData.json")));
                 Assert.Equal(File.ReadAllText(Path.Combine(folder, "assets", "files.txt")), File.ReadAllText(Path.Combine(persistent, "files.txt")));
+
+                // The boot's next step starts the scripts (GOGameManager.InitLua); the patch is read from the persistent lua/.
+                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", persistent);
+                AppFacade.Instance.GetManager<LuaFramework.GameManager>("GameManager").OnResourceInited();
+                LuaInject.AddHotfixLuaFile("TextDatas", "TextDatas_HF");
+                Assert.Equal("Patched login", TextManager.GetText("login"));
             }
             finally
             {
+                AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaScriptMgr").lua.DoString("TextDatas_HF = nil");
+                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", before);
                 server.Kill(true);
+                Directory.Delete(folder, true);
+                Directory.Delete(persistent, true);
             }
         }
     }
