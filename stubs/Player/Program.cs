@@ -72,6 +72,13 @@ static class Program
             }
             // The picker's one-key button sits in a row of its own (which the family team's picker hides).
             if (ui is HeroChoosingUI picker) picker.oneKeyButtonEx.transform.SetParent(ui.transform.Find("OneKeyRow"), false);
+            // The robber cards are robber items on the wrap content inside the scroll view's panel, a row of them a flip (700) apart.
+            if (ui is PreBattleUI robbers)
+            {
+                robbers.uiWrapConten.transform.SetParent(robbers.uiScrollView.GetComponent<UIPanel>().transform, false);
+                (robbers.uiScrollView.movement, robbers.uiWrapConten.itemSize) = (UIScrollView.Movement.Horizontal, 700);
+                for (int i = 0; i < robbers.uiWrapConten.transform.childCount; i++) robbers.uiWrapConten.transform.GetChild(i).gameObject.AddComponent<RobberItem>();
+            }
         };
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
@@ -154,8 +161,7 @@ static class Program
         Child(managers, "HeroAnimManager").AddComponent<HeroAnimManager>();
         Child(managers, "ArrowManager").AddComponent<ArrowManager>();
         Child(managers, "ParticleSimpleManager").AddComponent<ParticleSimpleManager>();
-        // The launcher's dialog starts hidden, as the scene holds it.
-        Child(root, "Launcher").AddComponent<GameLauncher>().commonDialog.pageGameObject.SetActive(false);
+        Child(root, "Launcher").AddComponent<GameLauncher>();
     }
 
     // The element lists and arrays that a prefab would hold, "Component.field" and as many blank items as the code indexes
@@ -201,10 +207,17 @@ static class Program
         }
         if (c is Troop troop && troop.name != "myTroop") LayTroop(troop);
         if (c is Arrow arrow) { Drop(arrow, "owner"); Drop(arrow, "target"); }
+        // A robber item takes its page from UISystem (RobberItem.Awake).
+        if (c is RobberItem card) Drop(card, "preBattleUI");
         // The city's walkers are hidden until its level shows them (CityUI.UnLockWalker); a cloud drifts at its decay (MoveCtrl.Move)
         // from bound[0] to bound[1], fading out over its last 100 (CityMapCloud.Move: bound[1] is 200) and in again at timer's rate.
         if (c is CityUI city) foreach (var walker in city.walker) walker.SetActive(false);
         if (c is CityMapCloud cloud) (cloud.bound, cloud.decay, cloud.timer) = (new[] { -200, 200 }, 100, 1);
+        // The game's dialogs start hidden (FixedDialog.Show, UISystem.ShowRewardDialog and ShowProvicyDialog show them), and so does
+        // a building's levy button (CityBuildingItem.ShowLevy).
+        if (c is FixedDialog dialog && dialog.pageGameObject != null) dialog.pageGameObject.SetActive(false);
+        if (c is UISystem system) foreach (var page in new BaseUI[] { system.rewardDlg, system.provicyDialog }) page.pageGameObject.SetActive(false);
+        if (c is CityBuildingItem building) building.levy.SetActive(false);
         // Each notice tab button carries its tab's number, counted from 1 (NoticeUI.NoticeButtonOnClick).
         if (c is NoticeUI notice) for (int i = 0; i < notice.stateList.Count; i++) notice.stateList[i].gameObject.AddComponent<BeltaVel.Common.Tag>().intValue = i + 1;
         // The stroll page is its own event panel (CityComponentRandomEventOnClick shows it, the quit hides it: IsOpen), and the

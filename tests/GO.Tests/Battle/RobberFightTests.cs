@@ -36,7 +36,7 @@ public class RobberFightTests
     {
         string log = game.Do("^NOARMY", "tap('InvadeTroop','GoBattle',0,'[]',60,'Rival',2) print('NOARMY', look('UISystem','instance.commonDlg.contentLabel.text'))");
         Assert.Contains("NOARMY\tYou have no army to send.", log);
-        game.Do("GetInvadeInfoFinish -+ with code:200", "tap('UISystem','instance.commonDlg.Show', false) tap('InvadeTroop','RequestInvadeCD')");
+        game.Do("GetInvadeInfoFinish -+ with code:200", "tap('UISystem','instance.commonDlg.CloseButtonOnClick') tap('InvadeTroop','RequestInvadeCD')");
         Assert.Contains("NOCD\tfalse", game.Do("^NOCD", "print('NOCD', look('MainUI','invadeStateCtrl.gameObject.activeSelf'))"));
 
         // The invade: the troops charge (the field's Battle state) and the rival's soldiers fall before the result shows.
@@ -53,8 +53,12 @@ public class RobberFightTests
         log = game.Do("^INVADED", "print('INVADED', look('GameSystem','Resources[LueDiLing].Count'), look('Player','InvadeWinTimes'), " + Gold + ", look('MainUI','invadeStateCtrl.gameObject.activeSelf'), look('MainUI','invadeStateCtrl.timer') > 3500)");
         Assert.Contains($"INVADED\t1\t1\t{gold}\ttrue\ttrue", log);
 
-        // The robber of 30 meets the 35 that the invade left, and its reward's gold total is the server's.
+        // The list's cards show each robber's name and reward; the robber of 30 meets the 35 that the invade left, and its
+        // reward's gold total is the server's.
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
+        log = game.Do("^CARDS", "local t, s = tap(look('RobberItem',''),'GetType'), 'CARDS' for i = 0, 2 do local c = tap(look('PreBattleUI','uiWrapConten.' .. i),'GetComponent',t) "
+            + "s = s .. '|' .. look(c,'robber_name.text') .. ' ' .. look(c,'robberResouceNumGroup[0].text') end print(s)");
+        Assert.Matches(@"CARDS\|\S+Robber Second Hero\[-\] 80\|\S+Robber Second Hero\[-\] 100\|\S+Robber Second Hero\[-\] 120", log);
         log = Fight(new List<string>()) + game.Do("^GOLD", "print('GOLD', " + Gold + ")");
         Assert.Matches(@"""atkArmys"":\[\{""sid"":1,""elv"":0,""pos"":1,""num"":35,", log);
         Assert.Contains("OnHeroPKShow", log);
@@ -78,12 +82,11 @@ public class RobberFightTests
         Assert.Contains("RESULT\t-1\ttrue\tfalse\ttrue\tfalse", log);
         Assert.Contains("OUT\tCityUI", log);
 
-        // The two robber fights took the game's 2 AP: the buy-AP dialog's text (the placeholder dialog reads visible whether
-        // raised or not), blank before the tap.
+        // The two robber fights took the game's 2 AP: the tap raises the buy-AP dialog.
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
-        log = game.Do("^NOAP", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') tap('PreBattleUI','RobberAttackButton')",
-            "print('NOAP', look('Player','AP'), look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
-        Assert.Contains("NOAP\t0\t1", log);
+        log = game.Do("^NOAP", "tap('PreBattleUI','RobberAttackButton')", "print('NOAP', look('Player','AP'), look('UISystem','instance.diamondCostDialog.IsVisible'), "
+            + "look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
+        Assert.Contains("NOAP\t0\ttrue\t1", log);
         Assert.DoesNotContain("viewRobberFormation", log);
         game.Do("^CLOSED", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') tap('PreBattleUI','ButtonCloseOnClick') print('CLOSED')");
     }

@@ -64,9 +64,9 @@ public class ArmyJobsTests
         Assert.Contains("SHOP\t200", game.Do("^SHOP", "print('SHOP', look('EquipMakeUI', 'maxEquipNum.text'))"));
         string build = "tap('EquipmentItem', 'ButtonBuild')", save = "tap('EquipmentItem', 'ComfirmSaveDialog', true)";
         game.Do("HandleMakeEquipmentFinish -+ with code:4057", build, build, save);
-        Assert.Contains("REFUSED\t200\ttrue", game.Do("^REFUSED", "print('REFUSED', look('GameSystem', 'Resources[Wheat].Count'), look('UISystem', 'Instance.commonDlg.gameObject.activeSelf'))"));
+        Assert.Contains("REFUSED\t200\ttrue", game.Do("^REFUSED", "print('REFUSED', look('GameSystem', 'Resources[Wheat].Count'), look('UISystem', 'Instance.commonDlg.IsVisible'))"));
 
-        game.Do("HandleMakeEquipmentFinish -+ with code:200", "tap('UISystem', 'Instance.commonDlg.Show', false)", build, save);
+        game.Do("HandleMakeEquipmentFinish -+ with code:200", "tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", build, save);
         Assert.Contains("MADE\t0\ttrue", game.Do("^MADE", "print('MADE', look('GameSystem', 'Resources[Wheat].Count'), look('WorkShop', 'Instance.LeftTime') > 5900)"));
     }
 

@@ -23,6 +23,9 @@ using Xunit;
 // The game at city level 2 (the second legion and the army button unlocked, the stroll's rows of that level), with 4 AP (two strolls).
 public class CityLevel2Game : CityGame { public CityLevel2Game() : base(2, 4) { } }
 
+// The game at city level 4 (the House's levy shown), for the levy alone.
+public class CityLevel4Game : CityGame { public CityLevel4Game() : base(4, 2) { } }
+
 public class CityGame : IDisposable
 {
     readonly Process server, player;

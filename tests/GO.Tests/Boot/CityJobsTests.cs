@@ -35,28 +35,14 @@ public class CityJobsTests
     }
 
     [Fact]
-    public void ThreeLeviesPayTheHousesGoldAndAFourthIsRefused()
-    {
-        string levy = "tap(tap('CityUI','GetBuildingItemByID', 1), 'ButtonLevyOnClick')";
-        game.Do("^GOLD", "gold = look('GameSystem','Resources[Gold].Count') print('GOLD')");
-        for (int i = 0; i < 3; i++) game.Do("LevyPeopleHouse -+ with code:200", levy);
-        string log = game.Do("^LEVIED", "print('LEVIED', look('GameSystem','Resources[Gold].Count') - gold, look('Player','Levy'))");
-        Assert.Contains("LEVIED\t60\t0", log);
-
-        game.Do("LevyPeopleHouse -+ with code:500", levy);
-        log = game.Do("^REFUSED", "print('REFUSED', look('GameSystem','Resources[Gold].Count') - gold, " + Dialog + ")");
-        Assert.Contains("REFUSED\t60\ttrue\tno levy left today", log);
-    }
-
-    [Fact]
     public void CityLevelUpUnlocksCloudsWalkersAndBuildings()
     {
         string log = game.Do("^LEVEL", "print('LEVEL', look('CityUI','walker[0].activeSelf'), look('CityUI','walker[1].activeSelf'))");
         Assert.Contains("LEVEL\ttrue\tfalse", log);
         // The army button opens the page from city level 2.
-        log = game.Do("^LOCKED", "tap('MainUI','homeButtonCtrl.ButtonArmyOnClick')", "print('LOCKED', look('UISystem','instance.commonDlg.contentLabel.text'))");
-        Assert.Contains("LOCKED\tCity level 2 is needed to unlock this.", log);
-        game.Do("=>", "tap('UISystem','instance.commonDlg.Show', false)");
+        log = game.Do("^LOCKED", "tap('MainUI','homeButtonCtrl.ButtonArmyOnClick')", "print('LOCKED', " + Dialog + ")");
+        Assert.Contains("LOCKED\ttrue\tCity level 2 is needed to unlock this.", log);
+        Assert.Contains("CLOSED\tfalse", game.Do("^CLOSED", "tap('UISystem','instance.commonDlg.CloseButtonOnClick') print('CLOSED', look('UISystem','instance.commonDlg.IsVisible'))"));
         game.Do("CityLevelUpFinish", "tap('City','Upgrade')");
         log = game.Do("^CITY", "print('CITY', look('City','CityLevel'), look('CityUI','lockClouds[1].activeSelf'), look('CityUI','walker[1].activeSelf'), look('CityUI','walker[2].activeSelf'), look('CityUI','allBuildingItemList.Count'))");
         Assert.Contains("CITY\t2\tfalse\ttrue\tfalse\t5", log);
@@ -122,5 +108,22 @@ public class CityJobsTests
         game.Do("HandleResourceSyncFinish -+ with code:200", "look('GameSystem','gameCircleTimer', 60)");
         string log = game.Do("^RECRUITED", "print('RECRUITED', look('GameSystem','Resources[Civilian].Count') - recruits, look('GameSystem','Props[CivilianRecruitmentProp].Count'))");
         Assert.Contains("RECRUITED\t10\t1", log);
+    }
+}
+
+// The House's levy at city level 4, where the game shows its button while levies are left.
+public class LevyTests : IClassFixture<CityLevel4Game>
+{
+    readonly CityGame game;
+    public LevyTests(CityLevel4Game game) { this.game = game; }
+
+    [Fact]
+    public void ThreeLeviesPayTheHousesGoldAndHideItsButton()
+    {
+        string house = "tap('CityUI','GetBuildingItemByID', 1)", levy = "tap(" + house + ", 'ButtonLevyOnClick')";
+        Assert.Contains("GOLD\ttrue", game.Do("^GOLD", "gold = look('GameSystem','Resources[Gold].Count') print('GOLD', look(" + house + ",'levy.activeSelf'))"));
+        for (int i = 0; i < 3; i++) game.Do("LevyPeopleHouse -+ with code:200", levy);
+        string log = game.Do("^LEVIED", "print('LEVIED', look('GameSystem','Resources[Gold].Count') - gold, look('Player','Levy'), look(" + house + ",'levy.activeSelf'))");
+        Assert.Contains("LEVIED\t60\t0\tfalse", log);
     }
 }

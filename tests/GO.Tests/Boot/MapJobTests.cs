@@ -92,13 +92,12 @@ public class MapJobTests
         log = game.Do("^RESTARTED", "print('RESTARTED', look('Player','StrollTotalCount'))");
         Assert.Contains("RESTARTED\t" + (int.Parse(reply.Groups[3].Value) + 1), log);
 
-        // The two strolls took the 4 AP. The buy-AP dialog's text (the placeholder dialog reads visible whether raised or not),
-        // blank before the tap.
-        log = game.Do("^LOW", "look('UISystem','instance.diamondCostDialog.contentLabel.text','') tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')",
-            "print('LOW', look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
+        // The two strolls took the 4 AP: the tap raises the buy-AP dialog.
+        log = game.Do("^LOW", "tap('CityUI','tigerMachinePage.ButtonStartStrollOnClick')", "print('LOW', look('UISystem','instance.diamondCostDialog.IsVisible'), "
+            + "look('UISystem','instance.diamondCostDialog.contentLabel.text'):find(TextManager.GetText('confirm_buy_ap'), 1, true))");
         Thread.Sleep(1000);
         log += game.Do("^AFTER", "print('AFTER')");
-        Assert.Contains("LOW\t1", log);
+        Assert.Contains("LOW\ttrue\t1", log);
         Assert.DoesNotContain("game.cityHandler.stroll", log);
     }
 }

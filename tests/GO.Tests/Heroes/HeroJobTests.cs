@@ -40,11 +40,11 @@ public class HeroJobTests
         game.Tap(Army, "tap('ArmyGroupUI', 'SwitchToLegion', 2)", Chooser, "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')");
         Assert.Equal(new[] { "attackCity", "This army is out and cannot be changed now.", "1" }, game.Look("look('GameSystem', 'legionList[1].DispatchState')", Dialog,
             "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
-        game.Tap("tap('HeroChoosingUI', 'ButtonCloseOnClick')", "tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')",
+        game.Tap("tap('HeroChoosingUI', 'ButtonCloseOnClick')", "tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')",
             "tap('ArmyInfoUI', 'armyInfoItem.adjustNumberControl.DecreaseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.ButtonRecruitOnClick')");
-        Assert.Matches(@"^true\|20/\d+$", string.Join("|", game.Look("look('UISystem', 'Instance.commonDlg.gameObject.activeSelf')", "look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')")));
+        Assert.Matches(@"^true\|20/\d+$", string.Join("|", game.Look("look('UISystem', 'Instance.commonDlg.IsVisible')", "look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')")));
         Assert.DoesNotContain("legionSetArmyNum", game.Log.Substring(from));
-        game.Tap("tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 1)");
+        game.Tap("tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 1)");
     }
 
     [Fact]
