@@ -68,11 +68,11 @@ public class HeroJobTests
         game.Do("=>", "tap('HeroChoosingUI', 'usedHeroChoosingItems[1].TokenOnClick')");
         Assert.Equal(new[] { "attackCity", "This army is out and cannot be changed now.", "1" }, game.Look("look('GameSystem', 'legionList[1].DispatchState')", Dialog,
             "look('HeroChoosingUI', 'slotToSelectedHeroIntermediateDict.Count')"));
-        Open("ArmyInfoUI", "tap('HeroChoosingUI', 'ButtonCloseOnClick')", "tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')");
+        Open("ArmyInfoUI", "tap('HeroChoosingUI', 'ButtonCloseOnClick')", "tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')");
         game.Do("=>", "tap('ArmyInfoUI', 'armyInfoItem.adjustNumberControl.DecreaseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.ButtonRecruitOnClick')");
-        Assert.Matches(@"^true\|20/\d+$", string.Join("|", game.Look("look('UISystem', 'Instance.commonDlg.gameObject.activeSelf')", "look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')")));
+        Assert.Matches(@"^true\|20/\d+$", string.Join("|", game.Look("look('UISystem', 'Instance.commonDlg.IsVisible')", "look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')")));
         Assert.DoesNotContain("legionSetArmyNum", game.Log.Substring(from));
-        game.Do("=>", "tap('UISystem', 'Instance.commonDlg.Show', false)", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 1)");
+        game.Do("=>", "tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", "tap('ArmyInfoUI', 'armyInfoItem.CloseOnClick')", "tap('ArmyGroupUI', 'SwitchToLegion', 1)");
     }
 
     [Fact]
