@@ -109,12 +109,22 @@ static partial class GameServer
         if (atk.Count == 0) return new JsonObject { ["code"] = 500, ["msg"] = "no army" };
         extent["apValue"] = ap - apCost;
         extent["apTime"] = Now;
+        var battleResult = BattleOutcome(atk, def);
+        var groups = LegionOf((int?)body["lineid"] ?? 1)["group"].AsArray();
+        foreach (var a in atk) FindBy(groups, "sid", (int)a["sid"])["num"] = a["end"].DeepClone();
+        var player = game["player"];
+        return new JsonObject { ["code"] = 200, ["battleResult"] = battleResult, ["atkArmys"] = atk, ["defArmys"] = def,
+            ["atkUser"] = new JsonObject { ["uid"] = Program.State["account"]["uid"].DeepClone(), ["nick"] = player["nick"].DeepClone(), ["headIcon"] = player["headIcon"].DeepClone() },
+            ["apValue"] = ap - apCost, ["apTime"] = Now, ["ress"] = new JsonArray() };
+    }
+
+    // The fight of the armies atk and def by the rule above, each troop's begin and end set: the battle result and its records.
+    static JsonObject BattleOutcome(JsonArray atk, JsonArray def)
+    {
         int atkTotal = atk.Sum(a => (int)a["num"]), defTotal = def.Sum(a => (int)a["num"]);
         int result = atkTotal > defTotal ? 1 : atkTotal < defTotal ? -1 : 0;
         BattleLosses(atk, result == 1 ? defTotal / 2 : atkTotal);
         BattleLosses(def, result == -1 ? atkTotal / 2 : defTotal);
-        var groups = LegionOf((int?)body["lineid"] ?? 1)["group"].AsArray();
-        foreach (var a in atk) FindBy(groups, "sid", (int)a["sid"])["num"] = a["end"].DeepClone();
         var records = new JsonArray();
         for (int i = 0; i < Math.Min(atk.Count, def.Count); i++)
         {
@@ -130,13 +140,8 @@ static partial class GameServer
             if ((int)d["end"] == 0) record["DEMT"] = record["DSID"].DeepClone();
             records.Add(record);
         }
-        var player = game["player"];
-        return new JsonObject { ["code"] = 200,
-            ["battleResult"] = new JsonObject { ["result"] = result, ["records"] = records, ["pskills"] = new JsonArray(),
-                ["pevents"] = new JsonObject { ["aevents"] = new JsonObject(), ["devents"] = new JsonObject() } },
-            ["atkArmys"] = atk, ["defArmys"] = def,
-            ["atkUser"] = new JsonObject { ["uid"] = Program.State["account"]["uid"].DeepClone(), ["nick"] = player["nick"].DeepClone(), ["headIcon"] = player["headIcon"].DeepClone() },
-            ["apValue"] = ap - apCost, ["apTime"] = Now, ["ress"] = new JsonArray() };
+        return new JsonObject { ["result"] = result, ["records"] = records, ["pskills"] = new JsonArray(),
+            ["pevents"] = new JsonObject { ["aevents"] = new JsonObject(), ["devents"] = new JsonObject() } };
     }
 
     // Spreads loss over the troops in order, setting each one's begin and end.
