@@ -57,7 +57,7 @@ public class UIWrapContent : MonoBehaviour
 		ResetChildPositions();
 	}
 
-	// Keeps the children's order and places the run of them where the view is now, inside the index range.
+	// Keeps the children's order and places the run of them where the view is now, inside the index range, each given its item.
 	public void SortBaseOnScrollMovementAppropriately()
 	{
 		if (!CacheScrollView()) return;
@@ -71,6 +71,7 @@ public class UIWrapContent : MonoBehaviour
 		{
 			int real = mHorizontal ? first + i : first - i;
 			mChildren[i].localPosition = mHorizontal ? new Vector3(real * itemSize, 0f, 0f) : new Vector3(0f, real * itemSize, 0f);
+			UpdateItem(mChildren[i], i);
 		}
 	}
 

@@ -72,6 +72,22 @@ static class Program
             }
             // The picker's one-key button sits in a row of its own (which the family team's picker hides).
             if (ui is HeroChoosingUI picker) picker.oneKeyButtonEx.transform.SetParent(ui.transform.Find("OneKeyRow"), false);
+            // The attack-city page: the ranking's own object is its rank page (and the troop detail's its detail page), its rows on
+            // wrapContentObj, which wraps them (a column) inside the ranking's scroll view's panel, as the armies' and the war progress's
+            // rows do in theirs; each gate (cityPage's GateN) and each move-to-gate button (its label) carries its gate's number.
+            if (ui is AttackCityUI siege)
+            {
+                var rank = siege.rankPageUI;
+                Drop(siege, "rankPage");
+                Drop(siege, "troopDetailPage");
+                (siege.rankPage, siege.troopDetailPage, rank.rankScrollView, rank.wrapContentObj.transform.parent, rank.wrapContent)
+                    = (rank.gameObject, siege.troopDetailData.gameObject, rank.rankPanel.GetComponent<UIScrollView>(), rank.rankPanel.transform, rank.wrapContentObj.AddComponent<UIWrapContent>());
+                foreach (var (scroll, wrap) in new[] { (rank.rankScrollView, rank.wrapContent), (siege.preAttackerScrollView, siege.preAttackerWrapcontent),
+                    (siege.preDefencerScrollView, siege.preDefencerWrapcontent), (siege.attackProgressScrollView, siege.attackProgressWrapcontent) })
+                    (scroll.movement, wrap.transform.parent) = (UIScrollView.Movement.Vertical, scroll.panel.transform);
+                for (int gate = 1; gate <= 5; gate++) siege.cityPage.transform.Find("Gate" + gate).gameObject.AddComponent<BeltaVel.Common.Tag>().intValue = gate;
+                for (int i = 0; i < siege.buttonAdjustLabel.Length; i++) siege.buttonAdjustLabel[i].gameObject.AddComponent<BeltaVel.Common.Tag>().intValue = i + 1;
+            }
         };
         for (int frame = 0; !stop && frame != frames && after != 0 && !EngineLoop.QuitRequested; frame++)
         {
@@ -178,6 +194,7 @@ static class Program
         ("RobberItem.solider_Head/Num", 1), ("RobberItem.solider_Head/Icon", 1),
         ("BattleUI.rewardItems", 3), ("BattleUI.rewardIcons", 3), ("BattleUI.rewardLabels", 3),
         ("InitialUI.recommendServerItem", 3), ("InitialUI.lastServerItem", 3), ("InitialUI.settingOptionItemList", 2),
+        ("AttackCityUI.buttonAdjustLabel", 4),
     };
 
     static void Lay(Component c)
