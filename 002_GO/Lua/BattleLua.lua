@@ -7,6 +7,11 @@ function BattleLua.EnterBattleField(battleType)
         BattleField.Instance:ViewRobberFormation(PreBattleUI.currentRobber)
     elseif battleType == BattleType.Invade then
         BattleField.Instance:InvadeViewFormation(PreBattleUI.currentInvadeTarget)
+    elseif battleType == BattleType.AttackCity then
+        -- a round of the city war replayed: its fight record (viewPklog) is played as a fight's reply, on the page shown
+        -- without its start button
+        BattleField.Instance:FightCallback(UISystem.Instance.attackCityUI.AttackCityArmyPKLogData)
+        BattleUI.Instance:Show(true, false)
     end
 end
 
@@ -48,7 +53,9 @@ function BattleLua.StartBattleOnClick(battleType)
     end
 end
 
+-- A city war's round replayed shows no formation before its fight: its armies are laid out with the fight.
 function BattleLua.PrepareBattleFieldArmyInfo(isFightCallback, isFirstFight, needRefreshArmys)
+    needRefreshArmys = needRefreshArmys or BattleManager.BattleType == BattleType.AttackCity
     BattleField.Instance:InitArmy(isFightCallback, isFirstFight, needRefreshArmys)
 end
 
@@ -73,9 +80,14 @@ function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
     ShowRewards(rewards, count)
 end
 
+-- Out of a fight to the city; out of a city war's round replayed, back to the state map at the city (AttackCityUI.ExitPage).
 function BattleLua.OnQuitBattle(battleType)
     UISystem.Instance.battleUI:SetPageVisible(false)
-    UISystem.EnterCity(true)
+    if battleType == BattleType.AttackCity then
+        UISystem.Instance.attackCityUI:ExitPage(true)
+    else
+        UISystem.EnterCity(true)
+    end
 end
 
 return BattleLua

@@ -23,6 +23,10 @@ function print(...)
   log(table.concat(t, '\t'))
 end
 local function chk(...) if ... == ERR then error(select(2, ...), 2) end return ... end
+-- ToLua's Lua Color value type: r, g, b, a under the Color metatable.
+Color = {}
+Color.__index = Color
+function Color.New(r, g, b, a) return setmetatable({r = r, g = g, b = b, a = a or 1}, Color) end
 function H.wrap(f) return function(...) return chk(f(...)) end end
 tostr = H.wrap(tostr)
 local function find(c, k) while c do local v = rawget(c, k) if v ~= nil then return v end c = B[c] end end

@@ -65,11 +65,21 @@ namespace LuaInterface
                 case LuaType.Number: return l.IsInteger(pos) ? (object)(double)l.ToInteger(pos) : l.ToNumber(pos);
                 case LuaType.String: return l.ToString(pos, false);
                 case LuaType.Boolean: return l.ToBoolean(pos);
-                case LuaType.Table: return new LuaTable(L, pos);
+                case LuaType.Table: return IsColor(l, pos) ? ToColor(L, pos) : new LuaTable(L, pos);
                 case LuaType.Function: return new LuaFunction(L, pos);
                 case LuaType.UserData: return LuaState.IsObject(l, pos) ? LuaState.Get(L).ToObject(l, pos) : null;
             }
             return null;
+        }
+
+        // A table of the Lua Color type (its metatable the global Color) is read as a Color, as ToLua reads its value types.
+        static bool IsColor(Lua l, int pos)
+        {
+            if (!l.GetMetaTable(pos)) return false;
+            l.GetGlobal("Color");
+            bool color = l.RawEqual(-1, -2);
+            l.Pop(2);
+            return color;
         }
 
         public static string ToString(IntPtr L, int pos)
