@@ -45,3 +45,36 @@ public class AttackCityTests
         Assert.Contains("AcDeclareWarFinish --------------- with code:500", game.Do("AcDeclareWarFinish", "tap('UISystem','instance.commonDlg.YesButtonOnClick')"));
     }
 }
+
+// The game with the player file's siege in the send-army phase (until far off): the family has declared on city 102, whose
+// gate 1 holds two troops of others and the player's second legion; the first legion is at home.
+public class SendArmyGame : CityGame { public SendArmyGame() : base(1, 2, s => (s["siege"]["phase"], s["siege"]["tSendEnd"]) = (2, 4102444800000)) { } }
+[CollectionDefinition("SendArmy")] public class SendArmyCollection : ICollectionFixture<SendArmyGame> { }
+
+[Collection("SendArmy")]
+public class AttackCitySendArmyTests
+{
+    readonly SendArmyGame game;
+    public AttackCitySendArmyTests(SendArmyGame game) { this.game = game; }
+
+    [Fact]
+    public void ALegionSentToAGateIsListedThereAndRecalledHome()
+    {
+        game.Do("Load city textures - Done", "tap('MainUI','ButtonAttackCityOnClick')");
+        game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
+        game.Do("RefreshCityLogs", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
+        game.Do("GetCityGatePreWarDatafinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))");
+        Assert.Equal(new[] { "3", "Ash", "true" }, game.Look("look('AttackCityUI','attackArmyItems.Count')", "look('AttackCityUI','attackArmyItems[0].playerNameLabel.text')", "look('AttackCityUI','armyPageTroopsBar.activeSelf')"));
+
+        // The troops bar shows the first legion; its send asks first, and the legion leaves for the gate's list.
+        game.Do("^ASK", "tap('AttackCityUI','ArmysPageArrangeTroopsButtonOnClick', nil)", "tap('AttackCityUI','ArmysPageSendTroopsButtonOnClick', nil)", "print('ASK')");
+        Assert.Contains("ACSendTroopFinish --------------- with code:200", game.Do("GetCityGatePreWarDatafinish", "tap('UISystem','instance.commonDlg.YesButtonOnClick')"));
+        Assert.Equal(new[] { "4", "10001-1", "Power: 40", "attackCity" }, game.Look("look('AttackCityUI','attackArmyItems.Count')", "look('AttackCityUI','attackArmyItems[3].troopId')",
+            "look('AttackCityUI','attackArmyItems[3].fightForceLabelRed.text')", "tap('GameSystem','GetLegion', 1).DispatchState"));
+
+        game.Do("^RECALL", "tap('AttackCityUI','attackArmyItems[3].RecallArmyOnClick')", "print('RECALL')");
+        Assert.Contains("AcRecallTroopFinish --------------- with code:200", game.Do("GetCityGatePreWarDatafinish", "tap('UISystem','instance.commonDlg.YesButtonOnClick')"));
+        Assert.Equal(new[] { "3", "none", "The troop is on its way home." }, game.Look("look('AttackCityUI','attackArmyItems.Count')", "tap('GameSystem','GetLegion', 1).DispatchState",
+            "look('UISystem','instance.commonDlg.contentLabel.text')"));
+    }
+}

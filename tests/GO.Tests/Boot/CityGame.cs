@@ -38,7 +38,8 @@ public class CityGame : IDisposable
 
     public CityGame() : this(1, 2) { }
 
-    protected CityGame(int cityLevel, int ap)
+    // edit: a change to the player file's state (as a tester's copy of it would make) before the servers start.
+    protected CityGame(int cityLevel, int ap, Action<JsonNode> edit = null)
     {
         string root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
@@ -47,6 +48,7 @@ public class CityGame : IDisposable
         foreach (var b in state["game"]["building"].AsArray()) b["Level"] = new[] { 1, 2, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1 }[(int)b["bid"]];
         state["game"]["player"]["cityLevel"] = cityLevel;
         state["game"]["extra"]["UserExtent"][0]["apValue"] = ap;
+        edit?.Invoke(state);
         string file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + "-" + Guid.NewGuid() + ".json");
         File.WriteAllText(file, state.ToJsonString());
         string bin = Path.Combine("bin", "Debug", "net10.0");
