@@ -7,6 +7,11 @@ function BattleLua.EnterBattleField(battleType)
         BattleField.Instance:ViewRobberFormation(PreBattleUI.currentRobber)
     elseif battleType == BattleType.Invade then
         BattleField.Instance:InvadeViewFormation(PreBattleUI.currentInvadeTarget)
+    elseif battleType == BattleType.AttackCity then
+        -- a round of the city war replayed: its fight record (viewPklog) is played as a fight's reply, on the page shown
+        -- without its start button
+        BattleField.Instance:FightCallback(UISystem.Instance.attackCityUI.AttackCityArmyPKLogData)
+        BattleUI.Instance:Show(true, false)
     end
 end
 
@@ -69,7 +74,9 @@ function BattleLua.StartBattleOnClick(battleType)
     end
 end
 
+-- A city war's round replayed shows no formation before its fight: its armies are laid out with the fight.
 function BattleLua.PrepareBattleFieldArmyInfo(isFightCallback, isFirstFight, needRefreshArmys)
+    needRefreshArmys = needRefreshArmys or BattleManager.BattleType == BattleType.AttackCity
     BattleField.Instance:InitArmy(isFightCallback, isFirstFight, needRefreshArmys)
 end
 
@@ -95,11 +102,16 @@ function BattleLua.RefreshRewards(rewardsJson, winSubRewardsJson)
     ShowSubCity(winSubRewardsJson ~= "" and Json.Decode(winSubRewardsJson) or nil)
 end
 
--- Leaving ends the countdown that an invade's start had (InvadeTroop.GoBattle), as the fight's start does.
+-- Out of a fight to the city, ending the countdown that an invade's start had (InvadeTroop.GoBattle) as the fight's start does;
+-- out of a city war's round replayed, back to the state map at the city (AttackCityUI.ExitPage).
 function BattleLua.OnQuitBattle(battleType)
     UISystem.CancelInvokeFun()
     UISystem.Instance.battleUI:SetPageVisible(false)
-    UISystem.EnterCity(true)
+    if battleType == BattleType.AttackCity then
+        UISystem.Instance.attackCityUI:ExitPage(true)
+    else
+        UISystem.EnterCity(true)
+    end
 end
 
 return BattleLua

@@ -44,7 +44,8 @@ public class CityGame : IDisposable
 
     public CityGame() : this(1, 2) { }
 
-    protected CityGame(int cityLevel, int ap)
+    // edit: a change to the player file's state (as a tester's copy of it would make) before the servers start.
+    protected CityGame(int cityLevel, int ap, Action<JsonNode> edit = null)
     {
         string root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "GO.sln"))) root = Path.GetDirectoryName(root);
@@ -54,6 +55,7 @@ public class CityGame : IDisposable
         state["game"]["player"]["cityLevel"] = cityLevel;
         state["game"]["extra"]["UserExtent"][0]["apValue"] = ap;
         state["strollSeed"] = 171;   // the first stroll finds 5 diamonds
+        edit?.Invoke(state);
         file = Path.Combine(Path.GetTempPath(), "go-city-" + Environment.ProcessId + "-" + Guid.NewGuid() + ".json");
         File.WriteAllText(file, state.ToJsonString());
         string bin = Path.Combine("bin", "Debug", "net10.0");
