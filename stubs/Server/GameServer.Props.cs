@@ -1,5 +1,6 @@
 // Stands in for the game server's prop routes (game.propHandler.*): a prop's count and effect from the player state
-// and the prop's row of Goods/ItemData (its Value: the AP, hours of protection, stroll count, recruits, gift or hero it gives).
+// and the prop's row of Goods/ItemData (its Value: the AP, hours of protection, stroll count, recruits, gift or hero it gives);
+// and the eight-hour gift (game.activityHandler.freeRewardGet) from the player state's FreeReward row.
 using System.Text.Json.Nodes;
 
 static partial class GameServer
@@ -53,5 +54,21 @@ static partial class GameServer
                 break;
         }
         return reply;
+    }
+
+    // The gift's reward once its time is up, while one is left; the next one 8 hours on.
+    static JsonObject RouteFreeReward(string route, JsonObject body, JsonObject game)
+    {
+        if (route != "game.activityHandler.freeRewardGet") return null;
+        var gift = game["extra"]["FreeReward"].AsArray().FirstOrDefault();
+        if (gift == null || (int)gift["count"] <= 0) return Refuse(500, "no free gift is left");
+        if ((long)gift["getTime"] > Now) return Refuse(500, "the free gift is not ready yet");
+        var given = gift["reward"];
+        var reward = new JsonObject { ["type"] = given["type"].DeepClone(), ["id"] = given["id"].DeepClone(), ["num"] = given["num"].DeepClone(), ["total"] = new JsonArray() };
+        for (int i = 0; i < given["id"].AsArray().Count; i++)
+            reward["total"].AsArray().Add(Give(game, (int)given["type"][i], (int)given["id"][i], (int)given["num"][i]));
+        gift["count"] = (int)gift["count"] - 1;
+        gift["getTime"] = Now + 8 * 3600000L;
+        return new JsonObject { ["code"] = 200, ["reward"] = reward, ["count"] = (int)gift["count"], ["getTime"] = (long)gift["getTime"] };
     }
 }

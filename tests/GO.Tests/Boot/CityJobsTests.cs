@@ -90,6 +90,20 @@ public class CityJobsTests
         string log = game.Do("^RECRUITED", "print('RECRUITED', look('GameSystem','Resources[Civilian].Count') - recruits, look('GameSystem','Props[CivilianRecruitmentProp].Count'))");
         Assert.Contains("RECRUITED\t10\t1", log);
     }
+
+    [Fact]
+    public void EightHourGiftGivesItsFoodOnceThenShowsTheWait()
+    {
+        // The player file's gift: 500 food, two left, its time up. Its reply lands with no line of its own in the log.
+        const string Gift = "look('GameSystem','Resources[Food].Count') - food >= 500, look('Player','EightHourGiftCount'), look('Player','EightHourTime') > tap('GameSystem','GetCurrentServerTimeLong') + 28000000";
+        game.Do("=>", "food = look('GameSystem','Resources[Food].Count') tap('MainUI','ButtonEightHourGiftOnClick')");
+        string[] gift = game.Look(Gift);
+        for (int i = 0; i < 50 && gift[1] == "2"; i++) { Thread.Sleep(200); gift = game.Look(Gift); }
+        Assert.Equal(new[] { "true", "1", "true" }, gift);
+        game.Do("=>", "food = look('GameSystem','Resources[Food].Count') tap('MainUI','ButtonEightHourGiftOnClick')");
+        Assert.Equal(new[] { "0", "The next free gift is not ready yet." }, game.Look("look('GameSystem','Resources[Food].Count') - food", "look('UISystem','instance.commonDlg.contentLabel.text')"));
+        game.Do("=>", "tap('UISystem','instance.commonDlg.CloseButtonOnClick')");
+    }
 }
 
 // The House's levy at city level 4, where the game shows its button while levies are left.
