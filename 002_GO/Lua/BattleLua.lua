@@ -84,6 +84,22 @@ function BattleLua.OnBattleFinish(battleType, skipped)
     BattleField.Instance:BattleFinish(true)
 end
 
+-- A second after the fight starts, and at each round, the skip button shows; a skip plays the rounds left at once and ends
+-- the fight on its result.
+function BattleLua.NextRound(roundIndex)
+    BattleUI.Instance:ShowSkipButton(true)
+end
+
+function BattleLua.SkipBattleOnClick(battleType)
+    BattleField.Instance:SkipBattle()
+    BattleLua.OnBattleFinish(battleType, true)
+end
+
+-- Once the fight's camera has turned, the troops' details slide in.
+function BattleLua.DefaultShowTroopDetails()
+    BattleUI.Instance:ShowTroopDetails(true)
+end
+
 function BattleLua.ShowResult()
     BattleUI.Instance:ShowBattlePage(BattlePageFlow.Result)
 end

@@ -1957,6 +1957,8 @@ public class BattleManager
         if (roundIndex >= 0)
         {
             CurrentRound().FinishCurrentRoundQuickly();
+            BattleField.Instance.AtkArmy.Back(true);
+            BattleField.Instance.DefArmy.Back(true);
         }
         roundIndex++;
         while (roundIndex < roundTotalCount)

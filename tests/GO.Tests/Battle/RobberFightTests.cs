@@ -107,3 +107,30 @@ public class RobberFightTests
         game.Do("^CLOSED", "tap('UISystem','instance.diamondCostDialog.NoButtonOnClick') tap('PreBattleUI','ButtonCloseOnClick') print('CLOSED')");
     }
 }
+
+// A robber fight skipped, on a game of its own booted afresh (the fights above spend the shared game's AP and robbers): the
+// player file's first robber of 30 against the legion of 40, played through, is won with 25 of the legion left and its gold;
+// skipped as soon as its skip button shows (the troop details in since the camera turned), it ends the same.
+[CollectionDefinition("RobberSkip")] public class RobberSkipCollection : ICollectionFixture<CityGame> { }
+
+[Collection("RobberSkip")]
+public class RobberSkipTests
+{
+    readonly CityGame game;
+    public RobberSkipTests(CityGame game) { this.game = game; }
+
+    [Fact]
+    public void ARobberFightSkippedAtOnceEndsAsPlayedThrough()
+    {
+        game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
+        game.Do(@"battleUI\.Show\(\) +: +True", "tap('PreBattleUI','RobberAttackButton')");
+        game.Do("FightCallback", "tap('BattleUI','StartBattleOnClick')");
+        for (int i = 0; i < 200 && game.Look("look('BattleUI','buttonSkipBattleForTroops.activeSelf')")[0] != "true"; i++) { }
+        Assert.Equal("true", game.Look("look('BattleUI','troopDetailsShowing')")[0]);
+        game.Do("^SKIP", "tap('BattleUI','SkipBattleOnClick')", "print('SKIP')");
+        for (int i = 0; i < 200 && game.Look("look('BattleUI','winTitle.gameObject.activeSelf') or look('BattleUI','failTitle.gameObject.activeSelf')")[0] != "true"; i++) { }
+        Assert.Equal(new[] { "1", "true", "true", "Gold +80", "Power:25", "25" }, game.Look("look('BattleManager','battleResult')", "look('BattleUI','winTitle.gameObject.activeSelf')",
+            "look('BattleUI','resultButtons.activeSelf')", "look('BattleUI','rewardLabels[0].text')", "look('BattleUI','fightForceLeft.text')", "tap('GameSystem','GetLegion',1).TotalSoldierCount"));
+        Assert.DoesNotMatch(@"BattleLua\.(NextRound|SkipBattleOnClick|DefaultShowTroopDetails) not exists|Exception|lua error", game.Log);
+    }
+}
