@@ -77,11 +77,9 @@ public class RobberFightTests
         Assert.Contains(@"""reward"":{""type"":[1],""id"":[0],""num"":[80],""total"":[" + (gold + 80) + "]}", log);
         Assert.Contains("GOLD\t" + (gold + 80), log);
         Assert.Contains("OUT\tCityUI", log);
-        game.Do("=>", "UISystem.OpenPage('ArmyGroupUI', 'MainUI', false, 'home')");
-        System.Threading.Thread.Sleep(3000);
-        game.Do("=>", "tap('ArmyGroupUI', 'mUsedArmyGroupItemList[0].ButtonEnterArmyInfoOnClick')");
-        System.Threading.Thread.Sleep(3000);
-        Assert.Contains("INFO\t20/", game.Do("^INFO", "print('INFO', look('ArmyInfoUI', 'armyInfoItem.soldierNumberLabel.text')) tap('ArmyInfoUI', 'ButtonCloseOnClick') tap('ArmyGroupUI', 'ButtonCloseOnClick')"));
+        // The legion's first army in the game's model, as the army info shows it (the army page opens from city level 2).
+        const string Army = "look('GameSystem', 'legionList[0].ArmyGroupList[0].";
+        Assert.Contains("INFO\t20/", game.Do("^INFO", "print('INFO', " + Army + "SoldierCount') .. '/' .. " + Army + "MaxSoldierCount'))"));
 
         // The player file's one sweep takes the next robber: a second is refused with the server's message and leaves the list.
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
