@@ -15,6 +15,15 @@ function BattleLua.EnterBattleField(battleType)
     end
 end
 
+-- The two sides of a fight's reply ({uid, nick, headIcon} each) on the page, the other side's uid as the peer's; a robber's
+-- (no head icon) keeps the name and head that its formation view set (BattleField.ViewRobberFormationFinish).
+function BattleLua.RefreshVSInfo(atkUserJson, defUserJson)
+    local atk, def = Json.Decode(atkUserJson), Json.Decode(defUserJson)
+    if def.headIcon == nil then return end
+    local peerUid = atk.uid == Player.UID and def.uid or atk.uid
+    BattleUI.Instance:InitVSInfo(peerUid, atk.headIcon, def.headIcon, atk.nick, def.nick)
+end
+
 -- The result page's reward items: the first count of the rewards {type[], id[], num[]} shown, each with its icon and text.
 local function ShowRewards(rewards, count)
     local ui = BattleUI.Instance

@@ -265,8 +265,9 @@ static partial class GameServer
     static JsonArray GateSum(JsonObject siege, JsonObject game, JsonNode war, int cityId, int side) =>
         new JsonArray(Enumerable.Range(1, 4).Select(g => (JsonNode)new JsonObject { ["gate"] = g, ["num"] = GateTroops(siege, game, war, cityId, g, side).Count }).ToArray());
 
-    // The war at a gate, one round a fight: the first attacker against the first defender (the robbers' fight rule); the
-    // loser leaves, the winner meets the next with what it kept, until one side has none left.
+    // The war at a gate, one round a fight: the first attacker against the first defender (the robbers' fight rule); a troop
+    // keeps the armies that still have men, the loser leaves once it has none, the winner meets the next with what it kept, a
+    // tie ends both, until one side has none left.
     static List<(JsonObject, JsonObject, JsonObject)> GateWar(List<JsonObject> atk, List<JsonObject> def)
     {
         var rounds = new List<(JsonObject, JsonObject, JsonObject)>();
@@ -280,10 +281,10 @@ static partial class GameServer
             rounds.Add((at, de, new JsonObject { ["battleResult"] = battleResult, ["atkArmys"] = atkArmys, ["defArmys"] = defArmys }));
             foreach (var (troop, fought, queue) in new[] { (at, atkArmys, a), (de, defArmys, d) })
             {
-                var kept = fought.DeepClone().AsArray();
+                var kept = new JsonArray(fought.Where(x => (int)x["end"] > 0).Select(x => x.DeepClone()).ToArray());
                 foreach (var x in kept) x["num"] = x["end"].DeepClone();
                 armys[troop] = kept;
-                if (kept.Sum(x => (int)x["num"]) == 0) queue.Dequeue();
+                if (kept.Count == 0 || (int)battleResult["result"] == 0) queue.Dequeue();
             }
         }
         return rounds;
