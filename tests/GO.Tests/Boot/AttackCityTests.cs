@@ -1,6 +1,7 @@
 // The attack-city page through the game's own code, typed as taps on the game booted once (CityGame): the player file's
 // siege is in the declare phase and ends (the result phase, pushed) a few seconds after a declaration; city 102 is owned by
 // the family Pine, three troops at gate 1, one war log line, a ranking that the player leads; the player leads the family Oak.
+using System.Text.Json.Nodes;
 using Xunit;
 
 [Collection("City")]
@@ -72,5 +73,42 @@ public class AttackCitySendArmyTests
         Assert.Contains("AcRecallTroopFinish --------------- with code:200", game.Do("GetCityGatePreWarDatafinish", "tap('UISystem','instance.commonDlg.YesButtonOnClick')"));
         Assert.Equal(new[] { "3", "none", "The troop is on its way home." }, game.Look("look('AttackCityUI','attackArmyItems.Count')", "tap('GameSystem','GetLegion', 1).DispatchState",
             "look('UISystem','instance.commonDlg.contentLabel.text')"));
+    }
+}
+
+// The game with the player file's siege in the war (InWar): the player's second legion, two armies of 10 and 30 men, has
+// arrived at gate 1 of city 102 first, before Ash and Elm, against the defender Rival's 25 men and the city's guards.
+public class InWarGame : CityGame
+{
+    public InWarGame() : base(1, 2, s =>
+    {
+        (s["siege"]["phase"], s["siege"]["tSiegeStart"], s["siege"]["myTroops"][0]["tArrive"], s["siege"]["wars"][0]["troops"][3]["army"][0]["num"]) = (4, 1765000000000, 0, 25);
+        s["legions"][1]["group"] = JsonNode.Parse("[ { \"sid\": 1, \"num\": 10, \"pos\": 1, \"hpos\": { \"1\": 1004 } }, { \"sid\": 1, \"num\": 30, \"pos\": 2, \"hpos\": { } } ]");
+    }) { }
+}
+[CollectionDefinition("InWar")] public class InWarCollection : ICollectionFixture<InWarGame> { }
+
+[Collection("InWar")]
+public class AttackCityInWarTests
+{
+    readonly InWarGame game;
+    public AttackCityInWarTests(InWarGame game) { this.game = game; }
+
+    [Fact]
+    public void AGateOfATroopOfTwoArmiesListsItsRoundsAndAReplayedRoundShowsBothNames()
+    {
+        game.Do("Load city textures - Done", "tap('MainUI','ButtonAttackCityOnClick')");
+        game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
+        game.Do("RefreshCityLogs", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
+        // The troop loses its first army to Rival, beats him with its second, then falls to the guards; Ash falls, Elm and the guards end even.
+        game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))");
+        Assert.Equal(new[] { "5", "Tester", "Rival", "Elm" }, game.Look("look('AttackCityUI','usedAttackProgressItemList.Count')", "look('AttackCityUI','usedAttackProgressItemList[1].attackerNameLabel.text')",
+            "look('AttackCityUI','usedAttackProgressItemList[1].defencerNameLabel.text')", "look('AttackCityUI','usedAttackProgressItemList[4].attackerNameLabel.text')"));
+
+        game.Do(@"battleUI\.Show\(\) +: +True", "tap('AttackCityUI','usedAttackProgressItemList[1].OnClick')");
+        Assert.Equal(new[] { "Tester", "Rival" }, game.Look("look('BattleUI','playerNameLeft.text')", "look('BattleUI','playerNameRight.text')"));
+        // Back on the map, the game still answers.
+        game.Do("GetMyFamilyCityDataFinish", "tap('BattleUI','QuitBattleOnClick')");
+        Assert.Contains("GetCityGateInWarDataFinish --------------- with code:200", game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))"));
     }
 }
