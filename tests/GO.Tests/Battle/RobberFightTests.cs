@@ -43,6 +43,8 @@ public class RobberFightTests
 
         // An invade left before its start (the seek page's countdown here 2 s) ends its countdown: it quits no battle after.
         game.Do(@"battleUI\.Show\(\) +: +True", "tap('InvadeTroop','GoBattle',1,'[{\"sid\":2,\"elv\":0,\"pos\":1,\"num\":10,\"trainLv\":1,\"heros\":[]}]',2,'Rival',2)");
+        // The page first opened lays out the field's armies behind the loading page, which leaves it once they are in.
+        for (int i = 0; i < 200 && game.Look("UISystem.LoadingPageIsShowing()")[0] != "false"; i++) { }
         log = game.Do("^LEFT", "tap('BattleUI','QuitBattleOnClick')", "print('LEFT', look('UISystem','CurrentPage.name'), " + Countdown + ")");
         System.Threading.Thread.Sleep(4000);
         log += game.Do("^AFTER", "print('AFTER')");
