@@ -273,6 +273,7 @@ public static partial class LuaBinder
 		MapNodeWrap.Register(L);
 		MapTerrainBlockWrap.Register(L);
 		StateMapPageWrap.Register(L);
+		StateCitySummaryWrap.Register(L);
 		WorldMapModelWrap.Register(L);
 		ACRankingDataWrap.Register(L);
 		SetPreTroopDataWrap.Register(L);

@@ -7,6 +7,7 @@ public class UnityEngine_GameObjectWrap
 	{
 		L.BeginClass(typeof(UnityEngine.GameObject), typeof(UnityEngine.Object), "GameObject");
 		L.RegFunction("SetActive", SetActive);
+		L.RegFunction("GetComponent", GetComponent);
 		L.EndClass();
 	}
 
@@ -20,6 +21,24 @@ public class UnityEngine_GameObjectWrap
 			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
 			obj.SetActive(arg0);
 			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetComponent(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.GameObject obj = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
+			string arg0 = ToLua.CheckString(L, 2);
+			UnityEngine.Component o = obj.GetComponent(arg0);
+			ToLua.Push(L, o);
+			return 1;
 		}
 		catch (Exception e)
 		{

@@ -40,6 +40,19 @@ public class AttackCityTests
         log = game.Do("^RANKING", "print('RANKING', look('AttackCityUI','rankPageUI.attackCityRankDatas[0].nick'), look('AttackCityUI','rankPageUI.attackCityRankDatas[1].nkill'), look('AttackCityUI','rankPageUI.playerSelfMsgCtrl.pointLabel.text'), look('AttackCityUI','rankPageUI.rankPageBar.activeSelf'))");
         Assert.Contains("RANKING\tTester\t80\t120\ttrue", log);
     }
+
+    [Fact]
+    public void ACitysTapShowsItsSummaryWhoseEnterButtonOpensThePage()
+    {
+        game.Do("GetMyFamilyCityDataFinish", "tap('MainUI','ButtonAttackCityOnClick')", "tap('GridMapModel','OpenStateMap', 1, 102)");
+        const string Shown = "look('StateMapUI','StateMapPage.StateCitySummaryPage.activeSelf')";
+        string log = game.Do("^SUMMARY", "print('HIDDEN', " + Shown + ")", OpenPage, "print('SUMMARY', " + Shown + ", look('StateCitySummary','CityName.text'))");
+        Assert.Contains("HIDDEN\tfalse", log);
+        Assert.Contains("SUMMARY\ttrue\tCity 102", log);
+
+        game.Do("GetCitySummeryFinish", "tap('StateCitySummary','ButtonEnterAttackCity.onClick[0].Execute')");
+        Assert.Equal(new[] { "true", "102" }, game.Look("look('AttackCityUI','IsVisible')", "look('CitySummary','Instance.cityId')"));
+    }
 }
 
 // The game with the player file's siege in the send-army phase (until far off): the family has declared on city 102, whose
