@@ -28,6 +28,9 @@ require "StateCitySummaryPanel"
 require "equipMakeUICtrl"
 require "BattleLua"
 require "DiamondCostDialogLua"
+require "TigerMachineDialogLua"
+require "HelpDialogUICtrl"
+require "HeroDetailDialogLua"
 
 SceneManager.RegisterPages()
 WorldMapModel.InitNPCCitys()

@@ -74,4 +74,15 @@ public class ArmyJobsTests
         game.Do("ArmyFinishTrainingCallback -+ with code:200", "tap(" + Archer + ", 'InstantFinishTraining')");
         Assert.Contains("TRAINED\t2\tfalse\t20\ttrue", game.Do("^TRAINED", "print('TRAINED', " + Archer + ".Level, " + Archer + ".IsTraining, diamonds - look('Player', 'YuanBao'), " + Archer + ".FinalAttack > attack)"));
     }
+
+    [Fact]
+    public void ArmyPagesHelpShowsItsTitleAndText()
+    {
+        Open(OpenArmy);
+        string log = game.Do("^HELP", "tap('ArmyGroupUI', 'ButtonHelpOnClick')", "d = look('UISystem', 'instance.questionUIDialog')",
+            "print('HELP', look(d, 'IsVisible'), look(d, 'titleLabel.text'), look(d, 'contentLabel.text') == TextManager.GetText('help_tip_ArmyGroupUI'))");
+        Assert.Contains("HELP\ttrue\tArmies\ttrue", log);
+        Assert.DoesNotContain("HelpDialogUICtrl.Open not exists", log);
+        game.Do("=>", "tap(d, 'CloseButtonOnClick')");
+    }
 }

@@ -105,4 +105,15 @@ public class MapJobTests
         game.Do("GetKillRobbersReword", "tap('CityUI','tigerMachinePage.ButtonGetRobberRewordOnClick')");
         Assert.Contains("KILLED\ttrue\t100\tfalse", game.Do("^KILLED", "print('KILLED', look(item,'gameObject.activeSelf') == false, look('GameSystem','Resources[Gold].Count') - gold, look('CityUI','tigerMachinePage.HasKillRobbersRewards'))"));
     }
+
+    [Fact]
+    public void StrollsCloseButtonShowsItsDialogsTitleAndText()
+    {
+        game.Do("^OPEN", "tap('MainUI','ButtonStateCtrRandomOnClick') print('OPEN')");
+        string log = game.Do("^CLOSED", "tap('CityUI','tigerMachinePage.ButtonCloseStrollOnClick')",
+            "print('CLOSED', look('UISystem','instance.tigerMachineDlg.IsVisible'), look('UISystem','instance.tigerMachineDlg.titleLabel.text'), look('UISystem','instance.tigerMachineDlg.contentLabel.text'))");
+        Assert.Contains("CLOSED\ttrue\tStroll\tThe stroll goes on while its page is closed", log);
+        Assert.DoesNotContain("TigerMachineDialogLua.InitDialog not exists", log);
+        game.Do("=>", "tap('UISystem','instance.tigerMachineDlg.YesButtonOnClick')");
+    }
 }

@@ -107,4 +107,16 @@ public class HeroJobTests
         Assert.Equal(2, Regex.Matches(game.Log, "requestKey: game.heroHandler.levelUp").Count);
         Assert.Single(Regex.Matches(game.Log, "requestKey: game.heroHandler.starTransfer"));
     }
+
+    [Fact]
+    public void AnArmyHerosIconShowsItsDetailDialogWithItsNameAndStory()
+    {
+        Open("ArmyGroupUI", Army);
+        Open("HeroChoosingUI", Chooser);
+        string log = game.Do("^DETAIL", "item = look('HeroChoosingUI', 'usedHeroChoosingItems[0]') tap(item, 'HeroIconOnClick') d = look('UISystem', 'heroDetailDialog')",
+            "h = look(item, 'heroChoosingIntermediate.Hero') print('DETAIL', look(d, 'IsVisible'), look(d, 'titleLabel.text'), look(d, 'contentLabel.text') == h.NameText .. '\\n' .. h.StoryText)");
+        Assert.Contains("DETAIL\ttrue\tHero details\ttrue", log);
+        Assert.DoesNotContain("HeroDetailDialogLua.ShowDialog not exists", log);
+        Open("ArmyGroupUI", "tap(d, 'CloseButtonOnClick')", "tap('HeroChoosingUI', 'ButtonCloseOnClick')");
+    }
 }
