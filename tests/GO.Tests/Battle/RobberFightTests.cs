@@ -125,9 +125,11 @@ public class RobberSkipTests
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
         game.Do(@"battleUI\.Show\(\) +: +True", "tap('PreBattleUI','RobberAttackButton')");
         game.Do("FightCallback", "tap('BattleUI','StartBattleOnClick')");
-        for (int i = 0; i < 200 && game.Look("look('BattleUI','buttonSkipBattleForTroops.activeSelf')")[0] != "true"; i++) { }
-        Assert.Equal("true", game.Look("look('BattleUI','troopDetailsShowing')")[0]);
-        game.Do("^SKIP", "tap('BattleUI','SkipBattleOnClick')", "print('SKIP')");
+        const string Skip = "look('BattleUI','buttonSkipBattleForTroops.activeSelf')";
+        for (int i = 0; i < 200 && game.Look(Skip)[0] != "true"; i++) { }
+        Assert.Equal(new[] { "true", "true" }, game.Look(Skip, "look('BattleUI','troopDetailsShowing')"));
+        // The skip ends the fight within its tap, before another frame plays: its result is read on the same line.
+        Assert.Contains("SKIP\t1\tPower:25", game.Do("^SKIP\t", "tap('BattleUI','SkipBattleOnClick') print('SKIP', look('BattleManager','battleResult'), look('BattleUI','fightForceLeft.text'))"));
         for (int i = 0; i < 200 && game.Look("look('BattleUI','winTitle.gameObject.activeSelf') or look('BattleUI','failTitle.gameObject.activeSelf')")[0] != "true"; i++) { }
         Assert.Equal(new[] { "1", "true", "true", "Gold +80", "Power:25", "25" }, game.Look("look('BattleManager','battleResult')", "look('BattleUI','winTitle.gameObject.activeSelf')",
             "look('BattleUI','resultButtons.activeSelf')", "look('BattleUI','rewardLabels[0].text')", "look('BattleUI','fightForceLeft.text')", "tap('GameSystem','GetLegion',1).TotalSoldierCount"));
