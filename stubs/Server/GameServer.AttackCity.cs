@@ -98,7 +98,7 @@ static partial class GameServer
                     var round = new JsonObject
                     {
                         ["round"] = rounds.Count + 1, ["pkLogid"] = $"{cityId}-{gate}-{rounds.Count + 1}", ["atkNick"] = a["nick"].DeepClone(), ["defNick"] = d["nick"].DeepClone(),
-                        ["atkPower"] = outcome["atkArmys"].AsArray().Sum(x => (int)x["begin"]), ["defPower"] = outcome["defArmys"].AsArray().Sum(x => (int)x["begin"]),
+                        ["atkPower"] = a["power"].DeepClone(), ["defPower"] = d["power"].DeepClone(),
                         ["atkDead"] = outcome["atkArmys"].AsArray().Sum(x => (int)x["begin"] - (int)x["end"]), ["defDead"] = outcome["defArmys"].AsArray().Sum(x => (int)x["begin"] - (int)x["end"]),
                         ["atkIsWin"] = (int)outcome["battleResult"]["result"] == 1 ? 1 : 0, ["atkIcon"] = a["icon"].DeepClone(), ["atkFrame"] = a["frame"]?.DeepClone() ?? 0, ["defFrame"] = d["frame"]?.DeepClone() ?? 0
                     };
@@ -265,9 +265,9 @@ static partial class GameServer
     static JsonArray GateSum(JsonObject siege, JsonObject game, JsonNode war, int cityId, int side) =>
         new JsonArray(Enumerable.Range(1, 4).Select(g => (JsonNode)new JsonObject { ["gate"] = g, ["num"] = GateTroops(siege, game, war, cityId, g, side).Count }).ToArray());
 
-    // The war at a gate, one round a fight: the first attacker against the first defender (the robbers' fight rule); a troop
-    // keeps the armies that still have men, the loser leaves once it has none, the winner meets the next with what it kept, a
-    // tie ends both, until one side has none left.
+    // The war at a gate, one round a fight: the first attacker against the first defender (the robbers' fight rule); a round's
+    // loser leaves the gate with all its armies, a tie ends both, the winner meets the next troop with the armies that still
+    // have men (and leaves when none has), until one side has none left.
     static List<(JsonObject, JsonObject, JsonObject)> GateWar(List<JsonObject> atk, List<JsonObject> def)
     {
         var rounds = new List<(JsonObject, JsonObject, JsonObject)>();
@@ -279,12 +279,12 @@ static partial class GameServer
             JsonArray atkArmys = armys[at].DeepClone().AsArray(), defArmys = armys[de].DeepClone().AsArray();
             var battleResult = BattleOutcome(atkArmys, defArmys);
             rounds.Add((at, de, new JsonObject { ["battleResult"] = battleResult, ["atkArmys"] = atkArmys, ["defArmys"] = defArmys }));
-            foreach (var (troop, fought, queue) in new[] { (at, atkArmys, a), (de, defArmys, d) })
+            foreach (var (troop, fought, queue, win) in new[] { (at, atkArmys, a, 1), (de, defArmys, d, -1) })
             {
                 var kept = new JsonArray(fought.Where(x => (int)x["end"] > 0).Select(x => x.DeepClone()).ToArray());
                 foreach (var x in kept) x["num"] = x["end"].DeepClone();
                 armys[troop] = kept;
-                if (kept.Count == 0 || (int)battleResult["result"] == 0) queue.Dequeue();
+                if (kept.Count == 0 || (int)battleResult["result"] != win) queue.Dequeue();
             }
         }
         return rounds;

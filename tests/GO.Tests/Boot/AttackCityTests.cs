@@ -113,13 +113,13 @@ public class AttackCityInWarTests
         game.Do("Load city textures - Done", "tap('MainUI','ButtonAttackCityOnClick')");
         game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
         game.Do("RefreshCityLogs", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
-        // The troop loses its first army to Rival, beats him with its second, then falls to the guards; Ash falls, Elm and the guards end even.
+        // The troop falls to Rival and leaves the gate with both armies; Ash beats Rival, then Ash and Elm fall to the guards.
         game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))");
-        Assert.Equal(new[] { "5", "Tester", "Rival", "Elm" }, game.Look("look('AttackCityUI','usedAttackProgressItemList.Count')", "look('AttackCityUI','usedAttackProgressItemList[1].attackerNameLabel.text')",
-            "look('AttackCityUI','usedAttackProgressItemList[1].defencerNameLabel.text')", "look('AttackCityUI','usedAttackProgressItemList[4].attackerNameLabel.text')"));
+        Assert.Equal(new[] { "4", "Ash", "Rival", "Elm" }, game.Look("look('AttackCityUI','usedAttackProgressItemList.Count')", "look('AttackCityUI','usedAttackProgressItemList[1].attackerNameLabel.text')",
+            "look('AttackCityUI','usedAttackProgressItemList[1].defencerNameLabel.text')", "look('AttackCityUI','usedAttackProgressItemList[3].attackerNameLabel.text')"));
 
         game.Do(@"battleUI\.Show\(\) +: +True", "tap('AttackCityUI','usedAttackProgressItemList[1].OnClick')");
-        Assert.Equal(new[] { "Tester", "Rival" }, game.Look("look('BattleUI','playerNameLeft.text')", "look('BattleUI','playerNameRight.text')"));
+        Assert.Equal(new[] { "Ash", "Rival" }, game.Look("look('BattleUI','playerNameLeft.text')", "look('BattleUI','playerNameRight.text')"));
         // Back on the map, the game still answers.
         game.Do("GetMyFamilyCityDataFinish", "tap('BattleUI','QuitBattleOnClick')");
         Assert.Contains("GetCityGateInWarDataFinish --------------- with code:200", game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))"));
