@@ -56,18 +56,14 @@ static partial class GameServer
         return reply;
     }
 
-    // The gift's reward once its time is up, while one is left; the next one 8 hours on.
+    // The gift's reward once its time is up, counted among the gifts taken; the next one 8 hours on.
     static JsonObject RouteFreeReward(string route, JsonObject body, JsonObject game)
     {
         if (route != "game.activityHandler.freeRewardGet") return null;
         var gift = game["extra"]["FreeReward"].AsArray().FirstOrDefault();
-        if (gift == null || (int)gift["count"] <= 0) return Refuse(500, "no free gift is left");
-        if ((long)gift["getTime"] > Now) return Refuse(500, "the free gift is not ready yet");
-        var given = gift["reward"];
-        var reward = new JsonObject { ["type"] = given["type"].DeepClone(), ["id"] = given["id"].DeepClone(), ["num"] = given["num"].DeepClone(), ["total"] = new JsonArray() };
-        for (int i = 0; i < given["id"].AsArray().Count; i++)
-            reward["total"].AsArray().Add(Give(game, (int)given["type"][i], (int)given["id"][i], (int)given["num"][i]));
-        gift["count"] = (int)gift["count"] - 1;
+        if (gift == null || (long)gift["getTime"] > Now) return Refuse(500, "the free gift is not ready yet");
+        var reward = BattleReward(game, gift["reward"]);
+        gift["count"] = (int)gift["count"] + 1;
         gift["getTime"] = Now + 8 * 3600000L;
         return new JsonObject { ["code"] = 200, ["reward"] = reward, ["count"] = (int)gift["count"], ["getTime"] = (long)gift["getTime"] };
     }

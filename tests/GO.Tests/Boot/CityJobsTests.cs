@@ -94,11 +94,12 @@ public class CityJobsTests
     [Fact]
     public void EightHourGiftGivesItsFoodOnceThenShowsTheWait()
     {
-        // The player file's gift: 500 food, two left, its time up. Its reply lands with no line of its own in the log.
+        // The player file's gift: 500 food, none taken yet, its time up. Its reply lands with no line of its own in the log.
+        Assert.Equal(new[] { "true", "0" }, game.Look("look('MainUI','eightHourButton.gameObject.activeSelf')", "look('Player','EightHourGiftCount')"));
         const string Gift = "look('GameSystem','Resources[Food].Count') - food >= 500, look('Player','EightHourGiftCount'), look('Player','EightHourTime') > tap('GameSystem','GetCurrentServerTimeLong') + 28000000";
         game.Do("=>", "food = look('GameSystem','Resources[Food].Count') tap('MainUI','ButtonEightHourGiftOnClick')");
         string[] gift = game.Look(Gift);
-        for (int i = 0; i < 50 && gift[1] == "2"; i++) { Thread.Sleep(200); gift = game.Look(Gift); }
+        for (int i = 0; i < 50 && gift[1] == "0"; i++) { Thread.Sleep(200); gift = game.Look(Gift); }
         Assert.Equal(new[] { "true", "1", "true" }, gift);
         game.Do("=>", "food = look('GameSystem','Resources[Food].Count') tap('MainUI','ButtonEightHourGiftOnClick')");
         Assert.Equal(new[] { "0", "The next free gift is not ready yet." }, game.Look("look('GameSystem','Resources[Food].Count') - food", "look('UISystem','instance.commonDlg.contentLabel.text')"));
