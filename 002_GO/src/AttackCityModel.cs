@@ -59,6 +59,7 @@ public class AttackCityModel
 		}
 
         sendArmyEndTime = ms;
+        phaseTimes[AttackCityState.PreWar] = new DateTime(1970, 1, 1).ToLocalTime().AddMilliseconds(ms).Hour;
     }
 
     public static void SetACStartTimeDateTime(long ms)
@@ -69,6 +70,7 @@ public class AttackCityModel
 			return;
 		}
         attackCityStartTime = ms;
+        phaseTimes[AttackCityState.Result] = new DateTime(1970, 1, 1).ToLocalTime().AddMilliseconds(ms + 3600000).Hour;
     }
 
 	public static AttackCityState attackCityState = AttackCityState.Close;

@@ -482,6 +482,8 @@ public class StateMapUI : BaseUI
 			
 			Player.Family.DeclareWarCityId = Convert.ToInt32(data["pkCityID"]);
 			Player.Family.DefenseCityId = Convert.ToInt32(data["defCityID"]);
+			GridMapModels.myFamilyGridMapModel.FindMarchPath(true);
+			GridMapModels.myFamilyGridMapModel.FindMarchPath(false);
 			
 			ShowMarchPath();
 			RefreshDeclareDefenceButton();

@@ -112,6 +112,7 @@ public class AttackCityInWarTests
     {
         game.Do("Load city textures - Done", "tap('MainUI','ButtonAttackCityOnClick')");
         game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
+        Assert.Equal(new[] { "1", "1" }, game.Look("look('WorldMapModel','toDeclareCityTroopModels.Count')", "look('MapTroopManager','visibleMapTroopModels.Count')"));
         game.Do("RefreshCityLogs", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
         // The troop loses its first army to Rival, beats him with its second, then falls to the guards; Ash falls, Elm and the guards end even.
         game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))");
