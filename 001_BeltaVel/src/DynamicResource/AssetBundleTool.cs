@@ -80,20 +80,19 @@ namespace BeltaVel.DynamicResource
         }
 
         /// <summary>
-        /// Builds the local save folder for the current platform: the mobile players get a file URL
-        /// prefix, the editors a plain path, and any other platform a placeholder text instead of a
-        /// real folder.
+        /// Builds the local save folder for the current platform: the mobile players and the editors
+        /// get a plain path, and any other platform a placeholder text instead of a real folder.
         /// </summary>
         private static void InitailizeGlobalValues()
         {
             ASSETBUNDLE_FOLDER        = "AssetBundles";
             if (Application.platform == RuntimePlatform.Android)
             {
-                ASSETBUNDLE_DOWNLOAD_PATH = "file://" + Application.persistentDataPath + "/" + ASSETBUNDLE_FOLDER + "/";
+                ASSETBUNDLE_DOWNLOAD_PATH = Application.persistentDataPath + "/" + ASSETBUNDLE_FOLDER + "/";
             }
             else if (Application.platform == RuntimePlatform.IPhonePlayer)
             {
-                ASSETBUNDLE_DOWNLOAD_PATH = "file:///" + Application.persistentDataPath + "/" + ASSETBUNDLE_FOLDER + "/";
+                ASSETBUNDLE_DOWNLOAD_PATH = Application.persistentDataPath + "/" + ASSETBUNDLE_FOLDER + "/";
             }
             else if (Application.platform == RuntimePlatform.WindowsEditor ||
                      Application.platform == RuntimePlatform.OSXEditor)
@@ -151,7 +150,7 @@ namespace BeltaVel.DynamicResource
         }
 
         /// <summary>
-        /// Starts one download unless a queue is running, in which case the request is only logged
+        /// Starts one download unless a queue or another single download is running, in which case the request is only logged
         /// and dropped. The coroutine is started by name, so renaming DoDownloadSingleAssetBundle
         /// breaks this call.
         /// </summary>
@@ -162,6 +161,10 @@ namespace BeltaVel.DynamicResource
             if (instance.queueDownloading)
             {
                 Debug.Log("There is a Queue downloading at now! Try again later.");
+            }
+            else if (instance.singleDownloading)
+            {
+                Debug.Log("There is a Single downloading at now! Try again later.");
             }
             else
             {
@@ -298,6 +301,9 @@ namespace BeltaVel.DynamicResource
             else
             {
                 Debug.Log("Download failed! : " + www.error);
+                www.Dispose();
+                www = null;
+                currentWWW = null;
             }
             singleDownloading = false;
             if (OnBundleFinishDownload != null)
@@ -328,6 +334,9 @@ namespace BeltaVel.DynamicResource
             else
             {
                 Debug.Log("Download failed! : " + www.error);
+                www.Dispose();
+                www = null;
+                currentWWW = null;
             }
 
             if (OnBundleFinishDownload != null)
