@@ -99,8 +99,8 @@ namespace BeltaVel.ExtendType
 	
 		virtual public Point Scale(float f)
 		{
-			x *= (int)f;
-			y *= (int)f;
+			x = (int)(x * f);
+			y = (int)(y * f);
 			return this;
         }
 	
