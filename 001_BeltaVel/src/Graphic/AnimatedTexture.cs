@@ -27,7 +27,7 @@ namespace BeltaVel.Graphic
             material = GetComponent<Renderer>().material;
             rowOffset = 1f / row;
             columnOffset = 1f / column;
-            material.mainTextureScale = new Vector2(rowOffset, columnOffset);
+            material.mainTextureScale = new Vector2(columnOffset, rowOffset);
             totalFrame = row * column;
         }
 
@@ -54,7 +54,7 @@ namespace BeltaVel.Graphic
             frameCounter = (++frameCounter) % totalFrame;
             int indexColumn = frameCounter / column;
             int indexRow = frameCounter % column;
-            material.mainTextureOffset = new Vector2(columnOffset * indexRow, 0.75f - rowOffset * indexColumn);
+            material.mainTextureOffset = new Vector2(columnOffset * indexRow, 1f - rowOffset - rowOffset * indexColumn);
             StopCoroutine("PlayLoop");
         }
 
