@@ -1,6 +1,6 @@
 /*
- * Turns the object every frame to face along a vector derived from the camera, finding the camera
- * object by name when none is assigned.
+ * Turns the object every frame to face the camera, finding the camera object by name when none is
+ * assigned.
  */
 using UnityEngine;
 
@@ -24,7 +24,7 @@ namespace BeltaVel.Graphic
         // Update is called once per frame
         void Update()
         {
-            transform.LookAt(cameraTransform.position - transform.position);
+            transform.LookAt(cameraTransform.position);
             // Taking up from the camera's rotation after LookAt keeps the object's roll matched to
             // the camera.
             transform.up = cameraTransform.rotation * Vector3.up;
