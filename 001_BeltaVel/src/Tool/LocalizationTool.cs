@@ -106,6 +106,16 @@ namespace BeltaVel.Tool
                     }
 
                     content = content.Replace("\\n", "\n");
+
+                    //add to dictionary
+                    if (id != null)
+                    {
+                        // Hashtable.Add throws ArgumentException on a duplicate msgid.
+                        textTable.Add(id, content);
+
+                        content = null;
+                        id = null;
+                    }
                     continue;
                 }
 
