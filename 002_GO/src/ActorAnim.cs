@@ -179,11 +179,11 @@ public class ActorAnim : MonoBehaviour
         {
             InitAnim();
         }
-        animState.SetAnimation(trackIndex, animName, loop);
+        Spine.TrackEntry trackEntry = animState.SetAnimation(trackIndex, animName, loop);
 
         if (animFinishCB != null)
         {
-            animState.Complete += animFinishCB;
+            trackEntry.Complete += animFinishCB;
         }
     }
     public void MixPlayAnim(string animName, bool loop, int trackIndex)

@@ -11,6 +11,8 @@ namespace Spine
         public int TrackIndex { get; internal set; }
         public Animation Animation { get; internal set; }
         internal bool loop;
+        public event AnimationState.TrackEntryDelegate Complete;
+        internal void OnComplete() { if (Complete != null) Complete(this); }
     }
 
     public class AnimationState
@@ -72,9 +74,11 @@ namespace Spine
                 if (e.loop)
                 {
                     e.time = duration > 0 ? e.time % duration : 0;
+                    e.OnComplete();
                     if (Complete != null) Complete(e);
                     continue;
                 }
+                e.OnComplete();
                 if (Complete != null) Complete(e);
                 if (GetCurrent(e.TrackIndex) == e) Clear(e.TrackIndex);
             }
