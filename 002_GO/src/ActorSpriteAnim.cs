@@ -20,6 +20,7 @@ public class ActorSpriteAnim : MonoBehaviour
         if (frame <= 0)
         {
             frame = 10;
+            interval = 1.0f / frame;
         }
         else
         {
