@@ -167,19 +167,29 @@ public class AdjustNumberControl : MonoBehaviour
         scrollView = GetComponentInParent<UIScrollView>();
         if (scrollView != null)
         {
-            scrollView.onDragStarted += delegate
-            {
-                isScrollDragStart = true;
-                isScrolled = true;
-            };
+            scrollView.onDragStarted += OnScrollDragStarted;
 
-            scrollView.onDragFinished += delegate
-            {
-                isScrollDragStart = false;
-            };
+            scrollView.onDragFinished += OnScrollDragFinished;
         }
 
         UpdateAdjustNumber();
+    }
+    public void OnDestroy()
+    {
+        if (scrollView != null)
+        {
+            scrollView.onDragStarted -= OnScrollDragStarted;
+            scrollView.onDragFinished -= OnScrollDragFinished;
+        }
+    }
+    private void OnScrollDragStarted()
+    {
+        isScrollDragStart = true;
+        isScrolled = true;
+    }
+    private void OnScrollDragFinished(UIPanel panel)
+    {
+        isScrollDragStart = false;
     }
     public void Update()
     {
