@@ -44,6 +44,7 @@ public class AdvancedPomeloClient : PomeloClient
         };
 
         onUnableConnectAction = unableConnAct;
+        onLoseConnectAction = loseConnAct;
 
         on(EVENT_CONNECT_FAILED, (JsonObject msg) => { if (onUnableConnectAction != null) onUnableConnectAction(msg["msg"].ToString()); });
     }
