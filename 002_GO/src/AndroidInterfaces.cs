@@ -583,12 +583,15 @@ public class AndroidInterfaces
             object val = LuaInject.CallPatch(LUA_INTERFACE_NAME, "AndroidCopyToClipboard", (object)input);
             return;
         }
-        AndroidJavaObject jo = new AndroidJavaObject("androidPackageName.ClipboardTools");
+        using (AndroidJavaObject jo = new AndroidJavaObject(string.Format("{0}.ClipboardTools", androidPackageName)))
         // The running activity is read from the static currentActivity field of
         // com.unity3d.player.UnityPlayer. It is passed with the text to copyTextToClipboard on a
         // helper instance created fresh on every call.
-        AndroidJavaObject jaActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
-        jo.Call("copyTextToClipboard", jaActivity, input);
+        using (AndroidJavaClass jaPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+        using (AndroidJavaObject jaActivity = jaPlayer.GetStatic<AndroidJavaObject>("currentActivity"))
+        {
+            jo.Call("copyTextToClipboard", jaActivity, input);
+        }
     }
 
     //打开Facebook粉丝页
@@ -611,9 +614,9 @@ public class AndroidInterfaces
 
     public static void CallOpenCafe()
     {
-        if (LuaInject.HasPatch(LUA_INTERFACE_NAME, "AndroidOpneFacebookFansPage"))
+        if (LuaInject.HasPatch(LUA_INTERFACE_NAME, "CallOpenCafe"))
         {
-            object val = LuaInject.CallPatch(LUA_INTERFACE_NAME, "AndroidOpneFacebookFansPage");
+            object val = LuaInject.CallPatch(LUA_INTERFACE_NAME, "CallOpenCafe");
             return;
         }
         if (Application.platform == RuntimePlatform.Android)

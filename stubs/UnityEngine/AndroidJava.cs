@@ -2,7 +2,7 @@
 // reach nothing and return default values.
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : System.IDisposable
     {
         public AndroidJavaObject(string className, params object[] args) { this.className = className; }
         internal readonly string className;
@@ -10,6 +10,7 @@ namespace UnityEngine
         public void CallStatic(string methodName, params object[] args) { }
         public T CallStatic<T>(string methodName, params object[] args) => default;
         public T GetStatic<T>(string fieldName) => default;
+        public void Dispose() { }
     }
     public class AndroidJavaClass : AndroidJavaObject
     {
