@@ -139,6 +139,8 @@ public class ArmyAcademyResearchItem : MonoBehaviour
         lockedButtonContent.SetActive(false);
         processButtonContent.SetActive(false);
 
+        UpdateDescription();
+
         switch (mArmyAcademyResearch.State) {
             case ArmyAcademyResearchType.available:
                 availableButtonContent.SetActive(true);
