@@ -181,7 +181,7 @@ public class ArmyGroupItem : MonoBehaviour
 		{
 			lockSprite[num - 1].SetActive(false);
 		}
-		for (; num < lockSprite.Length; ++num)
+		for (; num <= lockSprite.Length; ++num)
 		{
 			lockSprite[num - 1].SetActive(true);
 		}
@@ -301,6 +301,7 @@ public class ArmyGroupItem : MonoBehaviour
         if (LuaInject.HasPatch("ArmyGroupItem", "PlayAddSpriteAnim")) {
             object retvalue = LuaInject.CallPatch("ArmyGroupItem", "PlayAddSpriteAnim", new object[] {this, sprite});
             yield return retvalue;
+            yield break;
         }
         yield return new WaitForSeconds(0.1f);
         PlayForward(sprite);
