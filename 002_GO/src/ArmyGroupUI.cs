@@ -200,6 +200,7 @@ public class ArmyGroupUI : BaseUI
         ClearEvents();
 
         kingLegion.Event_SelectionChanged += UpdateSaveDialogStateForPkArmys;
+        kingLegion.Event_LegionApplied -= SwitchToKingLegion;
         kingLegion.Event_LegionApplied += SwitchToKingLegion;
         kingLegion.Event_TotalSelectedSoldierChanged -= RefreshTotalSoldierPowerLabel;
         kingLegion.Event_TotalSelectedSoldierChanged += RefreshTotalSoldierPowerLabel;
@@ -587,6 +588,7 @@ public class ArmyGroupUI : BaseUI
                     if (kvp.Value.Unlocked)
                     {
                         kvp.Value.Event_Unlock -= LoadSoldierAnim;
+                        kvp.Value.Event_ELevel_Changed -= LoadSoldierAnim;
                     }
                 }
             }
@@ -1302,6 +1304,7 @@ public class ArmyGroupUI : BaseUI
         {
             object _object = LuaInject.CallPatch("ArmyGroupUI", "LoadSoldierSkeletionAsset", this,  callback);
             yield return _object;
+            yield break;
         }
         LuaTable kingDatasTable = Util.CallMethod("LuaDataManager.GetKingSoldierDatas")[0] as LuaTable;
         for (int i = 0; i< kingDatasTable.Length; i++)
@@ -1337,6 +1340,7 @@ public class ArmyGroupUI : BaseUI
         {
             object _object = LuaInject.CallPatch("ArmyGroupUI", "LoadResAsync", this, callback);
             yield return _object;
+            yield break;
         }
         if (armyGroupItemPrefab == null)
         {
@@ -1344,7 +1348,7 @@ public class ArmyGroupUI : BaseUI
             if (request2 == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return request2;
             armyGroupItemPrefab = request2.GetAsset<GameObject>();
