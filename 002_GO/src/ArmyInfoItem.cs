@@ -143,7 +143,7 @@ public class ArmyInfoItem : MonoBehaviour
             mArmyGroup.Event_SoldierCountChanged += UpdateRecruitButton;
         }
 
-        mSoldier = mArmyGroup.Soldier;
+        mSoldier = mArmyGroup != null ? mArmyGroup.Soldier : null;
 
         if (mSoldier != null)
         {
@@ -612,7 +612,7 @@ public class ArmyInfoItem : MonoBehaviour
 
     public IEnumerator UIShowFinished()
     {
-		if(LuaInject.HasPatch("ArmyInfoItem", "UIShowFinished")) {    object returnObj3430 = LuaInject.CallPatch("ArmyInfoItem", "UIShowFinished", new object[] {this}); yield return returnObj3430; }
+		if(LuaInject.HasPatch("ArmyInfoItem", "UIShowFinished")) {    object returnObj3430 = LuaInject.CallPatch("ArmyInfoItem", "UIShowFinished", new object[] {this}); yield return returnObj3430; yield break; }
 
 
 		        yield return 0;
