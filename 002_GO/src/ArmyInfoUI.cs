@@ -42,6 +42,8 @@ public class ArmyInfoUI : BaseUI
 
     public override void OnShow(string param)
     {
+        grid.GetComponent<UICenterOnChild>().onCenter -= UpdateArrowIndicator;
+        grid.GetComponent<UICenterOnChild>().onCenter -= ShowNewArmy;
         grid.GetComponent<UICenterOnChild>().onCenter += UpdateArrowIndicator;
         grid.GetComponent<UICenterOnChild>().onCenter += ShowNewArmy;
         base.OnShow(param);
