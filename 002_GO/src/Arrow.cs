@@ -195,6 +195,7 @@ public class Arrow:ActorAnim
          if(LuaInject.HasPatch("Arrow", "LineArrowHit")){
 			object ret =LuaInject.CallPatch("Arrow", "LineArrowHit",this);
 			yield return ret;
+			yield break;
 		}
         TweenScale.Begin(gameObject, 0.2f, Vector3.one * 5f);
         TweenAlpha tAlpha = TweenAlpha.Begin(gameObject, 0.2f, 0);
@@ -240,7 +241,7 @@ public class Arrow:ActorAnim
             {
                 float randomHeight = BeltaVel.Tool.RandomTool.Float(stickHeightMin, stickHeightMax);
                 float delta = (randomHeight - transform.localPosition.y) / (nextPos.y - transform.localPosition.y);
-                nextPos += nextFlyDir * flySpeed * Time.deltaTime * delta;
+                nextPos = transform.localPosition + nextFlyDir * flySpeed * Time.deltaTime * delta;
                 stickInLand = true;
                 stickTimer = STICK_DURATION * RandomTool.Float(0.7f, 1.2f);
                 Target.BeAttacked(owner);
