@@ -81,6 +81,7 @@ public class ArrowManager : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("ArrowManager", "LoadResAsync", this, callback);
             yield return ret;
+            yield break;
         }
         yield return StartCoroutine(LoadPrefabsAsync());
         if (callback != null)
@@ -133,8 +134,8 @@ public class ArrowManager : MonoBehaviour
             LuaInject.CallPatch("ArrowManager", "UnloadRes", this);
             return;
         }
-        string commonUI = GOSceneManager.Instance.GetSceneUIAssetBundleName("BattleUI");
-        AssetBundles.AssetBundleManager.UnloadAssetBundle(commonUI);
+        string assetBundleName = "arrow";
+        AssetBundles.AssetBundleManager.UnloadAssetBundle(assetBundleName);
     }
 
     public Arrow CreateArrow(FlyType flyType, SoldierActor owner, SoldierActor target)
