@@ -155,7 +155,6 @@ public class ArtResManager : MonoBehaviour
             loadPath = bundlePath;
             isLoadFromLocal = false;
         }
-        loadPath = bundlePath;
         if (firstLoadingWWWDict.ContainsKey(loadPath))
         {
             wwwRef = firstLoadingWWWDict[loadPath];
@@ -171,7 +170,7 @@ public class ArtResManager : MonoBehaviour
 
         yield return wwwRef.www;
 
-        if (!isLoadFromLocal)
+        if (!isLoadFromLocal && string.IsNullOrEmpty(wwwRef.www.error))
         {
             EnsureFolderExist(localPath, GetPersitentDataPath.PersistentDataPath);
             File.WriteAllBytes(localPath, wwwRef.www.bytes);
@@ -307,8 +306,20 @@ public class ArtResManager : MonoBehaviour
             string url = string.Format("{0}/ArtRes/CityLevelImage/city_level_{1}.unity3d",
                 GetPersitentDataPath.PersistentDataPath, cityLevel < 1 ? 1 : cityLevel);
             cityLevelAssetBundle = AssetBundle.LoadFromFile(url);
+            if (cityLevelAssetBundle == null)
+            {
+                loadedCityLevel = -1;
+                return;
+            }
 
             CityLevelBundleLoaded(string.Empty, imageName, cityLevelAssetBundle);
+        }
+        else
+        {
+            string imageName = string.Format("city_level_{0}", cityLevel < 1 ? 1 : cityLevel);
+            cityLevelTexturePool[imageName] = uiTexture;
+            if (loadedCityLevelTexture != null)
+                uiTexture.mainTexture = loadedCityLevelTexture;
         }
     }
 
@@ -375,7 +386,7 @@ public class ArtResManager : MonoBehaviour
                     url = string.Format("{0}/ArtRes/HeroImage/{1}.unity3d"
                             , GetPersitentDataPath.PersistentDataPath, default_hero_sprite_name);
                     bundle = AssetBundle.LoadFromFile(url);
-                    heroAssetBundleDict.Add(key, bundle);
+                    heroAssetBundleDict[key] = bundle;
                 }
             }
             else
