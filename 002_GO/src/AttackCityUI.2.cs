@@ -875,7 +875,7 @@ public class AttackCityUI : BaseUI
                             warRoundTimer -= Time.deltaTime;
                             if (!hasShowRoundItem && warRoundTimer < WAR_ROUND_INTERVAL - 1.5f)
                             {
-                                ShowNextWarProgressItem(acPlayIndex, true);
+                                ShowNextWarProgressItem(acPlayIndex, false);
                             }
                             if (warRoundTimer <= 0F)
                             {
@@ -993,7 +993,6 @@ public class AttackCityUI : BaseUI
 				{
 					AttackCityArmyData armyData = new AttackCityArmyData();
 					armyData.isNPC = false;
-					armyData.isRecallArmy = isReCall;
 					armyData.showAttackerTab = showAttackerTab;
 					armyData.order = Convert.ToInt32(army["boshu"]);
 					armyData.serverId = Convert.ToInt32(army["serverid"]);
@@ -1022,6 +1021,7 @@ public class AttackCityUI : BaseUI
                     {
                         isReCall = false;
                     }
+					armyData.isRecallArmy = isReCall;
 
                     if (army.ContainsKey("tProtect"))
                     {
@@ -1784,12 +1784,12 @@ public class AttackCityUI : BaseUI
 				passData = DataManager.GetPassData(ChosenCityNo);
 				if (passData.Direction == 1)
 				{
-					if(chosenGateId == GateId.EastGate ||chosenCityNo == 3)
+					if(chosenGateId == GateId.EastGate ||(int)chosenGateId == 3)
 						return;
 				}
 				if (passData.Direction == 2)
 				{
-					if(chosenGateId == GateId.SouthGate ||chosenCityNo == 4)
+					if(chosenGateId == GateId.SouthGate ||(int)chosenGateId == 4)
 						return;
 				}
 			}
