@@ -88,7 +88,7 @@ public class AutoAddSoldierDialog : FixedDialog
 		else
 		{
 			Init();
-			if (pArmyGroup != null)
+			if (pArmyGroup != null || mArmyGroup != null)
 			{
 				ClearEventListener();
 			}
