@@ -181,6 +181,10 @@ public class AutoDialog : FixedDialog
 			titleBgHeight += TitleBgHeightParam;
 			contentLabel.transform.localPosition = ContentLabelPos(); 
             menuBg.height = Mathf.Max(MinMenuBgHeight, titleBgHeight + customContentHeight + (ButtonHeight * buttonRowNumber));
+			if (!string.IsNullOrEmpty(titleLabel.text))
+			{
+				titleLabel.transform.localPosition = new Vector3(titleLabel.transform.localPosition.x, (menuBg.height/2) - ((titleLabel.height + TitleBgHeightParam)/2), 0);
+			}
 
             CustomContent();
 
