@@ -109,10 +109,7 @@ public class BackPackUI : BaseUI
 
             WorkShop.Instance.InitEventRegister();
 
-            this.Event_QuitQueue += (BaseUI a) =>
-            {
-                UISystem.Instance.mainUI.ExpandResourceItems(false, false);
-            };
+            this.Event_QuitQueue += OnQuitQueue;
 
 
             isFirstInit = false;
@@ -422,7 +419,6 @@ public class BackPackUI : BaseUI
             object o = LuaInject.CallPatch("BackPackUI", "SetPageVisible", new object[] { this, visible, popStackCount, changeVisibleCount });
             return;
         }
-        base.SetPageVisible(visible, popStackCount, changeVisibleCount);
         mPageVisible = visible;
         mPopStackCount = popStackCount;
         mChangeVisibleCount = changeVisibleCount;
@@ -531,12 +527,14 @@ public class BackPackUI : BaseUI
         City.Instance.Event_LevelChanged -= OnCityLevelChanged;
         GameSystem.Instance.Event_ResourceSyncFinished -= WorkShop.Instance.ResumeChangeAfterResourceSync;
 
-        this.Event_QuitQueue -= (BaseUI a) =>
-        {
-            UISystem.Instance.mainUI.ExpandResourceItems(false, false);
-        };
+        this.Event_QuitQueue -= OnQuitQueue;
 
         AssetBundles.AssetBundleManager.UnloadAssetBundle("backpackui");
+    }
+
+    private void OnQuitQueue(BaseUI a)
+    {
+        UISystem.Instance.mainUI.ExpandResourceItems(false, false);
     }
 
 
@@ -546,6 +544,7 @@ public class BackPackUI : BaseUI
         {
             object o = LuaInject.CallPatch("BackPackUI", "LoadAtlasAsync", new object[] { this, callback });
             yield return o;
+            yield break;
         }
         AssetBundles.AssetBundleLoadAssetOperation resPrefab = AssetBundles.AssetBundleManager.LoadAssetAsync("backpackui", "PropResourceItem", typeof(GameObject));
         if (resPrefab == null)
