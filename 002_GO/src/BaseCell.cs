@@ -560,7 +560,7 @@ public class BaseCell : MonoBehaviour {
                     }
                     else if (TerrainId == TerrainId.BlockRoad || TerrainId == TerrainId.CityBlockRoad)
                     {
-                        TerrainName = GridTypeName.X_Road;
+                        TerrainName = GridTypeName.X_BlockRoad;
                     }
                     else if (TerrainId == TerrainId.River)
                     {
@@ -739,7 +739,7 @@ public class BaseCell : MonoBehaviour {
                 terrainImage.transform.localPosition = Vector3.zero;
                 break;
             default:
-                terrainImage.depth = 10;
+                terrainImage.depth = TerrainType == 1 ? 20 : 10;
                 terrainImage.transform.localPosition = Vector3.zero;
                 break;
         }
