@@ -126,7 +126,7 @@ public class BaseUI : MonoBehaviour
 			{
 				for (i = 0; i < changeVisibleCount; i ++)
 				{
-					var index = UISystem.PageCount - i - 1;
+					var index = UISystem.PageCount - i - (visible ? 1 : 2);
 					var page = UISystem.GetPageAt(index);
 					canAction &= page.FireCanEvent(visible ? page.Event_CanBeInActive : page.Event_CanBeActive);
 				}
