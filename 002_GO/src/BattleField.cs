@@ -416,7 +416,7 @@ public class BattleField : MonoBehaviour {
 			AssetBundleManager.UnloadAssetBundle(string.Format("soldiers{0}{1}anim", sId/10000, sId%10));
 		}
 		
-		scenePrefabContainer = null;
+		scenePrefabContainer.Clear();
 		prefabArmy = null;
 		prefabSoldierAnimAssets.Clear();
 	}
@@ -1703,7 +1703,7 @@ public class BattleField : MonoBehaviour {
 					originAg.Pos = ag.Pos;
 					
 					//士兵训练数据
-					source.Level = Convert.ToInt32(soldierData["trainLv"]);
+					if(soldierData.ContainsKey("trainLv")) source.Level = Convert.ToInt32(soldierData["trainLv"]);
 					
 					originAg.SoldierCount = Convert.ToInt32(soldierData["begin"]);
 					
