@@ -1452,7 +1452,7 @@ public class BattleManager
         {
             return Convert.ToBoolean(LuaInject.CallPatch("BattleManager", "IsKillAndRespawnSoldier", new object[] { effectData }));
         }
-        if (effectData.eId == 6 || effectData.eId == 7 || effectData.eId == 27 || effectData.eId == 29 || effectData.eId == 30)
+        if (effectData.eId == 6 || effectData.eId == 7 || effectData.eId == 27 || effectData.eId == 29 || effectData.eId == 30 || effectData.eId == 31 || effectData.eId == 32)
         {
             return true;
         }
