@@ -197,7 +197,7 @@ public class BattleUI : BaseUI
 
     public IEnumerator LoadResAsync1(System.Action callback)
     {
-        if (LuaInject.HasPatch("BattleUI", "LoadResAsync1")) { object objRet = LuaInject.CallPatch("BattleUI", "LoadResAsync1", new object[] { this, callback }); yield return objRet; }
+        if (LuaInject.HasPatch("BattleUI", "LoadResAsync1")) { object objRet = LuaInject.CallPatch("BattleUI", "LoadResAsync1", new object[] { this, callback }); yield return objRet; yield break; }
         CoroutineTool.DoCoroutine(BattleField.Instance.LoadOnceResAsync(() =>
         {
             VFXManager.Instance.LoadSceneUIVFXPrefab("BattleUI", () =>
@@ -910,7 +910,7 @@ public class BattleUI : BaseUI
 
     public IEnumerator ShowResultTitle()
     {
-        if (LuaInject.HasPatch("BattleUI", "ShowResultTitle")) { object objRet = LuaInject.CallPatch("BattleUI", "ShowResultTitle", new object[] { this }); yield return objRet; }
+        if (LuaInject.HasPatch("BattleUI", "ShowResultTitle")) { object objRet = LuaInject.CallPatch("BattleUI", "ShowResultTitle", new object[] { this }); yield return objRet; yield break; }
 		titleMask.gameObject.SetActive (true);
 		TweenAlpha tAlpha = TweenAlpha.Begin(titleMask.gameObject, 1f, 1f, 0);
 		tAlpha.from = 0;
@@ -1338,7 +1338,7 @@ public class BattleUI : BaseUI
     public void BattleFieldOnDragStart(GameObject obj)
     {
         if (LuaInject.HasPatch("BattleUI", "BattleFieldOnDragStart")) { object objRet = LuaInject.CallPatch("BattleUI", "BattleFieldOnDragStart", new object[] { this, obj }); ; return; }
-        isHorizontalDrag = true;
+        isHorizontalDrag = false;
     }
 
     public void BattleFieldOnDoubleClick(GameObject obj)
