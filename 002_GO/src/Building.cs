@@ -723,7 +723,8 @@ public class Building : IHeroStorage
             var pResult = LuaInject.CallPatch("Building", "ConfirmJumpToReqiredBuilding", new object[] { this, result });
             return;
         }
-        LuaFramework.Util.CallMethod("BuildingUICtrl", "JumpToBuildingItem", new object[] { buildingLevelData.NeedBuilding });
+        if (result)
+            LuaFramework.Util.CallMethod("BuildingUICtrl", "JumpToBuildingItem", new object[] { buildingLevelData.NeedBuilding });
     }
 
     public bool CheckCanBuild()
