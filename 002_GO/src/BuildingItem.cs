@@ -50,6 +50,7 @@ public class BuildingItem : MonoBehaviour
                 building.Event_BuildStart += BuildingBuildStart;
                 building.Event_LevelChanged += BuildingLevelChanged;
                 building.Event_Heros_Changed += HeroChanged;
+                building.Event_ProduceImpact_Changed += OnImpactChanged;
                 HeroChanged(null);
             }
         }
@@ -225,5 +226,10 @@ public class BuildingItem : MonoBehaviour
             building.Event_Heros_Changed -= HeroChanged;
             building.Event_ProduceImpact_Changed -= OnImpactChanged;
         }
+        for (int i = 0; i < heroForEventList.Count; i++)
+        {
+            heroForEventList[i].Event_LevelChanged -= OnHeroLevelUp;
+        }
+        heroForEventList.Clear();
     }
 }
