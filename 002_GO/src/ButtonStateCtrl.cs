@@ -175,15 +175,15 @@ public class ButtonStateCtrl : MonoBehaviour
             return;
         }
         #endregion
-        TweenAlpha alphaName = TweenAlpha.Begin(nameLabel.gameObject, 1f, isChange ? 1f : 0f, 0f);
+        TweenAlpha alphaName = TweenAlpha.Begin(nameLabel.gameObject, 1f, isChanged ? 1f : 0f, 0f);
         if (soldierAnimObj != null)
         {
             
             HOTween.To(skeletonRender.Skeleton, 1f,
-                   new TweenParms().Prop("A", isChange ? 0 : 1).Ease(EaseType.Linear).OnComplete(new Holoville.HOTween.Core.TweenDelegate.TweenCallback(() =>
+                   new TweenParms().Prop("A", isChanged ? 0 : 1).Ease(EaseType.Linear).OnComplete(new Holoville.HOTween.Core.TweenDelegate.TweenCallback(() =>
                    {
 
-                       skeletonRender.Skeleton.A = isChange ? 0 : 1;
+                       skeletonRender.Skeleton.A = isChanged ? 0 : 1;
 
                    }))
 
@@ -191,7 +191,7 @@ public class ButtonStateCtrl : MonoBehaviour
         }
         else 
         {
-            TweenAlpha alphaFore = TweenAlpha.Begin(foreBG.gameObject, 1f, isChange ? 0f : 1f, 0f);
+            TweenAlpha alphaFore = TweenAlpha.Begin(foreBG.gameObject, 1f, isChanged ? 0f : 1f, 0f);
         }
     }
 
