@@ -98,7 +98,7 @@ public class CardNetworkManager : MonoBehaviour
 
     void Update()
     {
-        if (!IsWorking)
+        if (!IsWorking && !CardTryReconnect && CardReconnectTimer < 0f)
         {
             return;
         }
