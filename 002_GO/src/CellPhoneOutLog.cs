@@ -101,10 +101,10 @@ public class CellPhoneOutLog : MonoBehaviour
 			return;
 		}
         string txt = string.Empty;
-        for (int i = 0; i < objs.Length; ++i) {
+        for (int i = 0; objs != null && i < objs.Length; ++i) {
             if (i == 0)
-                txt += objs[i].ToString();
-            else txt += (", " + objs[i].ToString());
+                txt += Convert.ToString(objs[i]);
+            else txt += (", " + Convert.ToString(objs[i]));
         }
 
         if (Application.isPlaying) {
