@@ -340,6 +340,7 @@ public class City
         if (LuaInject.HasPatch ("City", "ShowCityLevelUpContent")) {
             object ret = LuaInject.CallPatch("City", "ShowCityLevelUpContent", this);
             yield return ret;
+            yield break;
         }
         yield return new WaitForSeconds(0.7f);
     }
