@@ -148,5 +148,10 @@ public class CityDetailItem : MonoBehaviour
 	{
        		if(LuaInject.HasPatch("CityDetailItem","AttachSound")){LuaInject.CallPatch("CityDetailItem","AttachSound",this);return;}
 	}
+
+	private void OnDestroy()
+	{
+		DataObject = null;
+	}
 #endregion
 }
