@@ -35,7 +35,7 @@ public class CityMapCloud : MonoBehaviour{
 			for(int i = 0; i < sprites.Length; i ++){
 				sprites[i].alpha += Mathf.Lerp(0,1,timer * Time.deltaTime);
 				if(sprites[i].alpha == 1){
-					isFinished = !isFinished;
+					isFinished = false;
 				}
 			}
 		}
