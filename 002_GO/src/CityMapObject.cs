@@ -136,7 +136,7 @@ public class CityMapObject : MonoBehaviour {
 
     public virtual IEnumerator WalkOnRoadDelay()
     {
-        	if(LuaInject.HasPatch("CityMapObject","WalkOnRoadDelay")){object result = LuaInject.CallPatch("CityMapObject","WalkOnRoadDelay",this);yield return result;}
+        	if(LuaInject.HasPatch("CityMapObject","WalkOnRoadDelay")){object result = LuaInject.CallPatch("CityMapObject","WalkOnRoadDelay",this);yield return result;yield break;}
         float waitTime = BeltaVel.Tool.RandomTool.Float(0.5f, 2f);
         yield return new WaitForSeconds(waitTime);
 
@@ -168,7 +168,7 @@ public class CityMapObject : MonoBehaviour {
             if (allTime < fadeInTime + fadeOutTime)
             {
                 fadeInTime = allTime / (fadeInTime + fadeOutTime) * fadeInTime;
-                fadeOutTime = allTime / (fadeInTime + fadeOutTime) * fadeOutTime;
+                fadeOutTime = allTime - fadeInTime;
             }
         }
     }
@@ -249,7 +249,7 @@ public class CityMapObject : MonoBehaviour {
 
     public virtual IEnumerator PlayDelayStartWalk()
     {
-         if(LuaInject.HasPatch("CityMapObject","PlayDelayStartWalk")){object result = LuaInject.CallPatch("CityMapObject","PlayDelayStartWalk",this);yield return result;}
+         if(LuaInject.HasPatch("CityMapObject","PlayDelayStartWalk")){object result = LuaInject.CallPatch("CityMapObject","PlayDelayStartWalk",this);yield return result;yield break;}
         yield return new WaitForSeconds(delay);
         StartWalk();
     }
