@@ -49,7 +49,7 @@ public class CityMapVFX : CityMapPeople {
     
     public override IEnumerator WalkOnRoadDelay ()
     {
-        	if(LuaInject.HasPatch("CityMapVFX","WalkOnRoadDelay")){object result = LuaInject.CallPatch("CityMapVFX","WalkOnRoadDelay",this);yield return result;}
+        	if(LuaInject.HasPatch("CityMapVFX","WalkOnRoadDelay")){object result = LuaInject.CallPatch("CityMapVFX","WalkOnRoadDelay",this);yield return result;yield break;}
 		
         float waitTime = BeltaVel.Tool.RandomTool.Float(0.5f, 2);
         yield return new WaitForSeconds(waitTime);
@@ -95,7 +95,7 @@ public class CityMapVFX : CityMapPeople {
 
     public IEnumerator PlayNextVFX()
     {
-        if(LuaInject.HasPatch("CityMapVFX","PlayNextVFX")){object result = LuaInject.CallPatch("CityMapVFX","PlayNextVFX",this);yield return result;}
+        if(LuaInject.HasPatch("CityMapVFX","PlayNextVFX")){object result = LuaInject.CallPatch("CityMapVFX","PlayNextVFX",this);yield return result;yield break;}
         yield return new WaitForSeconds(cycleDelay);
         nextVFX.StartWalk();
     }
