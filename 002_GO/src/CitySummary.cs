@@ -157,10 +157,7 @@ public class CitySummary
             object ret =LuaInject.CallPatch("CitySummary", "TempSort", new object[] { this, a,b});
             return System.Convert.ToInt32(ret);
         }
-		if (a.intime - b.intime > 0)
-			return 1;
-		else
-			return -1;
+		return a.intime.CompareTo(b.intime);
 	}
 
     public static void GetCitySummeryFinish(JsonObject data, JsonObject msg)
