@@ -270,7 +270,7 @@ public class CityUI : BaseUI
     public void PlayAnim(string animName, bool loop = true)
     {
         if (LuaInject.HasPatch("CityUI", "PlayAnim")) { object ret = LuaInject.CallPatch("CityUI", "PlayAnim", this ,animName, loop);  return; }
-        tigerMachinePage.PlayAnim(animName, true);
+        tigerMachinePage.PlayAnim(animName, loop);
     }
 
     public void QuitTigreMachine()
@@ -299,7 +299,7 @@ public class CityUI : BaseUI
 
     public void InitEventItem()
     {
-        if (LuaInject.HasPatch("CityUI", "CityComponentRandomEventOnClick")) { object ret = LuaInject.CallPatch("CityUI", "CityComponentRandomEventOnClick", this);  return; }
+        if (LuaInject.HasPatch("CityUI", "InitEventItem")) { object ret = LuaInject.CallPatch("CityUI", "InitEventItem", this);  return; }
         tigerMachinePage.InitEventItem();
     }
 
@@ -759,7 +759,7 @@ public class CityUI : BaseUI
                 Debug.Log(string.Format("GetRobberInfoFinish --------------- with code:{0} data:{1}", code, data));
                 if (BaseNetworkManager.CODE_OK == code)
                 {
-                    robberCount = Convert.ToInt32(data["robberTotal"]);
+                    RobberCount = Convert.ToInt32(data["robberTotal"]);
                 }
             });
         }
@@ -767,7 +767,7 @@ public class CityUI : BaseUI
 
     public IEnumerator LoadResAsync(Action callback)
     {
-        if (LuaInject.HasPatch("CityUI", "LoadResAsync")) { object ret = LuaInject.CallPatch("CityUI", "LoadResAsync", this ,callback); yield return ret; }
+        if (LuaInject.HasPatch("CityUI", "LoadResAsync")) { object ret = LuaInject.CallPatch("CityUI", "LoadResAsync", this ,callback); yield return ret; yield break; }
         loadFinishCallback = callback;
 
         //main ui
