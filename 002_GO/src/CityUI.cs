@@ -468,7 +468,7 @@ public partial class CityUI : BaseUI
     {       
         for (int i = 0; i < lockClouds.Length; i++)
         {
-            if(lockClouds[i].name == this.classBuilidngItem.TableId.ToString())
+            if(lockClouds[i] != null && lockClouds[i].name == this.classBuilidngItem.TableId.ToString())
             {
                 lockClouds[i].SetActive(false);
 
@@ -647,7 +647,7 @@ public partial class CityUI : BaseUI
 
     /// <summary>
     /// Hides the current trader object, then, if a trading booth item is unlocked and no openings
-    /// remain, takes the first item in the list as traderBuilding and moves it to the scaled trader
+    /// remain, takes the first unlocked item as traderBuilding and moves it to the scaled trader
     /// position; InEndFirstTalk shows it again.
     /// </summary>
     public void RefreshTraderBuilding()
@@ -665,7 +665,7 @@ public partial class CityUI : BaseUI
                     cityBuildingPrefab.transform.localScale = Vector3.one;
                     if (CityManager.instance.RemainOpenTraingBoothCount <= 0)
                     {
-                        traderBuilding = unLockedList[0].gameObject;
+                        traderBuilding = unLockedList[i].gameObject;
                         traderBuilding.transform.localPosition =new Vector3(TraderBuildingUIPos.x * ScreenUtils.Width_16 / Screen.width, TraderBuildingUIPos.y * ScreenUtils.Width_16 / Screen.width, 0);
                     }
                     break;
@@ -973,7 +973,7 @@ public partial class CityUI : BaseUI
             else
             {
                 cityScrollView.transform.localPosition = new Vector3(0, cityScrollView.transform.localPosition.y);
-                orrinScrollView.transform.localPosition = new Vector3(orrinPanelPos_X, orrinScrollView.transform.localPosition.y);
+                orrinScrollView.transform.localPosition = new Vector3(-Global.UIWidth, orrinScrollView.transform.localPosition.y);
             }
 
             // Positions are read back after the snap; the orrin layers use city x minus UIWidth,
