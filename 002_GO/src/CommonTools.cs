@@ -143,7 +143,7 @@ public static class CommonTools
 		}
 		else
 		{
-			return timeString.Substring(0, timeString.Length - 1);
+			return timeString.Length > 0 ? timeString.Substring(0, timeString.Length - 1) : timeString;
 		}
 
 		return timeString;
@@ -358,6 +358,12 @@ public static class CommonTools
         return nFileCount;
     }
 
+    private static bool IsInsideFolder(string folder, string path)
+    {
+        string root = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+        return Path.GetFullPath(path).StartsWith(root, StringComparison.Ordinal);
+    }
+
     /// <summary>
     /// UmanfZip to extract zip file
     /// </summary>
@@ -396,6 +402,8 @@ public static class CommonTools
 					continue;
 
 				string entryFileName = zipEntry.Name;
+				if (!IsInsideFolder(outFolder, Path.Combine(outFolder, entryFileName)))
+					continue;
 
 				byte[] buffer = new byte[4096];		// 4K is optimum
 				Stream zipStream = zipFile.GetInputStream(zipEntry);
@@ -421,6 +429,7 @@ public static class CommonTools
             Debug.LogError(e.ToString());
             if(onFinish != null)
                 onFinish(false);
+            onFinish = null;
             return;
         }
         finally
@@ -475,7 +484,7 @@ public static class CommonTools
 
             fastZip.UseZip64 = UseZip64.On;//fix bug for extract zip file larger than 4GB
 
-            extractCount = 0;//The count will be upadted displayed when the extraction ends.
+            extractCount = GetZipFileCount(archiveFilenameIn, password);//The count is read from the archive before extraction.
 
             Debug.LogFormat("[unzip]extract count:{0} password:{1}",extractCount, String.IsNullOrEmpty(password) ? "none" : "***");
 
@@ -490,6 +499,7 @@ public static class CommonTools
             Debug.LogError(e.ToString());
             if (onFinish != null)
                 onFinish(false);
+            onFinish = null;
         }
         finally
         {
@@ -548,6 +558,8 @@ public static class CommonTools
                     string entryFileName = entry.Name;
 
                     string fileName = Path.Combine(outFolder, entry.Name);
+                    if (!IsInsideFolder(outFolder, fileName))
+                        continue;
 
                     // 创建文件目录
                     string directoryName = Path.GetDirectoryName(fileName);
@@ -595,6 +607,7 @@ public static class CommonTools
 
             if (onFinish != null)
                 onFinish(flag);
+            onFinish = null;
         }
         finally
         {
@@ -675,7 +688,7 @@ public static class CommonTools
     #region 判断字符串是否是数字
     public static bool IsNumeric(this string value)
     {
-        return System.Text.RegularExpressions.Regex.IsMatch(value, @"^[+-]?\d*[.]?\d*$");
+        return System.Text.RegularExpressions.Regex.IsMatch(value, @"^[+-]?(\d+[.]?\d*|[.]\d+)$");
     } 
     #endregion
 
@@ -750,7 +763,7 @@ public static class CommonTools
                         NumStr = "万";
                         break;
                     case 6:
-                        NumStr = "十万";
+                        NumStr = Num[i + 1] == '0' ? "十万" : "十";
                         break;
                     case 7:
                         NumStr = "百万";
@@ -781,7 +794,7 @@ public static class CommonTools
         }
 
         //删除最后一位的'零'
-        if (returnVal[returnVal.Length - 1] == '零')
+        if (returnVal.Length > 1 && returnVal[returnVal.Length - 1] == '零')
             returnVal = returnVal.Substring(0, returnVal.Length - 1);
 
         return returnVal;
@@ -806,8 +819,10 @@ public static class CommonTools
         if (File.Exists(path))
         {
             FileStream fs = File.OpenRead(path);//通过路径创建文件流
-            byte[] fby = new byte[1000000];//创建文件字节数组
-            int readLength = fs.Read(fby, 0, 1000000);//把内容读到字节数组里
+            byte[] fby = new byte[fs.Length];//创建文件字节数组
+            int readLength = 0, n;
+            while (readLength < fby.Length && (n = fs.Read(fby, readLength, fby.Length - readLength)) > 0)
+                readLength += n;//把内容读到字节数组里
             fs.Close();
             path_loadfile = Encoding.Default.GetString(fby, 0, readLength);//把字节数组转换成字符串
         }
