@@ -326,7 +326,7 @@ public class Constant {
 
             if (isBreakTaxNote3 && isBreakTaxNote4 && isBreakWelcome && isBreakEventHeroGet && isBreakEventHeroOwn && isBreakEventHeroUpgrade && isBreakEventResourceGet && isBreakEventResourceGet2
                 && isBreakEventRobber && isBreakEventNothing && isBreakEventCollection && isBreakEventComplete && isBreakEventGotTask
-                && isBreakEventDiscount && isBreakEventKillRobber) {
+                && isBreakEventDiscount && isBreakEventKillRobber && isBreakEventPropGet && isBreakEventSecretShop) {
                 break;
             }
         }
@@ -573,6 +573,7 @@ public class Constant {
         AP_COST_OF_ROBBER_BOSS = globalData.ContainsKey("apRobberBoss") ? Convert.ToInt32(globalData["apRobberBoss"]) : AP_COST_OF_ROBBER_BOSS;
         AP_COST_OF_ARENA_MATCH = globalData.ContainsKey("apArenaMatch") ? Convert.ToInt32(globalData["apArenaMatch"]) : AP_COST_OF_ARENA_MATCH;
         BUY_AP_PRICE_PARAM = globalData.ContainsKey("apBuyBaseYB") ? Convert.ToInt32(globalData["apBuyBaseYB"]) : BUY_AP_PRICE_PARAM;
+        HERO_SKILL_UNLOCKED_LEVEL_LIST.Clear();
         HERO_SKILL_UNLOCKED_LEVEL_LIST.Add(Convert.ToInt32(globalData["heroSkillUnlock1"]));
         HERO_SKILL_UNLOCKED_LEVEL_LIST.Add(Convert.ToInt32(globalData["heroSkillUnlock2"]));
         HERO_SKILL_UNLOCKED_LEVEL_LIST.Add(Convert.ToInt32(globalData["heroSkillUnlock3"]));
@@ -1030,6 +1031,9 @@ public class Constant {
 
         DateTime dateTime = StampToDateTime(time);
         int hour = dateTime.Hour;
+        if (familyTeamStartHourList.Count == 24) {
+            return familyTeamStartHourList[hour];
+        }
         if (hour >= familyTeamStartHourList[0] && hour < familyTeamStartHourList[1]) {
             return familyTeamStartHourList[1];
         }
@@ -1201,7 +1205,7 @@ public class Constant {
         }
         familyTeamStartHourList.Add(13);
 
-        for (int i = 1; i < 13; ++i) {
+        for (int i = 0; i < 13; ++i) {
             familyTeamEndHourList.Add(Constant.PRE_BATTLE_AUTO_START_TIME);
         }
         for (int i = 13; i < 19; ++i) {
