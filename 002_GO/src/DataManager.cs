@@ -2030,6 +2030,7 @@ public class DataManager
 
             textDataCache = UTF8Encoding.UTF8.GetString(storageBytes);
         }
+        www.Dispose();
         yield return 0;
     }
 
