@@ -456,8 +456,7 @@ public class DescDialog : AutoDialog
 			this.yesButton.SetActive(true);
 			this.NowState = IsResourceOrProp.Prop;
 		}
-		// With stock, the picker starts at 1 and the rest is counted as left. With none, both are
-		// 0 and mResourceTotalCount keeps its earlier value.
+		// With stock, the picker starts at 1 and the rest is counted as left. With none, all three are 0.
 		if (whichResource.Count > 0) {
 			this.mAdjustNumber = 1;
 			this.mCurrentResourceCount = whichResource.Count - this.mAdjustNumber;
@@ -470,6 +469,7 @@ public class DescDialog : AutoDialog
 		} else {
 			this.mAdjustNumber = 0;
 			this.mCurrentResourceCount = 0;
+			this.mResourceTotalCount = 0;
 		}
 		this.resourceNum.text = whichResource.Count.ToString();
 		// The flag is consumed, so the picker appears only for the SetContent call right after
@@ -713,8 +713,8 @@ public class DescDialog : AutoDialog
 			object ret = LuaInject.CallPatch("DescDialog", "MinCountButtonOnClick", new object[]{ this });
 			return;
 		}
-		this.mAdjustNumber = 1;
-		this.mCurrentResourceCount = this.mResourceTotalCount - 1;
+		this.mAdjustNumber = Math.Min(1, this.mResourceTotalCount);
+		this.mCurrentResourceCount = this.mResourceTotalCount - this.mAdjustNumber;
 		this.UpdateAdjustNumberLabel();
 	}
 
@@ -728,6 +728,7 @@ public class DescDialog : AutoDialog
 		if (LuaInject.HasPatch("DescDialog", "InitResourceItem")) {
 			object ret = LuaInject.CallPatch("DescDialog", "InitResourceItem", new object[]{ this, CallBack, r });
 			yield return ret;
+			yield break;
 		}
 		if (this.formulaItemPrefab == null) {
 			AssetBundleLoadAssetOperation request = AssetBundleManager.LoadAssetAsync("cityui", "FormulaItem", typeof(GameObject));
