@@ -46,6 +46,7 @@ public class DotCycleVFX : MonoBehaviour
 
 			mResultText = mOriginalText;
 			
+			StopAllCoroutines();
 			StartCoroutine(DoAnimation());
 		}
 	}
@@ -59,6 +60,7 @@ public class DotCycleVFX : MonoBehaviour
 	{
 		if (mLabel != null)
 		{
+			StopAllCoroutines();
 			StartCoroutine(DoAnimation());
 		}
 	}

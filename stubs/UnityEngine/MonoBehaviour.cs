@@ -82,6 +82,8 @@ namespace UnityEngine
             foreach (var c in EngineLoop.s_coroutines.ToArray()) if (c.m_owner == this && c.m_method == methodName) c.Stop();
         }
 
+        public void StopAllCoroutines() => OnInactive();
+
         public void Invoke(string methodName, float time) => InvokeRepeating(methodName, time, -1f);
         public void InvokeRepeating(string methodName, float time, float repeatRate) =>
             EngineLoop.s_invokes.Add(new EngineLoop.Invocation { target = this, method = methodName, at = Time.time + time, repeat = repeatRate });
