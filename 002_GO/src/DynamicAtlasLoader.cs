@@ -28,8 +28,8 @@ public class DynamicAtlasLoader
             mCanLoad = CheckIfCanLoad();
             if (!mCanLoad)
             {
-                GOSceneManager.Instance.Event_ScenesMergeFinish += delegate() { mCanLoad = CheckIfCanLoad(); };
-                GOGameManager.Instance.Event_StateChanged += delegate(GOGameManager.State s) { mCanLoad = CheckIfCanLoad(); };
+                GOSceneManager.Instance.Event_ScenesMergeFinish += delegate() { OnLoadConditionChanged(); };
+                GOGameManager.Instance.Event_StateChanged += delegate(GOGameManager.State s) { OnLoadConditionChanged(); };
             }
         }
             
@@ -94,6 +94,15 @@ public class DynamicAtlasLoader
     private bool CheckIfCanLoad()
     {
         return GOSceneManager.SceneMerged && GOGameManager.GameState == GOGameManager.State.EnterGame;
+    }
+
+    private void OnLoadConditionChanged()
+    {
+        mCanLoad = CheckIfCanLoad();
+        if (mCanLoad && mObjectWaitForAtlasList.Count > 0)
+        {
+            LoadAtlas();
+        }
     }
 
     #region public Function
@@ -227,6 +236,10 @@ public class DynamicAtlasLoader
         isLoading = false;
         if (!needLoad)
         {
+            if (recieveBundle != null)
+            {
+                ArtResManager.UnloadAtlasRes(mResPath, recieveBundle, true);
+            }
             return;
         }
         
