@@ -4,7 +4,7 @@
  * "path|hash" with an optional third length field. It works out which paths to delete and which to
  * copy, then hands both lists to the private overload, which does the file work and reports
  * progress. LoadPlistFromStreamingAssets parses the same format from a URL, and
- * SyncFilesFromStreaming2Persistent copies one file, passing every chunk through
+ * SyncFilesFromStreaming2Persistent copies one file, passing it whole through
  * EncodeUtil.XorEncryptionData. All members are static and share no state.
  */
 using UnityEngine;
@@ -271,7 +271,7 @@ namespace GO
 
             
             // The whole file sits in memory and is then processed in 32 KB chunks.
-            Stream stream = new MemoryStream(data);
+            Stream stream = new MemoryStream(EncodeUtil.XorEncryptionData(data, xorKey));
             using (FileStream fs = new FileStream(toFile, FileMode.Create, FileAccess.Write))
             {
                 // Read the source file into a byte array.
@@ -283,13 +283,8 @@ namespace GO
 
                 while ((length = stream.Read(bytes, 0, bytes.Length)) > 0)
                 {
-                    // The full buffer goes through XorEncryptionData, but only the first length
-                    // bytes are written, so bytes left over from the previous read never reach the
-                    // file when the final chunk is short.
-                    var readData = EncodeUtil.XorEncryptionData(bytes, xorKey);
-
                     count = count + length;
-                    fs.Write(readData, 0, length);
+                    fs.Write(bytes, 0, length);
 
                     if(DoProcess != null)
                     {
