@@ -88,12 +88,12 @@ public class EquipMakeUI : BaseUI
         {
             s = 0;
         }
-        if (s == 0 && mint == 0)
+        if (hour <= 0 && s == 0 && mint == 0)
         {
             EquipPlaneMgr.istimeon = true;
             _left_time_off = false;
         }
-        left_time.text = string.Format("{0:00}:{1:00}", mint, s);
+        left_time.text = hour > 0 ? string.Format("{0:00}:{1:00}:{2:00}", hour, mint, s) : string.Format("{0:00}:{1:00}", mint, s);
     }
 
 
@@ -389,7 +389,7 @@ public class EquipMakeUI : BaseUI
             if (request == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return request;
             GameObject newherohead = request.GetAsset<GameObject>();
@@ -401,7 +401,7 @@ public class EquipMakeUI : BaseUI
                 if (request2 == null)
                 {
                     Debug.Log(".............load bundle failed");
-                    yield return null;
+                    yield break;
                 }
                 yield return request2;
                 GameObject equititem = request2.GetAsset<GameObject>();
@@ -420,7 +420,7 @@ public class EquipMakeUI : BaseUI
         {
             foreach (var tmpAtlas in paraAtlasDic.Values)
             {
-                AssetBundleManager.UnloadAssetBundle(tmpAtlas.name);
+                AssetBundleManager.UnloadAssetBundle(tmpAtlas.name.ToLower());
             }
             paraAtlasDic.Clear();
         }
