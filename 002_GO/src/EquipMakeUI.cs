@@ -69,9 +69,10 @@ public class EquipmentItem : MonoBehaviour
 			if (equipment != null)
 			{
 				equipment.Event_CountChanged += CountChanged;
+				beforebuildequ -= WorkShop.Instance.BeginBuildEquipment;
 				beforebuildequ += WorkShop.Instance.BeginBuildEquipment;
+				Refresh();
 			}
-			Refresh();
 			InitAdjustNumberControl();
 		}
 	}
