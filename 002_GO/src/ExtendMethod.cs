@@ -59,7 +59,7 @@ public static class ExtendMethod
     //设置Y坐标
     public static void SetYValue(this Transform vector, string isLocal, float yValue)
     {
-        if (isLocal.Contains("local"))
+        if (isLocal.ToLower().Contains("local"))
             vector.localPosition = new Vector3(vector.transform.localPosition.x, yValue, vector.transform.localPosition.z);
         else
             vector.position = new Vector3(vector.transform.position.x, yValue, vector.transform.position.z);
