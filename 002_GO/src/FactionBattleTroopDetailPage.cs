@@ -276,7 +276,8 @@ public class FactionBattleTroopDetailPage : MonoBehaviour
 	public IEnumerator RepositionItemPrior1()
 	{
 		if (LuaInject.HasPatch("FactionBattleTroopDetailPage", "RepositionItemPrior1")) {
-			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior1",this);}
+			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior1",this);
+			yield break;}
 		
 		yield return new WaitForSeconds(0);
 
@@ -290,7 +291,8 @@ public class FactionBattleTroopDetailPage : MonoBehaviour
 	public IEnumerator RepositionItemPrior2()
 	{
 		if (LuaInject.HasPatch("FactionBattleTroopDetailPage", "RepositionItemPrior2")) {
-			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior2",this);}
+			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior2",this);
+			yield break;}
 		
 		yield return new WaitForSeconds(0);
 
@@ -372,13 +374,14 @@ public class FactionBattleTroopDetailPage : MonoBehaviour
 	public IEnumerator LoadResAsync(Action callback)
 	{
 		if (LuaInject.HasPatch("FactionBattleTroopDetailPage", "LoadResAsync")) {
-			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "LoadResAsync",this,callback);}
+			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "LoadResAsync",this,callback);
+			yield break;}
 		
 		if (enemyArmyItemPrefab == null) {
 			AssetBundleLoadAssetOperation resPrefab = AssetBundleManager.LoadAssetAsync("factionbattleui", "EnemyArmyItem", typeof(GameObject));
 			if (resPrefab == null) {
 				Debug.Log(".............load bundle failed");
-				yield return null;
+				yield break;
 			}
 			yield return resPrefab;
 			GameObject tmpGo = resPrefab.GetAsset<GameObject>();
@@ -389,7 +392,7 @@ public class FactionBattleTroopDetailPage : MonoBehaviour
 			AssetBundleLoadAssetOperation resPrefab = AssetBundleManager.LoadAssetAsync("factionbattleui", "EnemyArmySubItem", typeof(GameObject));
 			if (resPrefab == null) {
 				Debug.Log(".............load bundle failed");
-				yield return null;
+				yield break;
 			}
 			yield return resPrefab;
 			GameObject tmpGo = resPrefab.GetAsset<GameObject>();
