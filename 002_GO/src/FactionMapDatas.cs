@@ -69,7 +69,7 @@ public class FactionMapDatas
 								if (!terrainDatasBeans.dict.ContainsKey(nd.terrainId))
 								{
 									Debug.Log(nd.terrainId);
-									break;
+									continue;
 								}
 								nd.ownerPassTime = terrainDatasBeans.dict[nd.terrainId].OwnerPassTime;
 								nd.otherPassTime = terrainDatasBeans.dict[nd.terrainId].OtherPassTime;
