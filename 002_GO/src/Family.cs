@@ -41,6 +41,10 @@ public class Family
             {
                 declareWarStateId = cityData.stateId;
             }
+            else
+            {
+                declareWarStateId = 0;
+            }
         }
     }
     public int DeclareWarStateId
