@@ -28,6 +28,11 @@ public class FamilyIconContent : MonoBehaviour
 				outlineSprite.spriteName = isIconName  ?  	iconName : iconSprite.spriteName;
 				outlineSprite.alpha = 0;
 
+				if (baseOnWidth ? iconHeight == 0 : iconWidth == 0)
+				{
+						return;
+				}
+
 				//将icon设置在可视范围内
 				if (baseOnWidth)
 				{
