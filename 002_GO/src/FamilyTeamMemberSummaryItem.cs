@@ -63,6 +63,7 @@ public class FamilyTeamMemberSummaryItem : MonoBehaviour
         tweenParm.Prop("Alpha", 1);
         tweenParm.Delay(delay);
         tweenParm.OnComplete(delegate() {
+            if (familyTeamMember == null || familyTeamMember.playerHero == null) return;
             if (familyTeamMember.playerHero.heroSkillList.Count > 2)
             {
                 heroHighlightObject2.SetActive(true);
