@@ -83,7 +83,7 @@ namespace GO
 
                     if (OnProcess != null)
                     {
-                        OnProcess.Invoke(totalCount, doCount);
+                        OnProcess.Invoke(totalCount++, doCount);
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace GO
 
                 if (OnProcess != null)
                 {
-                    OnProcess.Invoke(totalCount, doCount);
+                    OnProcess.Invoke(totalCount++, doCount);
                 }
             }
         }
@@ -188,6 +188,7 @@ namespace GO
                 }
             }
 
+            data.Dispose();
             if(OnFinish != null)
             {
                 OnFinish(fileTable);
@@ -262,6 +263,12 @@ namespace GO
                 www = new WWW(fromFile);
                 yield return www;
                 Debug.Log("yield done");
+                if (!string.IsNullOrEmpty(www.error))
+                {
+                    Debug.LogError("[sync]-load failed:" + www.error);
+                    www.Dispose();
+                    yield break;
+                }
                 data = www.bytes;
             }
             else
