@@ -156,7 +156,6 @@ public class GOGameManager : MonoBehaviour
         }
 
         frameCount += 1;
-        stateTimer += Time.deltaTime;
 
         switch (state)
         {
@@ -169,6 +168,16 @@ public class GOGameManager : MonoBehaviour
 
             case State.PrepareNetwork:
                 {
+                    if (queryServerAddressFailed)
+                    {
+                        queryServerAddressTimer -= Time.deltaTime;
+                        if (queryServerAddressTimer <= 0f)
+                        {
+                            queryServerAddressFailed = false;
+                            DoPrepareNetwork();
+                        }
+                    }
+
                     if (serverInfoReceived)
                     {
                         ChangeState(State.ExtractAssets);
@@ -721,6 +730,7 @@ public class GOGameManager : MonoBehaviour
             {
                 callback(e);
             }
+            yield break;
         }
 
         yield return new WaitForSecondsRealtime(1f);
@@ -920,6 +930,7 @@ public class GOGameManager : MonoBehaviour
                 string logString = string.Format("LoadRedidentScenes Exception:{0}", e.Message);
                 GONetworkManager.instance.PostErrorLogToServer(logString);
                 GameDebugger.Instance.PushLog(logString);
+                callback.DoCallback(e);
             }
         });
 
@@ -937,7 +948,7 @@ public class GOGameManager : MonoBehaviour
         BaseNetworkManager.Instance.ConnectGameServer((data) =>
         {
             SetLoadingProcess(100, 100);
-            UnityEngine.Debug.Log("HandleConnectGameServerFinish --------------- " + data.ToString());
+            UnityEngine.Debug.Log("HandleConnectGameServerFinish --------------- " + data);
             if (data != null && BaseNetworkManager.CODE_OK == Convert.ToInt32(data["code"]))
             {
                 BaseNetworkManager.requestServerTimeLocalDate = DateTime.Now;
@@ -1017,6 +1028,7 @@ public class GOGameManager : MonoBehaviour
 				else
 				{
 					GONetworkManager.Instance.ActiveGame(GameStateGroup.MainState, (int)Constant.GameNodeID.UserInfoFailed);
+					callback.DoCallback(new Exception(string.Format("EnterGame failed with code:{0}", code)));
 				}
             });
             
