@@ -149,7 +149,7 @@ public class GONetworkManager
         }
 
         _key = string.Format("{0}#{1}#{2}#{3}#{4}#{5}#{6}#{7}#{8}#{9}#{10}#{11}", BaseNetworkManager.channel, deviceId, deviceIdentifier, errorLog, versionText, dataVersion, assetsVersion, pageName, iRoutingState, uid, simpleStackTrace, BaseNetworkManager.serverSign);
-        _forms = string.Format("channel={0}&md5deviceId={1}&deviceId={2}&errorLog={3}&stackTrace={4}&version={5}&dataVersion={6}&assetVersion={7}&pageName={8}&state={9}&uid={10}&sign={11}", BaseNetworkManager.channel, deviceId, deviceIdentifier, errorLog, simpleStackTrace, versionText, dataVersion, assetsVersion, pageName, iRoutingState, uid, CommonTools.Md5Sum(_key));
+        _forms = string.Format("channel={0}&md5deviceId={1}&deviceId={2}&errorLog={3}&stackTrace={4}&version={5}&dataVersion={6}&assetVersion={7}&pageName={8}&state={9}&uid={10}&sign={11}", BaseNetworkManager.channel, deviceId, deviceIdentifier, Uri.EscapeDataString(errorLog ?? string.Empty), Uri.EscapeDataString(simpleStackTrace), versionText, dataVersion, assetsVersion, pageName, iRoutingState, uid, CommonTools.Md5Sum(_key));
 
         HttpNetworkManager.Instance.PostWebRequest(BaseNetworkManager.Instance.logServerAddress, "clientError", _forms, Encoding.Default, HttpNetworkManager.ExceptionAction.Silence, null);
     }
@@ -259,7 +259,7 @@ public class GONetworkManager
         string versionText = BaseNetworkManager.Instance.GetVersionText();
 
         string _key = string.Format("{0}#{1}#{2}#{3}#{4}", BaseNetworkManager.channel, password, userID, versionText, BaseNetworkManager.serverSign);
-        string _forms = string.Format("channel={0}&sdkuid={1}&passwd={2}&version={3}&sign={4}", BaseNetworkManager.channel, userID, password, versionText, CommonTools.Md5Sum(_key));
+        string _forms = string.Format("channel={0}&sdkuid={1}&passwd={2}&version={3}&sign={4}", BaseNetworkManager.channel, Uri.EscapeDataString(userID ?? string.Empty), Uri.EscapeDataString(password ?? string.Empty), versionText, CommonTools.Md5Sum(_key));
 
         HttpNetworkManager.Instance.PostWebRequest(BaseNetworkManager.Instance.accountServerAddress, "slgLogin",
             _forms, System.Text.Encoding.Default, HttpNetworkManager.ExceptionAction.AutoRetry, callback);
