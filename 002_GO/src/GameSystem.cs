@@ -1824,8 +1824,9 @@ public class GameSystem : MonoBehaviour
 	{
 		if (LuaInject.HasPatch("GameSystem", "InitByTables"))
 		{
-			object returnValue = LuaInject.CallPatch("GameSystem", "InitByTables", this);
+			object returnValue = LuaInject.CallPatch("GameSystem", "InitByTables", this, callback);
 			yield return returnValue;
+			yield break;
 		}
 
 		Event_Update = delegate {};;
@@ -2957,9 +2958,11 @@ public class GameSystem : MonoBehaviour
 			if (indexIn != -1) {
 				//如果如果Toi有武将，则构造武将数据
 				SimpleJson.JsonObject tmpData = GameSystem.SaveHeroGroupData (indexIn + 1, heroGroupNameDict [indexIn], tmpList, true);
+				int groupIndex = indexIn;
+				List<HeroGroup> groupList = new List<HeroGroup> (tmpList);
 				GONetworkManager.SetHeroGroupData (indexIn + 1, tmpData, (SimpleJson.JsonObject data) => {
-					if (indexIn + 1 == Player.DefaultLegionIndex) {
-						SetHeroGroupCallBack (tmpList, data);
+					if (groupIndex + 1 == Player.DefaultLegionIndex) {
+						SetHeroGroupCallBack (groupList, data);
 					}
 				});
 				
@@ -3263,7 +3266,7 @@ public class GameSystem : MonoBehaviour
         }
 		//解决双卡锁冲突
 		DebugGO.DebugLog ("OnCustomApplicationResume:" + paused);
-		OnApplicationPause(paused.Equals("resume"));
+		OnApplicationPause(!paused.Equals("resume"));
 
 		bool isPaying = Convert.ToBoolean(LuaFramework.Util.CallMethod("GONetworkManager_HF.CheckPayState")[0]);
         if (isPaying)
