@@ -54,6 +54,7 @@ public class GirlHelperItem : MonoBehaviour
     void OnDisable()
     {
         isSaying = false;
+        UpdateFunc -= RenewDelayTimer;
     }
 
     void Update()
@@ -110,6 +111,7 @@ public class GirlHelperItem : MonoBehaviour
 
         tipLabel.text = whichList.Count > 0 ? whichList[currentIndex] : string.Empty;
         timerForSayDuration = 6f;
+        UpdateFunc -= RenewDurationTimer;
         UpdateFunc += RenewDurationTimer;
         if (Event_Said_Push != null) Event_Said_Push(currentIndex + 1);
     }
