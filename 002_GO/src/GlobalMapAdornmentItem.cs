@@ -36,6 +36,8 @@ public class GlobalMapAdornmentItem : MonoBehaviour,IMeshCombinable {
     /// </summary>
     public bool mInited = false;
 
+    private Vector2[] mSourceUVs;
+
     /// <summary>
     /// 初始化
     /// </summary>
@@ -141,15 +143,19 @@ public class GlobalMapAdornmentItem : MonoBehaviour,IMeshCombinable {
         meshRender.transform.localScale = new Vector3(mAdornmentData.width, mAdornmentData.height, 1);
 
         //处理uv
-        Vector2[] uvs = meshFilter.mesh.uv;
+        if (mSourceUVs == null)
+        {
+            mSourceUVs = meshFilter.mesh.uv;
+        }
+        Vector2[] uvs = (Vector2[])mSourceUVs.Clone();
         GlobalMapTextureAtlas _atlas = GlobalMapManager.Instance.GetAtlas(mAdornmentData.atlasName);
         Rect rect = _atlas.GetSpriteData(mAdornmentData.imageName).rect;
         for(int i = 0; i < uvs.Length; i++)
         {
             // Each source UV is mapped into the sprite rect. Example: with rect (0.25, 0.5, 0.25,
             // 0.25), UV (1, 0) becomes (0.5, 0.5).
-            uvs[i].x = rect.x + meshFilter.mesh.uv[i].x * rect.width;
-            uvs[i].y = rect.y + meshFilter.mesh.uv[i].y * rect.height;
+            uvs[i].x = rect.x + mSourceUVs[i].x * rect.width;
+            uvs[i].y = rect.y + mSourceUVs[i].y * rect.height;
         }
         meshFilter.mesh.uv = uvs;
         meshRender.material = _atlas.Material;
