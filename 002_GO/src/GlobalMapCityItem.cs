@@ -16,6 +16,8 @@ public class GlobalMapCityItem : MonoBehaviour, IMeshCombinable
 
     public bool mInited = false;
 
+    private Vector2[] mBaseUV;
+
     public void OnClick()
     {
         if(LuaInject.HasPatch("GlobalMapCityItem", "OnClick")) {
@@ -125,6 +127,11 @@ public class GlobalMapCityItem : MonoBehaviour, IMeshCombinable
             mCityData.height,
             1);
 
+        if (mBaseUV == null)
+        {
+            mBaseUV = meshFilter.mesh.uv;
+        }
+
         Vector2[] uv = meshFilter.mesh.uv;
 
         GlobalMapTextureAtlas atlas = GlobalMapManager.Instance.GetAtlas(mCityData.atlasName);
@@ -133,8 +140,8 @@ public class GlobalMapCityItem : MonoBehaviour, IMeshCombinable
 
         for(int i=0; i<uv.Length; ++i)
         {
-            uv[i].x = textureRect.x + meshFilter.mesh.uv[i].x * textureRect.width;
-            uv[i].y = textureRect.y + meshFilter.mesh.uv[i].y * textureRect.height;
+            uv[i].x = textureRect.x + mBaseUV[i].x * textureRect.width;
+            uv[i].y = textureRect.y + mBaseUV[i].y * textureRect.height;
         }
 
         meshFilter.mesh.uv = uv;
