@@ -141,6 +141,7 @@ public class GlobalMapManager : MakeLuaPanel
         {
             object ret = LuaInject.CallPatch("GlobalMapManager", "LoadResourceAsync", new object[]{this});
             yield return ret;
+            yield break;
         }
         List<AssetBundleLoadAssetOperationHandle> resultList = new List<AssetBundleLoadAssetOperationHandle>();
         // 1. 加载3种贴图
@@ -918,6 +919,13 @@ public class GlobalMapManager : MakeLuaPanel
         Init();
 
         GlobalMapCityItem[] cityItems = cityEditorParentTrans.gameObject.GetComponentsInChildren<GlobalMapCityItem>(true);
+        if (cityItems != null)
+        {
+            for (int i = 0; i < cityItems.Length; i++)
+            {
+                DestroyImmediate(cityItems[i].gameObject);
+            }
+        }
 
         List<GlobalMapCityItem> resultItems = PrefabHelper.AddTempNewPrefabItems<GlobalMapCityItem>(
             cityDataList.Count, 
