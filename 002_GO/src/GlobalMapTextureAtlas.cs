@@ -76,6 +76,8 @@ public class GlobalMapTextureAtlas
         Dictionary<string, Texture2D> dict = new Dictionary<string, Texture2D>();
 
         // instantiate atlas texture
+        if (mTexture != null)
+            UnityEngine.Object.Destroy(mTexture);
         mTexture = new Texture2D(2048, 2048);
 
         Rect[] newRect = mTexture.PackTextures(textureList.ToArray(), 2, 2048);
@@ -95,6 +97,8 @@ public class GlobalMapTextureAtlas
         }
 
         // instantiate
+        if (mMaterial != null)
+            UnityEngine.Object.Destroy(mMaterial);
         mMaterial = new global::UnityEngine.Material(copyFromMat);
         mMaterial.mainTexture = mTexture;
     }
