@@ -69,6 +69,7 @@ public class GlobalMapUI : BaseUI
         if (LuaInject.HasPatch("GlobalMapUI", "LoadResAsync")) {
             object ret = LuaInject.CallPatch("GlobalMapUI", "LoadResAsync", this, callback);
 			yield return ret;
+			yield break;
         }
         yield return 0;
         if (callback != null)
