@@ -92,7 +92,7 @@ public class GlowSpotVFX : MonoBehaviour
 		
 		if (alphaToZeroWhenEnd)
 		{
-			TweenAlpha.Begin(newObject, time, 0.5f, 0f).method = UITweener.Method.EaseIn;
+			TweenAlpha.Begin(newObject, time, 0f, 0f).method = UITweener.Method.EaseIn;
 		}
 	}
 	
