@@ -216,6 +216,7 @@ public class HeadIconForScaleItem : MonoBehaviour
         {
             var lr = LuaInject.CallPatch("HeadIconForScaleItem", "LoadAtlas", atlasName, atlasBundleName, callback);
             yield return lr;
+            yield break;
         }
         
         if (atlasName != string.Empty && atlasName != null)
@@ -228,6 +229,11 @@ public class HeadIconForScaleItem : MonoBehaviour
                 if (request == null)
                 {
                     Debug.Log(".............load bundle failed");
+                    if (callback != null)
+                    {
+                        callback();
+                    }
+                    yield break;
                 }
                 yield return request;
                 var tmpGo = request.GetAsset<GameObject>();
@@ -338,6 +344,7 @@ public class HeadIconForScaleItem : MonoBehaviour
         {
             var lr = LuaInject.CallPatch("HeadIconForScaleItem", "LoadDefaultAtlas", callBack);
             yield return lr;
+            yield break;
         }
         string defaultAtlasName = "HeroHeadAtlas";
         var request = AssetBundles.AssetBundleManager.LoadAssetAsync(defaultAtlasName.ToLower(), defaultAtlasName, typeof(GameObject));
@@ -345,12 +352,17 @@ public class HeadIconForScaleItem : MonoBehaviour
         if (request == null)
         {
             Debug.Log(".............load bundle failed");
+            if (callBack != null)
+            {
+                callBack();
+            }
+            yield break;
         }
         yield return request;
         var tmpGo = request.GetAsset<GameObject>();
-        var tmpAtlas = tmpGo.GetComponent<UIAtlas>();
+        var tmpAtlas = tmpGo != null ? tmpGo.GetComponent<UIAtlas>() : null;
 
-        if (!AtlasDict.ContainsKey(defaultAtlasName))
+        if (tmpAtlas != null && !AtlasDict.ContainsKey(defaultAtlasName))
         {
             AtlasDict.Add(defaultAtlasName, tmpAtlas);
         }
