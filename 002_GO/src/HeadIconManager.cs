@@ -19,7 +19,7 @@ public class HeadIconManager
 
 	public static IEnumerator LoadResourceAtlas(CsAsync.TaskCallback callback)
 	{
-		if (LuaInject.HasPatch("HeadIconManager", "LoadResourceAtlas")) { object retValue = LuaInject.CallPatch("HeadIconManager", "LoadResourceAtlas", new object[]{callback}); yield return retValue; }
+		if (LuaInject.HasPatch("HeadIconManager", "LoadResourceAtlas")) { object retValue = LuaInject.CallPatch("HeadIconManager", "LoadResourceAtlas", new object[]{callback}); yield return retValue; yield break; }
 		var handle = AssetBundles.AssetBundleManager.LoadAssetAsync("resourceatlas", "ResourceAtlas", typeof(GameObject));
 		yield return handle;
 		if (handle.IsDone())
@@ -28,6 +28,9 @@ public class HeadIconManager
 			if (resourceAtlas == null)
 			{
 				Debug.LogWarning("3333333333");
+				AssetBundles.AssetBundleManager.UnloadAssetBundle("resourceatlas");
+				callback.DoCallback(new System.Exception("load resource atlas error"));
+				yield break;
 			}
 			UIAtlas atlas = resourceAtlas.GetComponent<UIAtlas>();
 			familyIconIdDict.Add(999999, false);
