@@ -91,6 +91,8 @@ public class HeroActor : SoldierActor
             NGUITools.Destroy(oldAnim.anim);
         }
 
+		if (currentAnim != null && currentAnim.anim != null && !heroAnims.ContainsValue (currentAnim))
+			NGUITools.Destroy (currentAnim.anim.gameObject);
 		heroAnims.Clear ();
 		currentAnim = null;
 
@@ -280,7 +282,7 @@ public string GetAnimNameByState()
 		if (currentAnim != null)
 		{
 			string name = ActorAnim.GetHeroAnimName (animName, currentAnim.hasSelfAvatar, MyTroop.HeroAnimWeaponType);
-			currentAnim.anim.PlayAnim (name, loop);
+			currentAnim.anim.PlayAnim (name, loop, trackIndex, animFinishCB);
 		}
 	}
 
