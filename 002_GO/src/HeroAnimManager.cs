@@ -124,6 +124,7 @@ public class HeroAnimManager : MonoBehaviour
         if (LuaInject.HasPatch("HeroAnimManager", "LoadAnimAsync")) {
             object lua_ret__ = LuaInject.CallPatch("HeroAnimManager", "LoadAnimAsync", new object[] { this, heroIds, forUI, callback });
             yield return lua_ret__;
+            yield break;
         }
 
         //如果有自己的资源，则加载自己的，否则加载normal的
@@ -160,6 +161,7 @@ public class HeroAnimManager : MonoBehaviour
         if (LuaInject.HasPatch("HeroAnimManager", "LoadNormalAnimAsync")) {
             object lua_ret__ = LuaInject.CallPatch("HeroAnimManager", "LoadNormalAnimAsync", new object[] { this, forUI, callback });
             yield return lua_ret__;
+            yield break;
         }
 
         AssetBundleLoadAssetOperation ablao = null;
@@ -173,7 +175,13 @@ public class HeroAnimManager : MonoBehaviour
                 prefabHeroMaleAnimAssets.Add(i, null); 
                 ablao = AssetBundleManager.LoadAssetAsync(heroAnimABName, string.Format("HeroMale{0}_SkeletonData" + (forUI ? "UI" : string.Empty), i), typeof(SkeletonDataAsset));
                 if (ablao == null)
+                {
+                    prefabHeroMaleAnimAssets.Clear();
+                    prefabHeroFemaleAnimAssets.Clear();
+                    if (callback != null)
+                        callback();
                     yield break;
+                }
                 
                 yield return StartCoroutine(ablao);
                 
@@ -185,7 +193,13 @@ public class HeroAnimManager : MonoBehaviour
                 prefabHeroFemaleAnimAssets.Add(i, null); 
                 ablao = AssetBundleManager.LoadAssetAsync(heroAnimABName, string.Format("HeroFemale{0}_SkeletonData" + (forUI ? "UI" : string.Empty), i), typeof(SkeletonDataAsset));
                 if (ablao == null)
+                {
+                    prefabHeroMaleAnimAssets.Clear();
+                    prefabHeroFemaleAnimAssets.Clear();
+                    if (callback != null)
+                        callback();
                     yield break;
+                }
                     
                 yield return StartCoroutine(ablao);
                 
@@ -205,9 +219,9 @@ public class HeroAnimManager : MonoBehaviour
         }
 
         string heroAnimABName = "heroanim";
-        foreach (var item in prefabHeroAnimAssets.Values)
+        foreach (var item in prefabHeroAnimAssets.Keys)
         {
-            AssetBundleManager.UnloadAssetBundle(heroAnimABName);
+            AssetBundleManager.UnloadAssetBundle(string.Format("hero{0}anim", item));
         }
         foreach (var item in prefabHeroMaleAnimAssets.Values)
         {
@@ -217,6 +231,7 @@ public class HeroAnimManager : MonoBehaviour
         {
             AssetBundleManager.UnloadAssetBundle(heroAnimABName);
         }
+        prefabHeroAnimAssets.Clear();
         prefabHeroMaleAnimAssets.Clear();
         prefabHeroFemaleAnimAssets.Clear();
     }
