@@ -70,6 +70,7 @@ public class HeroChoosingItem : MonoBehaviour
                 heroChoosingIntermediate.Event_SelectedState_Changed -= UpdateSelectedState;
 
                 UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed -= RenewSortType;
+                UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed -= UpdateHeroStateColor;
                 UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed -= ResetAnimation;
             }
 
@@ -86,6 +87,7 @@ public class HeroChoosingItem : MonoBehaviour
                 heroChoosingIntermediate.Event_SelectedState_Changed += UpdateSelectedState;
 
                 UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed += RenewSortType;
+                UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed += UpdateHeroStateColor;
                 UISystem.Instance.heroChoosingUI.Event_IHeroStorage_Changed += ResetAnimation;
 
                 UpdateAll();
@@ -260,7 +262,7 @@ public class HeroChoosingItem : MonoBehaviour
 
     public void UpdateHeroStateColor(Hero whichHero)
     {
-        UpdateHeroStateColor(whichHero.IHeroStorage);
+        UpdateHeroStateColor(UISystem.Instance.heroChoosingUI.IHeroStorage);
     }
 
     public void UpdateHeroState(Hero whichHero)
