@@ -229,6 +229,7 @@ public class HeroChoosingUI : BaseUI
         //====================start=====================
         //==========重新准备数据====================
         king_ChoosingList.Clear();
+        ClearIntermediateDict();
         foreach (var pair in GameSystem.Heros)
         {
             if (pair.Value.Gained)
@@ -1207,11 +1208,11 @@ public class HeroChoosingUI : BaseUI
     {
         for (int i = 0; i < heros.Length; i++)
         {
-            if (selectedHeroItemList[i].HeroChoosingIntermediate == null)
+            if (selectedHeroItemList[CalSlotIndex(i + 1)].HeroChoosingIntermediate == null)
             {
                 return false;
             }
-            if (heros[i] != selectedHeroItemList[i].HeroChoosingIntermediate.hero.HeroData.ID)
+            if (heros[i] != selectedHeroItemList[CalSlotIndex(i + 1)].HeroChoosingIntermediate.hero.HeroData.ID)
             {
                 return false;
             }
@@ -1399,14 +1400,15 @@ public class HeroChoosingUI : BaseUI
                 {
                     hasEmpty = false;
                     //==选中的 去掉  不点击按钮
-                    if (CheckIsSelected(whichIntermediate) != -1)
+                    int selectedSlot = CheckIsSelected(whichIntermediate);
+                    if (selectedSlot != -1)
                     {
                         RemoveHeroToSelectedHeroItemList(whichIntermediate);
                         whichIntermediate.IsSelected = false;
 
                         GetEmptySlot();
                         RefreshOutlineArray(0);
-                        slotToSelectedHeroIntermediateDict.Remove(whichIntermediate.Hero.SlotIndex);
+                        slotToSelectedHeroIntermediateDict.Remove(selectedSlot);
                         UpdateSaveDialogStateForHeroChoosingUI();
                         return true;
                     }
@@ -1524,13 +1526,14 @@ public class HeroChoosingUI : BaseUI
         {
             if (flag)
             {
-                if (CheckIsSelected(whichIntermediate) != -1)
+                int selectedSlot = CheckIsSelected(whichIntermediate);
+                if (selectedSlot != -1)
                 {
                     RemoveHeroToSelectedHeroItemList(whichIntermediate);
                     whichIntermediate.IsSelected = false;
                     UpdateSaveDialogStateForHeroChoosingUI();
                     GetEmptySlot();
-                    slotToSelectedHeroIntermediateDict.Remove(whichIntermediate.Hero.SlotIndex);
+                    slotToSelectedHeroIntermediateDict.Remove(selectedSlot);
                     UpdateSaveDialogStateForHeroChoosingUI();
                     return true;
                 }
@@ -1659,7 +1662,7 @@ public class HeroChoosingUI : BaseUI
                     slotMark[Mathf.Abs(whichStorage.Heros[i].SlotIndex - 1)] = 1;
                 }
 
-                for (int i = 0; i < whichStorage.Heros.Count; i++)
+                for (int i = 0; i < slotMark.Length; i++)
                 {
                     if (slotMark[i] == 0)
                     {
