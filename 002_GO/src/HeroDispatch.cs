@@ -230,7 +230,7 @@ public class HeroDispatch
                 Dictionary<SoldierId, List<Hero>> heroArmyDict = new Dictionary<SoldierId, List<Hero>>();
                 foreach (var item in pHeroStorageToHeroDict)
                 {
-                    if (IsHeroListSame(item.Key.Heros, item.Value) == false)
+                    if (IsHeroListSame(item.Key.Heros, item.Value) == false || HasSlotChanged(item.Value))
                     {
                         switch (item.Key.HeroStorageType)
                         {
@@ -391,6 +391,15 @@ public class HeroDispatch
             if (!comparedHeroDict.ContainsKey(list2[i])) return false;
         }
         return true;
+    }
+
+    private static bool HasSlotChanged(List<Hero> heroList)
+    {
+        for (int i = 0; i < heroList.Count; i++)
+        {
+            if (heroList[i].TempSlotIndexValid && heroList[i].SlotIndex != heroList[i].TempSlotIndex) return true;
+        }
+        return false;
     }
 
     public static string GetHeroNames(List<Hero> heroList)
