@@ -45,7 +45,8 @@ public class HeroGroupItem : MonoBehaviour
 					nameLabel.text = GameSystem.Soldiers[(SoldierId)(mHeroGroup.storageId)].NameText;
 					break;
 				case HeroStorageType.building:
-					nameLabel.text = GameSystem.Soldiers[(SoldierId)(mHeroGroup.storageId)].NameText;
+					Soldier buildingSoldier = null;
+					nameLabel.text = GameSystem.Soldiers.TryGetValue((SoldierId)(mHeroGroup.storageId), out buildingSoldier) ? buildingSoldier.NameText : string.Empty;
 					break;
 				default:
 					nameLabel.text = string.Empty;
