@@ -57,7 +57,7 @@ public class HeroSkillItem : MonoBehaviour
         {
             lockSprite.gameObject.SetActive(false);
             skillNameLabel.gameObject.SetActive(false);
-            lockSprite.gameObject.SetActive(false);
+            if (unlockSprite != null) unlockSprite.gameObject.SetActive(false);
             return;
         }
         skillNameLabel.gameObject.SetActive(true);
