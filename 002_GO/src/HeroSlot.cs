@@ -77,7 +77,7 @@ public class HeroSlot : MonoBehaviour {
     {
         if (LuaInject.HasPatch("HeroSlot", "PlayAddHeroSpriteAnimForward")){object func = LuaInject.CallPatch("HeroSlot", "PlayAddHeroSpriteAnimForward", this, go);return;}
         TweenAlpha ta = TweenAlpha.Begin(go, 1.5f, 0f, 0f);
-        EventDelegate.Add(ta.onFinished, delegate()
+        EventDelegate.Set(ta.onFinished, delegate()
             {
                 PlayAddHeroSpriteAnimReverse(go);
             });
@@ -91,7 +91,7 @@ public class HeroSlot : MonoBehaviour {
     {
         if (LuaInject.HasPatch("HeroSlot", "PlayAddHeroSpriteAnimReverse")){object func = LuaInject.CallPatch("HeroSlot", "PlayAddHeroSpriteAnimReverse", this, go);return;}
         TweenAlpha ta = TweenAlpha.Begin(go, 1.5f, 0f, 0f);
-        EventDelegate.Add(ta.onFinished, delegate()
+        EventDelegate.Set(ta.onFinished, delegate()
             {
                 PlayAddHeroSpriteAnimForward(go);
             });
