@@ -378,6 +378,7 @@ public class HomeButtonsCtrl : MonoBehaviour
         if (LuaInject.HasPatch("HomeButtonsCtrl", "ShowHomeButtonVFX")) {
             object _lua_ret_ = LuaInject.CallPatch("HomeButtonsCtrl", "ShowHomeButtonVFX", this);
             yield return _lua_ret_;
+            yield break;
         }
         #endregion
         yield return new WaitForSeconds(1.3f);
@@ -389,8 +390,8 @@ public class HomeButtonsCtrl : MonoBehaviour
     public void HideHomeButton()
     {
         #region Lua
-        if (LuaInject.HasPatch("HomeButtonsCtrl", "ShowHomeButtonVFX")) {
-            object _lua_ret_ = LuaInject.CallPatch("HomeButtonsCtrl", "ShowHomeButtonVFX", this);
+        if (LuaInject.HasPatch("HomeButtonsCtrl", "HideHomeButton")) {
+            object _lua_ret_ = LuaInject.CallPatch("HomeButtonsCtrl", "HideHomeButton", this);
             return;
         }
         #endregion
