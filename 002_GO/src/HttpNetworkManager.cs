@@ -209,7 +209,7 @@ public class HttpNetworkManager
         // queue.
         if (LuaInject.HasPatch("HttpNetworkManager" , "DoWebRequest"))
         {
-           object r = LuaInject.CallPatch("HttpNetworkManager" , "DoWebRequest" ,this);
+           object r = LuaInject.CallPatch("HttpNetworkManager" , "DoWebRequest" ,this ,request);
            return;
         }
 		if (request == null)
@@ -289,6 +289,10 @@ public class HttpNetworkManager
 					dialog(string.Format("{0}\n({1})" , TextManager.GetText("network_error") , request.command), null, ConfirmStyle.NoButton , XiaoChanStyle.normal,null,null, anyTouchClose: true);
 					break;
 			}
+			if (streamReader != null)
+				streamReader.Close();
+			if (webResponse != null)
+				webResponse.Close();
 			return;
 		}
 		try
@@ -324,10 +328,6 @@ public class HttpNetworkManager
 				if (request.callback != null)
 					request.callback(data);
 			}
-			// Reached only if the callbacks above did not throw; an exception there goes to the
-			// catch below and is only logged.
-			streamReader.Close();
-			webResponse.Close();
 		}
 		catch (Exception e)
 		{
@@ -335,6 +335,13 @@ public class HttpNetworkManager
 			{
 				Debug.LogWarning("HTTP Callback Exception: " + e.ToString());
 			}
+		}
+		finally
+		{
+			// Runs even if the callbacks above throw; an exception there goes to the catch above
+			// and is only logged.
+			streamReader.Close();
+			webResponse.Close();
 		}
 
     }
@@ -487,20 +494,22 @@ public class HttpNetworkManager
     }
 
     /// <summary>
-    /// Waits for the shared www to finish, then parses its text. When patched, the patch's result
-    /// is yielded first and the steps below still run.
+    /// Waits for the www of the call that started it to finish, then parses its text. When patched,
+    /// the patch's result is yielded first and the steps below still run.
     /// </summary>
     public IEnumerator StartYieldWWW() 
     {
+        WWW localWww = www;
+        Action<JsonObject> localCallback = wwwCallback;
         if (LuaInject.HasPatch("HttpNetworkManager" , "StartYieldWWW"))
         {
            object r = LuaInject.CallPatch("HttpNetworkManager" , "StartYieldWWW" ,this);
            yield return r; 
         }
-        yield return www;
-        JsonObject data = (JsonObject)SimpleJson.SimpleJson.DeserializeObject(www.text);
-        if (wwwCallback != null)
-            wwwCallback(data);
+        yield return localWww;
+        JsonObject data = (JsonObject)SimpleJson.SimpleJson.DeserializeObject(localWww.text);
+        if (localCallback != null)
+            localCallback(data);
     }
 
     /// <summary>
