@@ -83,8 +83,14 @@ public  class HttpThread : MonoBehaviour
 
     void ClearQue()
     {
-        requestItemQueue.Clear();
-        callBackQue.Clear();
+        lock (requestItemQueue)
+        {
+            requestItemQueue.Clear();
+        }
+        lock (callBackQue)
+        {
+            callBackQue.Clear();
+        }
     }
 
     /// <summary>
@@ -185,6 +191,8 @@ public  class HttpThread : MonoBehaviour
             // retry starts.
             if (string.IsNullOrEmpty(responseJson))
             {
+                streamReader.Close();
+                webResponse.Close();
                 return;
             }
             data = (JsonObject)SimpleJson.SimpleJson.DeserializeObject(responseJson);
@@ -195,6 +203,14 @@ public  class HttpThread : MonoBehaviour
             // Failures are forwarded only for AutoRetry, as a RetryRequestCallback, and for Tips,
             // as a type 1 dialog naming the command; the request's own callback is never queued on
             // failure.
+            if (streamReader != null)
+            {
+                streamReader.Close();
+            }
+            if (webResponse != null)
+            {
+                webResponse.Close();
+            }
             switch (request.exceptionAction)
             {
                 case HttpNetworkManager.ExceptionAction.Ignore:
@@ -271,7 +287,8 @@ public  class HttpThread : MonoBehaviour
                     tempitem = new CallBackItem();
                     tempitem.m_Dialogtype = 2;
                     tempitem.m_DialogcallBack = ShowDialogCallBack;
-                    tempitem.m_Dialogcontext = data["msg"].ToString(); 
+                    object msg;
+                    tempitem.m_Dialogcontext = (data.TryGetValue("msg", out msg) && msg != null) ? msg.ToString() : string.Empty; 
                     lock (callBackQue)
                     {
                         callBackQue.Enqueue(tempitem);
@@ -303,14 +320,17 @@ public  class HttpThread : MonoBehaviour
                     }
                 }
             }
-            // Skipped if building the items above throws; the catch below drops that exception
-            // without logging.
-            streamReader.Close();
-            webResponse.Close();
         }
         catch (Exception)
         {
 
+        }
+        finally
+        {
+            // Runs even if building the items above throws; the catch drops that exception
+            // without logging.
+            streamReader.Close();
+            webResponse.Close();
         }
     }
 
