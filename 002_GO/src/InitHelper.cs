@@ -405,6 +405,7 @@ public class InitHelper
         if (LuaInject.HasPatch("InitHelper", "StartAllInitializationDelay"))
         {
             yield return LuaInject.CallPatch("InitHelper", "StartAllInitializationDelay", new object[0]);
+            yield break;
         }
         int currentPriority = initHelperList[0].PriorityLevel;
         int currentPriorityStartProcess = 0;
@@ -423,7 +424,7 @@ public class InitHelper
 
                 var currentProcess = currentPriorityStartProcess-priorityToFinishCountDict[currentPriority];
                 if (currentPriority == initHelperList[i].PriorityLevel &&
-                    currentProcess <= MaxProcess)
+                    currentProcess < MaxProcess)
                 {
                     initHelperList[i].StartInitialization();
                     currentPriorityStartProcess++;
@@ -621,9 +622,9 @@ public class InitHelper
             if (mInitAction != null)
             {
                 mInitAction.Invoke();
-                OnCurrentHelperFinished();
                 mCurrentProgress = ProgressWeight;
                 OnPregressChanged(this);
+                OnCurrentHelperFinished();
             }
         }
         else if(mInitType == 2)
