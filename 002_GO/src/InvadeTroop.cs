@@ -199,7 +199,7 @@ public class InvadeTroop
             yield return ablao;
 
             SkeletonDataAsset data = ablao.GetAsset<SkeletonDataAsset>();
-            soldierAnimAssets.Add(soliderIDOne[i], data);
+            soldierAnimAssets[soliderIDOne[i]] = data;
         }
     }
 
