@@ -565,6 +565,7 @@ public class ItemHelper
         {
             object ret = LuaInject.CallPatch("ItemHelper", "LoadIconItemPrefabFromBundle", prefabName, finishCallback);
             yield return ret;
+            yield break;
         }
 
         var handler = AssetBundleManager.LoadAssetAsync("prefab.iconitemcommon", prefabName, typeof(GameObject));
@@ -583,6 +584,7 @@ public class ItemHelper
         {
             object ret = LuaInject.CallPatch("ItemHelper", "LoadIconItemPrefabFromBundleDelay", prefabName);
             yield return ret;
+            yield break;
         }
 
         var asyncHandle = AssetBundleManager.LoadAssetAsync("prefab.iconitemcommon", prefabName, typeof(GameObject));
@@ -696,6 +698,7 @@ public class ItemHelper
         {
             object ret = LuaInject.CallPatch("ItemHelper", "LoadAtlasAsync", paraSprites, callback);
             yield return ret;
+            yield break;
         }
 
         if (commonIconPrefab == null)
@@ -704,7 +707,7 @@ public class ItemHelper
             if (resPrefab == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return resPrefab;
             GameObject tmpGo = resPrefab.GetAsset<GameObject>();
