@@ -36,7 +36,8 @@ public class LuaInHeroStorage : IHeroStorage {
     ~LuaInHeroStorage() {
         // The null check covers a patched constructor that never set the table.
         if(mLuaTable != null) {
-            mLuaTable.Dispose();
+            // Collection from the finalizer thread: the reference is queued for release on the Lua thread.
+            mLuaTable.Dispose(false);
         }
     }
 

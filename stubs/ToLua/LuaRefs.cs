@@ -31,6 +31,14 @@ namespace LuaInterface
             reference = 0;
         }
 
+        // From a finalizer (false) the reference is queued and released on the Lua thread at its next call.
+        public void Dispose(bool disposeManagedResources)
+        {
+            if (disposeManagedResources) Dispose();
+            else if (reference > 0) luaState.releasedRefs.Enqueue(reference);
+            reference = 0;
+        }
+
         public override bool Equals(object o)
         {
             if (!(o is LuaBaseRef r) || r.luaState != luaState) return false;

@@ -100,6 +100,7 @@ return H
         static readonly Dictionary<IntPtr, Lua> apis = new Dictionary<IntPtr, Lua>();
 
         internal Lua lua;
+        internal readonly System.Collections.Concurrent.ConcurrentQueue<int> releasedRefs = new System.Collections.Concurrent.ConcurrentQueue<int>();
         IntPtr main;
         int helpers, ubox, defaultMeta, delegateMeta;
         readonly Dictionary<LuaCSFunction, KeraLua.LuaFunction> fns = new Dictionary<LuaCSFunction, KeraLua.LuaFunction>();
@@ -463,6 +464,7 @@ return H
         // Calls the function at top+1 with the args pushed after it; returns all results.
         internal object[] PCallTop(int top, int nargs)
         {
+            while (releasedRefs.TryDequeue(out int released)) lua.Unref(LuaRegistry.Index, released);
             PushHelperTraceback(top);
             int errIdx = top + 1;
             if (lua.PCall(nargs, -1, errIdx) != LuaStatus.OK) Fail(top);
