@@ -66,11 +66,11 @@ public class LuaInjectorTest
             return;
         }
 
-        // The LuaInject lookup and call here use the literal key string shown instead of
-        // "DoTestParams", so a patch for this path must be registered under that exact string.
-        if (LuaInject.HasPatch(GetType().Name, "DoTestnew object[]{ this, param1,param2 }"))
+        // The LuaInject lookup and call here use the key "DoTestParams", so a patch for this
+        // path must be registered under that method name.
+        if (LuaInject.HasPatch(GetType().Name, "DoTestParams"))
         {
-            LuaInject.CallPatch(GetType().Name, "DoTestnew object[]{ this, param1,param2 }", this, param1,param2);
+            LuaInject.CallPatch(GetType().Name, "DoTestParams", this, param1,param2);
             return;
         }
         Debug.LogFormat("[C#] Test/Test.DoTestParams:{0}-{1}", param1, param2);
