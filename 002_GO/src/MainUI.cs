@@ -159,6 +159,7 @@ public class MainUI : BaseUI
 		CheckFloatButtonUnlock();
 		RefreshTaskInfo();
 
+		City.Instance.Event_LevelChanged -= CityLevelChanged;
 		City.Instance.Event_LevelChanged += CityLevelChanged;
 		City.Instance.Event_LevelChanged += CheckFloatButtonUnlock;
 
@@ -1099,7 +1100,7 @@ public class MainUI : BaseUI
 			}
 		case UnLockModule.Building:
 			{
-				taskButton.SetActive(true);
+				buildingBtnStateCtrl.gameObject.SetActive(true);
 				break;
 			}
 
