@@ -23,6 +23,7 @@ public class ManyActorAnimItem : MonoBehaviour
         if (frame <= 0)
         {
             frame = 1;
+            interval = 1/frame;
         }
         else
         {
