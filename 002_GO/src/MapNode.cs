@@ -287,7 +287,7 @@ public class MapNode
         {
             if (GridMap.gridMapType == GridMapType.NormalGridMapType)
             {
-
+                LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeleteMapCellItem", pathCell);
             }
             else
             {
@@ -297,7 +297,14 @@ public class MapNode
 
             if (isArrowPath)
             {
-                StateMapUI.Instance.StateMapPage.gridMap.DeletePathArrowCellItem(arrowCell);
+                if (GridMap.gridMapType == GridMapType.NormalGridMapType)
+                {
+                    LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeleteMapCellItem", arrowCell);
+                }
+                else
+                {
+                    StateMapUI.Instance.StateMapPage.gridMap.DeletePathArrowCellItem(arrowCell);
+                }
             }
             arrowCell = null;
         }
