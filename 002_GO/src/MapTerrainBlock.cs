@@ -264,6 +264,10 @@ public class MapTerrainBlock
                 && rectVertex[i].y >= map.panelRectForTerrain.yMin && rectVertex[i].y <= map.panelRectForTerrain.yMax)
                 return true;
         }
+
+        if (rectVertex[0].x <= map.panelRectForTerrain.xMax && rectVertex[2].x >= map.panelRectForTerrain.xMin
+            && rectVertex[0].y <= map.panelRectForTerrain.yMax && rectVertex[2].y >= map.panelRectForTerrain.yMin)
+            return true;
         return false;
     }
 
