@@ -47,6 +47,7 @@ public class MapTroopManager
         mapTroopModels.Clear();
         visibleMapTroopModels.Clear();
         myTroopModels.Clear();
+        currentTroopIndex = 0;
     }
 
     /// <summary>
