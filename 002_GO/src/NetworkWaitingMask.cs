@@ -170,7 +170,7 @@ public class NetworkWaitingMask : MonoBehaviour
 				this.requestCount = 0;
 			});
 		}
-		else
+		else if (this.requestCount > 0)
 		{
 			this.requestCount--;
 		}
@@ -194,11 +194,11 @@ public class NetworkWaitingMask : MonoBehaviour
 		}
 		else if (this.pageObject.activeSelf)
 		{
-			if (isShowDelay && this.waitTimer != null)
+			if (this.waitTimer != null)
 			{
 				this.waitTimer.Stop();
-				this.delayPlane.SetActive(false);
 			}
+			this.delayPlane.SetActive(false);
 			this.pageObject.SetActive(false);
 		}
 	}
