@@ -41,7 +41,7 @@ public class NoticeUI : BaseUI {
 
 
 	public void Init(){
-		contentLabel.text = textDictionary[NoticeType.News];
+		contentLabel.text = textDictionary.ContainsKey(NoticeType.News) ? textDictionary[NoticeType.News] : string.Empty;
 		ResetButtonState(0);
 	}
 		
@@ -80,7 +80,7 @@ public class NoticeUI : BaseUI {
 				break;
 			}
 			string content = item["content"].ToString();
-			textDictionary.Add(tab, content);
+			textDictionary[tab] = content;
 		}
 	}
 
