@@ -18,7 +18,7 @@ public class NotificationManager
     {
         if (Application.platform == RuntimePlatform.Android)
         {
-            AndroidJavaClass pluginClass = new AndroidJavaClass(fullClassName);
+            using (AndroidJavaClass pluginClass = new AndroidJavaClass(fullClassName))
             if (pluginClass != null)
             {
                 pluginClass.CallStatic("CancelAll");
@@ -112,7 +112,7 @@ public class NotificationManager
         {
             notificationID = PlayerProfile.LoadAndroidNotificationID();
             Debug.Log("notification fullClassName: " + fullClassName);
-            AndroidJavaClass pluginClass = new AndroidJavaClass(fullClassName);
+            using (AndroidJavaClass pluginClass = new AndroidJavaClass(fullClassName))
             if (pluginClass != null)
             {
                 Debug.Log("pluginClass is not null!");
