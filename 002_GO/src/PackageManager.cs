@@ -414,7 +414,7 @@ public class PackageManager : MonoBehaviour
                 {
                     NetworkTest.FindBestNetwork(tableUrls, (string fastUrl) =>
                     {
-                        downDataTabelUrl = fastUrl;
+                        downDataTabelUrl = fastUrl ?? tableUrls[0];
                         StartDownloadVerifyFile();
                         GameDebugger.Instance.PushLogFormat("The fastest dataTable url:{0}", downDataTabelUrl);
                     });
@@ -771,6 +771,8 @@ public class PackageManager : MonoBehaviour
 					catch (Exception ex)
 					{
 						Debug.LogError(ex);
+						isFilesVerifySucceed = false;
+						break;
 					}
 					
 				}
