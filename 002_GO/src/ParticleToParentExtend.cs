@@ -263,6 +263,18 @@ public class ParticleToParentExtend : MonoBehaviour
             mListener.Event_ActiveState_Changed -= OnParentEnableStateChanged;
             mListener.Event_Destroyed -= OnParentDestroyed;
         }
+
+        if (mForceMaterial)
+        {
+            for (int i = 0; i < mMaterialList.Count; i++)
+            {
+                if (mMaterialList[i] != null)
+                {
+                    Destroy(mMaterialList[i]);
+                }
+            }
+            mMaterialList.Clear();
+        }
         
     }
 
