@@ -78,6 +78,7 @@ public class ParticleToParentSpace : MonoBehaviour {
 	public void RefreshParentPanel()
 	{
 		mPanel = GetComponentInParent<UIPanel>();
+		isNeedToClip = false;
 		if (mPanel != null && mPanel.clipping == UIDrawCall.Clipping.SoftClip)
 		{
 			clipX1 = mPanel.worldCorners[0].x;
