@@ -2335,7 +2335,7 @@ public class Player
                     userInfoText.Append(",");
                 }
                 isFirst = false;
-                userInfoText.AppendFormat("\"{0}\":\"{1}\"", pair.Key, pair.Value);
+                userInfoText.AppendFormat("\"{0}\":\"{1}\"", EscapeJsonText(pair.Key), EscapeJsonText(pair.Value));
             }
             userInfoText.Append("}");
 
@@ -2344,11 +2344,16 @@ public class Player
             return result;
         }
 
+        private static string EscapeJsonText(object value)
+        {
+            return Convert.ToString(value).Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
+
         public static SimpleJson.JsonObject MakeUserInfoJson()
         {
-            if (LuaInject.HasPatch("Player", "MakeUserInfoText"))
+            if (LuaInject.HasPatch("Player", "MakeUserInfoJson"))
             {
-                object __ret = LuaInject.CallPatch("Player", "MakeUserInfoText");
+                object __ret = LuaInject.CallPatch("Player", "MakeUserInfoJson");
                 return (SimpleJson.JsonObject)__ret;
             }
 
