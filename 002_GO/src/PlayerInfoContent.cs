@@ -34,6 +34,7 @@ public class PlayerInfoContent : MonoBehaviour {
 		UpdateYuanBaoInfo();
 		UpdateAP();
 		RefreshBuild();
+		RefreshFightPower(null);
 	}
 
 	public void UpdateAP()
