@@ -4,6 +4,8 @@ using SimpleJson;
 
 public class PomeloTest : MonoBehaviour
 {
+    private AdvancedPomeloClient client;
+
     void Start()
     { 
         string host = "game-server.example";
@@ -12,7 +14,7 @@ public class PomeloTest : MonoBehaviour
 
         Debug.Log("Start");
 
-        AdvancedPomeloClient client = new AdvancedPomeloClient(host, port, msg => { Debug.Log("u" + msg); }, msg=> { Debug.Log("l" + msg); });
+        client = new AdvancedPomeloClient(host, port, msg => { Debug.Log("u" + msg); }, msg=> { Debug.Log("l" + msg); });
 
         client.NetWorkStateChangedEvent += (state) =>
         {
@@ -54,6 +56,15 @@ public class PomeloTest : MonoBehaviour
     void Update()
     {
     
+    }
+
+    void OnDestroy()
+    {
+        if (client != null)
+        {
+            client.disconnect();
+            client = null;
+        }
     }
 
 
