@@ -74,8 +74,8 @@ public class PopulationUI : BaseUI {
 	/// load from save file or server request resource first
 	/// </summary>
 	public void Init() {
-		gainResourceItemList = new List<ResourceItem>(GameSystem.Workers.Count);
-		workerItemList = new List<WorkerItem>(GameSystem.Workers.Count);
+		if (gainResourceItemList == null) gainResourceItemList = new List<ResourceItem>(GameSystem.Workers.Count);
+		if (workerItemList == null) workerItemList = new List<WorkerItem>(GameSystem.Workers.Count);
 		
 		foreach (WorkerId item in GameSystem.Workers.Keys)
 		{
@@ -93,6 +93,7 @@ public class PopulationUI : BaseUI {
 			//已解锁则直接创建条目
 			if (!worker.Building.Unlocked)
 			{
+				worker.Event_Unlock -= WorkerUnlock;
 				worker.Event_Unlock += WorkerUnlock;
 			}
 			else if (worker.Building.Level > 0)
@@ -102,9 +103,13 @@ public class PopulationUI : BaseUI {
 		}
 		
 		ResetWorkerAndResourcePanelPos();
+		GameSystem.Instance.Event_TotalPopulationChanged -= TotalPopulationChanged;
 		GameSystem.Instance.Event_TotalPopulationChanged += TotalPopulationChanged;
+		GameSystem.Instance.Event_ResourceSyncFinished -= ResumeChangeAfterResourceSync;
 		GameSystem.Instance.Event_ResourceSyncFinished += ResumeChangeAfterResourceSync;
+		GameSystem.Instance.Event_ReenterGame_Finished -= ClearChangeAfterReenterGameFinished;
 		GameSystem.Instance.Event_ReenterGame_Finished += ClearChangeAfterReenterGameFinished;
+		Event_QuitQueue -= CollapseResourceItems;
 		Event_QuitQueue += CollapseResourceItems;
 	}
 
@@ -398,6 +403,7 @@ public class PopulationUI : BaseUI {
 
 	public void WorkerUnlock(Population population)
 	{
+		(population as Worker).Event_Unlock -= WorkerUnlock;
 		AddWorker(population as Worker);
 		
 		ResetWorkerAndResourcePanelPos();
