@@ -234,11 +234,7 @@ public class PreBattleUI : BaseUI
         if (GameSystem.storeRobberItemDic.ContainsKey(id))
         {
             GameSystem.storeRobberItemDic.Remove(id);
-            robberList.Clear();
-            foreach (var o0 in GameSystem.storeRobberItemDic.Values)
-            {
-                robberList.Add(o0);
-            }
+            robberList.RemoveAll(o0 => o0.id == id);
         }
     }
 
@@ -506,9 +502,9 @@ public class PreBattleUI : BaseUI
         DateTime nowTimeP = System.DateTime.Now;
 
         DateTime theNextSearchTime = System.DateTime.Today;
-        if (nowTimeP.Hour >= 0 && nowTimeP.Hour <= 5)
+        if (nowTimeP.Hour >= 0 && nowTimeP.Hour < 5)
         {
-            theNextSearchTime = theNextSearchTime.AddHours(5 - nowTimeP.Hour);
+            theNextSearchTime = theNextSearchTime.AddHours(5);
         }
         else
         {
@@ -692,6 +688,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "hhh"))
         {
             yield return LuaInject.CallPatch(uiName, "hhh", new object[] { this, reward });
+            yield break;
         }
         yield return new WaitForSeconds(1f);
         ItemHelper.ReceiveItems(reward);
@@ -758,6 +755,7 @@ public class PreBattleUI : BaseUI
             else
             {
                 UISystem.ShowDialog(TextManager.GetText("stroll_left_ap_not_enough"));
+                fangdian.SetActive(false);
             }
             return;
         }
