@@ -111,6 +111,7 @@ public class PrefabHelper
             TItem usedItem = usedItemList[usedItemList.Count - 1];
             usedItemList.RemoveAt(usedItemList.Count - 1);
             usedItem.transform.parent = recycleTrans;
+            recycledItemList.Add(usedItem);
         }
     }
 
