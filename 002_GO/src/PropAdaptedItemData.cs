@@ -27,7 +27,7 @@ public class PropAdaptedItemData : BaseAdaptedItemData
     {
         get
         {
-            return mProp.PropData.Quality;
+            return mProp != null ? mProp.PropData.Quality : 0;
         }
     }
 
@@ -36,7 +36,7 @@ public class PropAdaptedItemData : BaseAdaptedItemData
     /// </summary>
     public override string SpriteName
     {
-        get { return mProp.SpriteNameText; }
+        get { return mProp != null ? mProp.SpriteNameText : string.Empty; }
     }
 
     public override UIAtlas Atlas
@@ -46,7 +46,7 @@ public class PropAdaptedItemData : BaseAdaptedItemData
 
     public override string Name
     {
-        get { return mProp.NameText; }
+        get { return mProp != null ? mProp.NameText : string.Empty; }
     }
 
 	public override void ShowInfoDialog()
@@ -68,11 +68,11 @@ public class PropAdaptedItemData : BaseAdaptedItemData
 			__ret = LuaInject.CallPatch("PropAdaptedItemData", "GetCurrentOwnText", this);
 			return __ret.ToString();
 		}
-		return string.Format(LocalizationTool.GetText("current_own_"), mProp.Count);
+		return string.Format(LocalizationTool.GetText("current_own_"), Count);
 	}
     
     public override int Count
     {
-        get { return mProp.Count; }
+        get { return mProp != null ? mProp.Count : 0; }
     }
 }
