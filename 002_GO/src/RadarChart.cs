@@ -55,6 +55,10 @@ public class RadarChart : MonoBehaviour
     /// </summary>
     private float maxValue = 200;
     /// <summary>
+    /// 本组件创建的三角形网格
+    /// </summary>
+    private Mesh[] triangleMeshes = new Mesh[5];
+    /// <summary>
     /// 5个点的坐标
     /// </summary>
     public Vector3[] vertices = new Vector3[] {
@@ -82,6 +86,16 @@ public class RadarChart : MonoBehaviour
         vertices[3] = new Vector3(43.277F, -57.5F, 0);
         vertices[4] = new Vector3(-42.88F, -57.5F, 0);
         vertices[5] = new Vector3(-69.45F, 22.1F, 0);
+    }
+
+    private Mesh CreateMesh(int index)
+    {
+        if (triangleMeshes[index] != null)
+        {
+            Destroy(triangleMeshes[index]);
+        }
+        triangleMeshes[index] = new Mesh();
+        return triangleMeshes[index];
     }
 
     public void InitChartNum(int tmpLeader,int tmpForce, int tmpFortune, int tmpPolitice, int tmpWisdon, int baseValue = 300)
@@ -149,7 +163,7 @@ public class RadarChart : MonoBehaviour
         vertices[5] = vertices[5] * tmpNumber;
 
         //根据坐标重绘图表
-        Mesh mesh = new Mesh();
+        Mesh mesh = CreateMesh(0);
         // Every mesh gets all six vertices but indexes only three of them, with index 0 always the
         // centre.
         mesh.name = "triangle_1_upMesh";
@@ -160,7 +174,7 @@ public class RadarChart : MonoBehaviour
          0, 1, 2  
         };
 
-        mesh = new Mesh();
+        mesh = CreateMesh(1);
         mesh.name = "triangle_2_upMesh";
         triangle_2_UpMeshFilter.mesh = mesh;
         mesh.vertices = vertices;
@@ -169,7 +183,7 @@ public class RadarChart : MonoBehaviour
             0,2,3
         };
 
-        mesh = new Mesh();
+        mesh = CreateMesh(2);
         mesh.name = "triangle_3_upMesh";
         triangle_3_UpMeshFilter.mesh = mesh;
         mesh.vertices = vertices;
@@ -178,7 +192,7 @@ public class RadarChart : MonoBehaviour
             0,3,4
         };
 
-        mesh = new Mesh();
+        mesh = CreateMesh(3);
         mesh.name = "triangle_4_upMesh";
         triangle_4_UpMeshFilter.mesh = mesh;
         mesh.vertices = vertices;
@@ -187,7 +201,7 @@ public class RadarChart : MonoBehaviour
             0,4,5
         };
 
-        mesh = new Mesh();
+        mesh = CreateMesh(4);
         mesh.name = "triangle_5_upMesh";
         triangle_5_UpMeshFilter.mesh = mesh;
         mesh.vertices = vertices;
