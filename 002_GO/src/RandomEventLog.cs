@@ -618,14 +618,14 @@ public class RandomEventLog : MonoBehaviour
                 break;
             case RandomEventType.Nothing:
                 int evtTextIndexNothing = BeltaVel.Tool.RandomTool.IntRange(1, Constant.LOC_EVENT_NOTHING_MAX_NUMBER);
-                EventTex = TextManager.GetText(string.Format("event_Nothing_{0}", evtTextIndexNothing));
+                EventTex = TextManager.GetText(string.Format("event_nothing_{0}", evtTextIndexNothing));
                 break;
             case RandomEventType.FindFam:
                 int evtTextIndexFam = BeltaVel.Tool.RandomTool.IntRange(1, Constant.LOC_EVENT_COLLECTION_MAX_NUMBER);
                 EventTex = TextManager.GetText(string.Format("event_collection_{0}", evtTextIndexFam));
                 break;
             case RandomEventType.GetTask:
-                if (this.randomEvent.taskExist)
+                if (this.randomEvent != null && this.randomEvent.taskExist)
                 {
                     int evtTextIndexTaskNot = BeltaVel.Tool.RandomTool.IntRange(1, Constant.LOC_EVENT_NOTHING_MAX_NUMBER);
                     EventTex = TextManager.GetText(string.Format("event_nothing_{0}", evtTextIndexTaskNot));
@@ -657,7 +657,7 @@ public class RandomEventLog : MonoBehaviour
             object res = LuaInject.CallPatch("RandomEventLog", "ItemOnClick", new object[1] { this });
             return;
         }
-        if (this.randomEvent.type == RandomEventType.FindHero || this.RandomEvent.type == RandomEventType.FindHeroCard)
+        if (this.randomEvent != null && (this.randomEvent.type == RandomEventType.FindHero || this.RandomEvent.type == RandomEventType.FindHeroCard))
         {
             UISystem.ShowHeroDetailDialog(this.RandomEvent.hero, string.Empty, null, true);
         }
