@@ -169,7 +169,7 @@ public class RandomEventTigerMachine : MonoBehaviour {
 	public void GenerateItem()
 	{
 		int itemCount = 0;
-		if (resourceOrderDict.Count > 1) {
+		if (resourceOrderDict.Count > 0) {
 			itemCount = resourceOrderDict.Count;//有item时不用重置
 		}
 		
@@ -433,7 +433,10 @@ public class RandomEventTigerMachine : MonoBehaviour {
 			}
 			i++;
 		}
-		isEnd = true;
+		if (i == slotScrollViews.Length - 1)
+		{
+			isEnd = true;
+		}
 		EventDelegate.Remove((UITweener.current as TweenValue).onUpdate, OnTweenValueUpdate);
 	}
 	
@@ -598,7 +601,7 @@ public class RandomEventTigerMachine : MonoBehaviour {
 		if (resPrefab == null)
 		{
 			Debug.Log(".............load bundle failed");
-			yield return null;
+			yield break;
 		}
 		yield return resPrefab;
 
