@@ -109,6 +109,14 @@ public class RequiredResourceItem : MonoBehaviour
             nameLabel.gameObject.SetActive(true);
         }
     }
+
+    private void OnDestroy()
+    {
+        if (resource != null)
+        {
+            resource.Event_CountChanged -= RefreshRequiredAmountColor;
+        }
+    }
 	/// <summary>
 	/// Refreshs all.
 	/// </summary>
@@ -157,7 +165,7 @@ public class RequiredResourceItem : MonoBehaviour
             return;
         }
 		int _myAmount = resource.Count * 100;
-		if (_myAmount < requiredAmount)
+		if (_myAmount < requiredAmount * 100)
 		{
 			numberLabel.color = disableColor;
 		}
