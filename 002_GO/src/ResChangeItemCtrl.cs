@@ -143,10 +143,13 @@ public class ResChangeItemCtrl : MonoBehaviour {
       }
 		if(GameSystem.GameState == GameState.City)
 		{
-			ResourceChange(str, changeNumber);
+			if(resourceChangedIntervalTimer <= 0)
+			{
+				ResourceChange(str, changeNumber);
+			}
+			else
+				cachedChangedStr.Enqueue(new Pair<string, int>(str,changeNumber));
 		}
-		else
-			cachedChangedStr.Enqueue(new Pair<string, int>(str,changeNumber));
 	}
 
 	public IEnumerator LoadAtlasAsync(Action callback = null)
@@ -154,6 +157,7 @@ public class ResChangeItemCtrl : MonoBehaviour {
         if (LuaInject.HasPatch("ResChangeItemCtrl", "LoadAtlasAsync")) {
          object ret = LuaInject.CallPatch("ResChangeItemCtrl", "LoadAtlasAsync", new object[]{this, callback});
          yield return ret;
+         yield break;
       }
 		if(resourceChangeItemPrefab == null)
 		{
