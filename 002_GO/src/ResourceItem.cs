@@ -237,6 +237,17 @@ public class ResourceItem : MonoBehaviour
 	}
 	
 	/// <summary>
+	/// Removes the city handlers added in Init.
+	/// </summary>
+	private void OnDestroy ()
+	{
+		if (City.Instance != null) {
+			City.Instance.Event_LevelChanged -= HandleStoreHouseLevelChanged;
+			City.Instance.Event_LevelChanged -= HandleStoreHouseProduceImpactChanged;
+		}
+	}
+	
+	/// <summary>
 	/// Resources the count changed.
 	/// </summary>
 	/// <param name='resource'>
@@ -381,7 +392,7 @@ public class ResourceItem : MonoBehaviour
             {
                 signLabel.alpha = 0;
             }
-            numberLabel.alpha = 1;
+            numberLabel.alpha = 0;
         }
         else if (transform.position.y <= -0.55f)
         {
