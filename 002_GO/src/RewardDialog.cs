@@ -197,7 +197,7 @@ public class RewardDialog : BaseUI
         }
 
 		this.buttonLabel.gameObject.SetActive(true);
-		this.buttonLabel.text = LocalizationTool.GetText("button_confirm");
+		this.buttonLabel.text = buttonText;
 	}
 
 	/// <summary>
@@ -333,6 +333,7 @@ public class RewardDialog : BaseUI
         if (LuaInject.HasPatch("RewardDialog",  "LoadAtlasAsync" ) ) {
             object ret = LuaInject.CallPatch("RewardDialog",  "LoadAtlasAsync" , new object[]{ this, paraSprites, callback } );
             yield return ret;
+            yield break;
         }
 
         if (giftDataItemPrefab == null)
