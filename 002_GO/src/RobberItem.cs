@@ -169,7 +169,7 @@ public class RobberItem : MonoBehaviour
 
     public IEnumerator Shuaxin(float value)
     {
-        if (LuaInject.HasPatch("RobberItem", "Shuaxin")) { yield return LuaInject.CallPatch("RobberItem", "Shuaxin", new object[] { this, value }); }
+        if (LuaInject.HasPatch("RobberItem", "Shuaxin")) { yield return LuaInject.CallPatch("RobberItem", "Shuaxin", new object[] { this, value }); yield break; }
 
         yield return null;
         foodSlider.value = 1f;
@@ -237,6 +237,7 @@ public class RobberItem : MonoBehaviour
                 else
                 {
                     soldierICON.transform.localScale = new Vector3(0.5f, 0.5f);
+                    soldierNum.transform.localPosition = solider_Head.transform.GetChild(0).localPosition;
                 }
                 soldierNum.text = robber.numList[i].ToString();
             }
