@@ -25,6 +25,7 @@ public class SanGuoTimer
         // Resetting progress makes a restarted timer begin a fresh interval.
         _passedTime = 0;
         _repeated = 0;
+        SanGuoTimerMgr.Instance.AllTimerLoop -= Loop;
         SanGuoTimerMgr.Instance.AllTimerLoop += Loop;//给对应的计时器添加（每帧都应该循环调用的方法）事件
     }
 
@@ -51,7 +52,7 @@ public class SanGuoTimer
             // timer without calling back.
             _passedTime -= During;//减去当前一次的时间差，应该达到0才是经历了一次计时（不存在超出 因为是Loop 计算的 deltatime）
             _repeated++;
-            if (Repeat >= 0 && _repeated > Repeat)//repeat < 0 无限计时累计； repeat >= 0 当大于repeat，表示没有特殊设置重复，单词结束计时，不再调用这个事件
+            if (Repeat >= 0 && _repeated > Math.Max(Repeat, 1))//repeat < 0 无限计时累计； repeat >= 0 当大于repeat，表示没有特殊设置重复，单词结束计时，不再调用这个事件
             {
                 Stop();
                 return;
