@@ -96,6 +96,7 @@ public class ScaleParticles : MonoBehaviour
 		}
 		
 		float s = scaleSize;
+		InitScaleSize();
 		// count starts at -1 and is raised before the skip check, so it stays matched to the
 		// record index even for skipped systems.
 		int count = -1;
@@ -103,6 +104,8 @@ public class ScaleParticles : MonoBehaviour
 		foreach (ParticleSystem system in allSystems)
 		{
 			count++;
+			if (count >= initialSizes.Count)
+				break;
 			
 			// activeSelf checks only the system's own object, not its parents.
 			if(!includeInactive && ! (system.gameObject.activeSelf) )
