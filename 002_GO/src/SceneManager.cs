@@ -274,11 +274,11 @@ public class GOSceneManager : Manager
                                                                   {
                                                                       if (sceneParams[sceneName].Page != null)
                                                                       {
-                                                                          Debug.LogWarning("load scene callback was called, para: " + gameObject.name + "  page: " + sceneParams[sceneName].Page.name);
+                                                                          Debug.LogWarning("load scene callback was called, para: " + (gameObject != null ? gameObject.name : "null") + "  page: " + sceneParams[sceneName].Page.name);
                                                                       }
                                                                       else
                                                                       {
-                                                                          Debug.LogWarning("page is null................"+gameObject.name);
+                                                                          Debug.LogWarning("page is null................"+(gameObject != null ? gameObject.name : "null"));
                                                                       }
                                                                       func.Call(gameObject, sceneParams[sceneName].Page);
                                                                   }
@@ -326,6 +326,7 @@ public class GOSceneManager : Manager
             AssetBundle bundle = AssetBundle.LoadFromFile(path);
             string name = sceneName;
             sceneParams[sceneName].prefab = bundle.LoadAsset(name) as GameObject;
+            bundle.Unload(false);
         }
         if (addToLayerImmediately)
         {
@@ -405,9 +406,12 @@ public class GOSceneManager : Manager
                     {
                         sParam.Page = childTransform[i].GetComponent<BaseUI>();
                     }
-                    Util.CallMethod("SceneManager", "OnUISceneInit", new object[] { uiObj });
                     childTransform[i].parent = uiSystem.transform;
                     sParam.uiSystemObjs.Add(childTransform[i]);
+                }
+                if (childTransform.Length > 0)
+                {
+                    Util.CallMethod("SceneManager", "OnUISceneInit", new object[] { uiObj });
                 }
                 NGUITools.Destroy(child.gameObject);
                 break;
