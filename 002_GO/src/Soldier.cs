@@ -92,7 +92,10 @@ public class Soldier
             Id = whichId;
             RenewDescription();
 
-            City.Instance.Event_LevelChanged += RenewHeroMaxCount;
+            if (!mIsTemp)
+            {
+                City.Instance.Event_LevelChanged += RenewHeroMaxCount;
+            }
             Event_ELevel_Changed += RenewNameText;
             Event_ELevel_Changed += RenewSimpleNameText;
             Event_ELevel_Changed += RenewDescription;
