@@ -704,6 +704,7 @@ public class SoldierActor : MonoBehaviour
                                 ChangeState(State.Idle);
                             }
                             findTargetTimer = FIND_LOSE_TARGET_INTERVAL;
+                            break;
                         }
                     }
                     else
