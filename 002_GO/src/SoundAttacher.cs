@@ -86,6 +86,7 @@ public class SoundAttacher : MonoBehaviour
         if (duration > 0)
         {
             timer = duration;
+            UpdateFunc -= CheckInTime;
             UpdateFunc += CheckInTime;
         }
     }
