@@ -212,6 +212,8 @@ public class SoundSystem : Manager
             bgmPlayerList.Add(bgmWorldPlayer);
             bgmPlayerList.Add(bgmPrebattlePlayer);
             bgmPlayerList.Add(bgmAttackCityWarPlayer);
+            bgmPlayerList.Add(bgmFirstAnimPlayer);
+            bgmPlayerList.Add(bgmFirstAnimPlayer2);
 
             sfxPlayerList.Add(sfxUIPlayer);
             sfxPlayerList.Add(sfxBattlePlayer);
@@ -289,6 +291,9 @@ public class SoundSystem : Manager
             case "bgm_world":
                 bgmWorldClip = audioClip;
                 break;
+            case "bgm_attack_city":
+                bgmAttackCityWarClip = audioClip;
+                break;
             case "bgm_mv_1001":
                 bgmFirsAnimState1Clip = audioClip;
                 break;
@@ -348,6 +353,7 @@ public class SoundSystem : Manager
         bgmAttackCityWarPlayer.PlaySound(bgmAttackCityWarClip, true, true);
 
         StopBgmMain();
+        this.StopBgmWorld();
         this.StopBgmBattle();
         this.StopBgmPrebattle();
         this.StopBgmFirstAnim();
