@@ -29,7 +29,7 @@ public class SpeedUpDialog : FixedDialog
         numberLabel.text = useCount.ToString();
         currentAttackCityArmyItem = item;
         bool is_reach_limitTime;
-        contentLabel.text = currentAttackCityArmyItem.ExpectArriveTime(1, out is_reach_limitTime);
+        contentLabel.text = currentAttackCityArmyItem.ExpectArriveTime(useCount, out is_reach_limitTime);
         speedUpItemLabel.text = (GameSystem.Props[PropId.MovingAccelerationProp].Count - useCount).ToString();
     }
 
