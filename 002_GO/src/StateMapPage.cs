@@ -298,6 +298,7 @@ public class StateMapPage : MonoBehaviour
         if (LuaInject.HasPatch("StateMapPage", "MapZoomFade")) {
             object returnValue = LuaInject.CallPatch("StateMapPage", "MapZoomFade", new object[]{ this, step, delay, time });
             yield return returnValue;
+            yield break;
         }
 
         yield return new WaitForSeconds(0.2f);
@@ -651,6 +652,7 @@ public class StateMapPage : MonoBehaviour
         if (LuaInject.HasPatch("StateMapPage", "LoadResAsync")) {
             object returnValue = LuaInject.CallPatch("StateMapPage", "LoadResAsync", new object[]{ this, callback });
             yield return returnValue;
+            yield break;
         }
 
         if (baseCellPrefab == null)
