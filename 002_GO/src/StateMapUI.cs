@@ -252,6 +252,7 @@ public class StateMapUI : BaseUI
 		{
 			var ret = LuaInject.CallPatch("StateMapUI", "LoadResAsync", this, param, callback);
 			yield return ret;			
+			yield break;
 		}
 		if(stateMapPrefab == null)
 		{
