@@ -34,6 +34,7 @@ public class SwitchHorizontalName : MonoBehaviour {
     //for init switch name and index
     public void Init(Dictionary<int, string> names,int defaultIndex = 0)
     {
+        nameDic.Clear();
         for(int i = 0;i<names.Count;i++)
         {
             nameDic.Add(i, names[i]);
@@ -43,6 +44,7 @@ public class SwitchHorizontalName : MonoBehaviour {
 
     public void Init(List<string> names, int defaultIndex = 0)
     {
+        nameDic.Clear();
         for (int i = 0; i < names.Count; i++)
         {
             nameDic.Add(i, names[i]);
@@ -52,6 +54,7 @@ public class SwitchHorizontalName : MonoBehaviour {
 
     public void Init(string[] names, int defaultIndex = 0)
     {
+        nameDic.Clear();
         for (int i = 0; i < names.Length; i++)
         {
             nameDic.Add(i, names[i]);
