@@ -143,6 +143,7 @@ public class SwitchVerticalName : MonoBehaviour
             return;
         }
         this.changeTitle = changeTitle;
+        nameDic.Clear();
         for (int i = 0; i < names.Count; i++)
         {
             nameDic.Add(i, names[i]);
@@ -158,6 +159,7 @@ public class SwitchVerticalName : MonoBehaviour
             return;
         }
         this.changeTitle = changeTitle;
+        nameDic.Clear();
         for (int i = 0; i < names.Length; i++)
         {
             nameDic.Add(i, names[i]);
