@@ -37,6 +37,7 @@ public class TextDatas
 			    {
                     if (dict.ContainsKey(data.ID)) {
                         Debug.LogWarning("the same key already exists in the TextDataDict: " + data.ID);
+                        continue;
                     }
                     dict.Add(data.ID, data);				    
 			    }
