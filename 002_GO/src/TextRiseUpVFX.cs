@@ -43,7 +43,7 @@ public class TextRiseUpVFX : MonoBehaviour
 		bool hasFindAvaliableSubUI = false;
 		for (int i = 0; i < textRiseUpSubVFXList.Count; i++)
 		{
-			if (!textRiseUpSubVFXList[i].IsPlay)
+			if (textRiseUpSubVFXList[i] != null && !textRiseUpSubVFXList[i].IsPlay)
 			{
 				textRiseUpSubVFXList[i].SetText(text);
 				textRiseUpSubVFXList[i].SetTextColor(color);
