@@ -74,6 +74,7 @@ public class TigerMachinePage : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("TigerMachinePage", "LoadResAsync", new object[] { this, callback });
             yield return ret;
+            yield break;
         }
         if (actorAsset == null)
             ablaoHeroMale = AssetBundleManager.LoadAssetAsync("heroanim", "HeroMale2_SkeletonDataUI", typeof(SkeletonDataAsset));
@@ -957,6 +958,7 @@ public class TigerMachinePage : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("TigerMachinePage", "CheckAutoTigerMachine", new object[] { this });
             yield return ret;
+            yield break;
         }
         if (lastRandomEventLog != null)
         {
@@ -1088,9 +1090,9 @@ public class TigerMachinePage : MonoBehaviour
     /// </summary>
     public void ResourceFly()
     {
-        if (LuaInject.HasPatch("TigerMachinePage", "CloseRandomEventOnClick"))
+        if (LuaInject.HasPatch("TigerMachinePage", "ResourceFly"))
         {
-            object ret = LuaInject.CallPatch("TigerMachinePage", "CloseRandomEventOnClick", new object[] { this });
+            object ret = LuaInject.CallPatch("TigerMachinePage", "ResourceFly", new object[] { this });
             return;
         }
         if (randomEventItemFullyShowed)
@@ -1485,6 +1487,7 @@ public class TigerMachinePage : MonoBehaviour
                         _item.Event_ItemOnClick = ButtonAttackRobberOnClick;
                     }
                     EventList[type].gameObject.SetActive(true);
+                    UISystem.Instance.mainUI.RefreshEventButtons(type, UISystem.Instance.cityUI.RobberCount);//刷新白或金左边滑出来的按键光效
                 }
                 else
                 {
@@ -1505,6 +1508,7 @@ public class TigerMachinePage : MonoBehaviour
                     _item.Event_ItemOnClick = ButtonTraderOnClick;
                 }
                 EventList[type].gameObject.SetActive(true);
+                UISystem.Instance.mainUI.RefreshEventButtons(type, Player.TraderCount);//刷新白或金左边滑出来的按键光效
                 break;
             case RandomEventType.KillRobber:
             case RandomEventType.KillFiveRobbers:
@@ -1520,9 +1524,9 @@ public class TigerMachinePage : MonoBehaviour
                     _item.Event_ItemOnClick = ButtonGetRobberRewordOnClick;
                 }
                 EventList[RandomEventType.KillRobber].gameObject.SetActive(true);
+                UISystem.Instance.mainUI.RefreshEventButtons(RandomEventType.KillRobber);//刷新白或金左边滑出来的按键光效
                 break;
         }
-        UISystem.Instance.mainUI.RefreshEventButtons(RandomEventType.KillRobber, UISystem.Instance.cityUI.RobberCount);//刷新白或金左边滑出来的按键光效
         eventTable.Reposition();
     }
 
