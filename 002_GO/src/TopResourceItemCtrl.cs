@@ -230,6 +230,7 @@ public class TopResourceItemCtrl : MonoBehaviour {
         {
             object appret = LuaInject.CallPatch("TopResourceItemCtrl", "CreateResourceItems",new object[]{this,unlockCount});
             yield return appret;
+            yield break;
         }
 #endregion
         resourcePosOrder.Clear();
@@ -239,6 +240,7 @@ public class TopResourceItemCtrl : MonoBehaviour {
 			if (request == null)
 			{
 				Debug.Log(".............load bundle failed");
+				yield break;
 			}
 			yield return request;	
 			resItemPrefab = request.GetAsset<GameObject>();
