@@ -1767,6 +1767,7 @@ public class Troop : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("Troop", "RespawnSoldierActor", new object[] { this, soldierRespawnCount });
             yield return ret;
+            yield break;
         }
         yield return new WaitForSeconds(ACTOR_DIE_TIME);
         if (soldierCountPerActor > 0)
@@ -1784,6 +1785,7 @@ public class Troop : MonoBehaviour
 
             while (actorDieCount < 0)
             {
+                int lastActorDieCount = actorDieCount;
                 for (int i = 0; i < soldierActors.Count; ++i)
                 {
                     if (soldierActors[i].IsEnable && !soldierActors[i].IsAlive())
@@ -1802,6 +1804,10 @@ public class Troop : MonoBehaviour
                             break;
                         }
                     }
+                }
+                if (lastActorDieCount == actorDieCount)
+                {
+                    break;
                 }
                 yield return null;
             }
