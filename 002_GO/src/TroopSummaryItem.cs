@@ -64,7 +64,14 @@ public class TroopSummaryItem : MonoBehaviour {
 	public void Reset(ArmyGroup pArmyGroup)
 	{
 		if (LuaInject.HasPatch("TroopSummaryItem", "Reset")){object func = LuaInject.CallPatch("TroopSummaryItem", "Reset", this, pArmyGroup);return;}
-		if (mArmyGroup != null){mArmyGroup.Event_SoldierCountChanged -= SoldierNumberUpdate;}
+		if (mArmyGroup != null)
+		{
+			mArmyGroup.Event_SoldierCountChanged -= SoldierNumberUpdate;
+			for(int i = 0;i<mArmyGroup.Heros.Count;i++)
+			{
+				mArmyGroup.Heros[i].Event_Hero_Dead -= RefreshDeadHeroImage;
+			}
+		}
 
 		if (pArmyGroup != null)
 		{
