@@ -12,6 +12,8 @@ public class TutorialIndicator : MonoBehaviour
 
     public int originPanelDepth;
 
+    private bool panelRaised;
+
     public void Awake()
     {
         #region Injected by LuaFramework
@@ -72,11 +74,12 @@ public class TutorialIndicator : MonoBehaviour
                 alreayPanel = false;
                 highlightUIPanel = highlightItem.AddComponent<UIPanel>();
             }
-            else
+            else if (!panelRaised)
             {
                 alreayPanel = true;
                 originPanelDepth = highlightUIPanel.depth;
             }
+            panelRaised = true;
             highlightUIPanel.depth = 981;
 
             UIRect[] rects = highlightItem.GetComponentsInChildren<UIRect>(true);
@@ -112,6 +115,7 @@ public class TutorialIndicator : MonoBehaviour
             {
                 DestroyImmediate(highlightUIPanel);
             }
+            panelRaised = false;
 
             UIRect[] rects = highlightItem.GetComponentsInChildren<UIRect>(true);
             foreach (var rect in rects)
