@@ -142,7 +142,7 @@ public class TutorialManager {
 	public static bool UnlockAllButton
 	{
 		get{
-            return 0 >= Index_GotoTask - 1;
+            return CurrentIndex >= Index_GotoTask - 1;
 		}
 	}
     
