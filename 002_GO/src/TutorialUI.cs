@@ -50,7 +50,7 @@ public class TutorialUI : MonoBehaviour
     public bool BackgroundColliderEnabled
     {
         get { return backgroundCollider.activeSelf; }
-        set { backgroundCollider.SetActive(false); }
+        set { backgroundCollider.SetActive(value); }
     }
 
     #endregion
