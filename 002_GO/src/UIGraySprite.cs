@@ -23,7 +23,7 @@ public class UIGraySprite : UISprite
 		}
 		originShader = material != null ? material.shader : null;
 		currentShader = originShader;
-		useGray = true;
+		useGray = false;
 	}
 
 	public override Shader shader
