@@ -1004,9 +1004,9 @@ public class UISystem : MonoBehaviour
         while (PAGE_STACK.Count > 0 && (PageCount - count) > leftCount)
         {
             canPop = canPop && pop_BaseUI.FireCanEvent(pop_BaseUI.Event_CanQuitQueue);
+            count++;
             i = PageCount - count - 1;
             pop_BaseUI = GetPageAt(i);
-            count++;
         }
         if (canPop)
         {
@@ -2147,6 +2147,7 @@ public class UISystem : MonoBehaviour
         {
             LuaInject.CallPatch("UISystem", "LoadActAnimPage", new object[] { this });
             yield return null;
+            yield break;
         }
         if (actAnimStateRoot == null)
         {
@@ -2175,8 +2176,9 @@ public class UISystem : MonoBehaviour
         {
             LuaInject.CallPatch("UISystem", "LoadRes", new object[] { this });
             yield return null;
+            yield break;
         }
-        int resCount = 0;
+        int resCount = (chatDialogRoot != null ? 1 : 0) + (redBagDialog != null ? 1 : 0);
         if (chatDialogRoot == null)
         {
 
@@ -2501,6 +2503,7 @@ public class UISystem : MonoBehaviour
         if (LuaInject.HasPatch("UISystem", "ShareWXSuccessDelay"))
         {
             yield return LuaInject.CallPatch("UISystem", "ShareWXSuccessDelay", new object[] { this });
+            yield break;
         }
         yield return new WaitForSeconds (0.4f);
         Player.GainShareWXReward();
