@@ -92,8 +92,8 @@ public class UiSpriteAnimationTween : MonoBehaviour
     private UISprite mSprite;
 
     /// <summary>
-    /// Index into the sorted sprite names of the frame shown. ResetToBeginning shows it as it is,
-    /// and NextPlaySprite wraps it to zero past the end.
+    /// Index into the sorted sprite names of the frame shown. ResetToBeginning and NextPlaySprite
+    /// both wrap it to zero past the end.
     /// </summary>
     [HideInInspector]
     [SerializeField]
@@ -349,7 +349,6 @@ public class UiSpriteAnimationTween : MonoBehaviour
                         mTweenPosition.ResetToBeginning();
                         mTweenPosition.delay = 0f;
                         mTweenPosition.duration = SecondDurationr;
-                        mTweenPosition.PlayForward();
                         mTweenPosition.method = UITweener.Method.EaseInOutBack;
                         EventDelegate.Add(mTweenPosition.onFinished, () =>
                         {
@@ -361,6 +360,7 @@ public class UiSpriteAnimationTween : MonoBehaviour
                                 secondTime = 0f;
                             }
                         });
+                        mTweenPosition.PlayForward();
                     }
                 }
             }
@@ -401,13 +401,13 @@ public class UiSpriteAnimationTween : MonoBehaviour
                         mTweenScale.to = SecondTo;
                         mTweenScale.ResetToBeginning();
                         mTweenScale.duration = SecondDurationr;
-                        mTweenScale.PlayForward();
                         mTweenScale.method = UITweener.Method.EaseIn;
                         EventDelegate.Add(mTweenScale.onFinished, () =>
                         {
                             fistIsPlay = true;
                             secondTime = 0f;
                         });
+                        mTweenScale.PlayForward();
                     }
                 }
             }
@@ -451,6 +451,10 @@ public class UiSpriteAnimationTween : MonoBehaviour
         // Shows the frame at frameIndex immediately, before any tween runs.
         if (mSprite != null && mSpriteNames.Count > 0)
         {
+            if (frameIndex >= mSpriteNames.Count)
+            {
+                frameIndex = 0;
+            }
             mSprite.spriteName = mSpriteNames[frameIndex];
             if (makePixel)
             {
