@@ -41,6 +41,7 @@ public class VFXManager : MonoBehaviour
 	// 描述：载入指定UI下的特效
 	public void LoadSceneUIVFXPrefab(string sceneName, Action callback)
 	{
+		List<Coroutine> loads = new List<Coroutine>();
 		if (sceneUIToVFX.ContainsKey(sceneName))
 		{
 			List<VFXID> needLoadVFX = sceneUIToVFX[sceneName]; 
@@ -49,9 +50,19 @@ public class VFXManager : MonoBehaviour
 			{
 				if (!vfxPrefabs.ContainsKey(sceneEffect) || vfxPrefabs[sceneEffect] == null)
 				{
-					StartCoroutine(LoadVFXAsync(sceneEffect));
+					loads.Add(StartCoroutine(LoadVFXAsync(sceneEffect)));
 				}
 			}
+		}
+		StartCoroutine(InvokeAfterLoads(loads, callback));
+	}
+
+	// 描述：等待所有特效载入完成后执行回调
+	private IEnumerator InvokeAfterLoads(List<Coroutine> loads, Action callback)
+	{
+		foreach (Coroutine load in loads)
+		{
+			yield return load;
 		}
 		if (callback != null)
 			callback();
