@@ -66,7 +66,7 @@ public class WorkerItem : MonoBehaviour
 
     public IEnumerator BuildingUIShowFinished(GameObject go)
     {
-        if (LuaInject.HasPatch("WorkerItem", "BuildingUIShowFinished")) { yield return LuaInject.CallPatch("WorkerItem", "BuildingUIShowFinished", new object[] { this, go }); }
+        if (LuaInject.HasPatch("WorkerItem", "BuildingUIShowFinished")) { yield return LuaInject.CallPatch("WorkerItem", "BuildingUIShowFinished", new object[] { this, go }); yield break; }
 
         yield return 0;
         UISystem.Instance.populationUI.SetPageVisible(false, 0, 0);
