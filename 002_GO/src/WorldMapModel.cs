@@ -120,6 +120,10 @@ public class WorldMapModel
             return;
         }
 
+        if (!WorldMapModel.realmCitys.ContainsKey(realmId))
+        {
+            WorldMapModel.realmCitys.Add(realmId, new List<int>());
+        }
         foreach (var realm in WorldMapModel.realmCitys)
         {
             if (realm.Value.Contains(cityId) && realm.Key != realmId)
