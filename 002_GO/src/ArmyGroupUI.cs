@@ -1271,6 +1271,7 @@ public class ArmyGroupUI : BaseUI
         {
             object _object = LuaInject.CallPatch("ArmyGroupUI", "LoadSoldierAnim", this, callback);
             yield return _object;
+            yield break;
         } 
         if (!mParam.Contains("KingsCombat"))
         {

@@ -638,7 +638,7 @@ public class ArmyInfoItem : MonoBehaviour
 
     public IEnumerator UIShowFinished2()
     {
-		if(LuaInject.HasPatch("ArmyInfoItem", "UIShowFinished2")) {    object returnObj3733 = LuaInject.CallPatch("ArmyInfoItem", "UIShowFinished2", new object[] {this}); yield return returnObj3733; }
+		if(LuaInject.HasPatch("ArmyInfoItem", "UIShowFinished2")) {    object returnObj3733 = LuaInject.CallPatch("ArmyInfoItem", "UIShowFinished2", new object[] {this}); yield return returnObj3733; yield break; }
 
 
         yield return 0;

@@ -96,6 +96,7 @@ public class ArrowManager : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("ArrowManager", "LoadPrefabsAsync", this);
             yield return ret;
+            yield break;
         }
         string assetBundleName = "arrow";
         AssetBundles.AssetBundleLoadAssetOperation ablao = AssetBundles.AssetBundleManager.LoadAssetAsync(assetBundleName, "Arrow", typeof(GameObject));
@@ -113,6 +114,7 @@ public class ArrowManager : MonoBehaviour
         {
             object ret = LuaInject.CallPatch("ArrowManager", "LoadPrefabs", this);
             yield return ret;
+            yield break;
         }
         yield return 0;
 

@@ -971,7 +971,7 @@ public class BattleUI : BaseUI
 
     public IEnumerator RefreshBattleMessagePos()
     {
-        if (LuaInject.HasPatch("BattleUI", "RefreshBattleMessagePos")) { object objRet = LuaInject.CallPatch("BattleUI", "RefreshBattleMessagePos", new object[] { this }); yield return objRet; }
+        if (LuaInject.HasPatch("BattleUI", "RefreshBattleMessagePos")) { object objRet = LuaInject.CallPatch("BattleUI", "RefreshBattleMessagePos", new object[] { this }); yield return objRet; yield break; }
         yield return new WaitForSeconds(0.1F);
         battleMsgScrollView.contentPivot = UIWidget.Pivot.Bottom;
         battleMsgScrollView.ResetPosition();

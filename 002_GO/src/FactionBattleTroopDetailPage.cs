@@ -309,7 +309,7 @@ public class FactionBattleTroopDetailPage : MonoBehaviour
 	public IEnumerator RepositionItemPrior3()
 	{
 		if (LuaInject.HasPatch("FactionBattleTroopDetailPage", "RepositionItemPrior3")) {
-			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior3",this);}
+			yield return LuaInject.CallPatch("FactionBattleTroopDetailPage", "RepositionItemPrior3",this); yield break;}
 		
 		yield return new WaitForSeconds(0);
 

@@ -2935,6 +2935,7 @@ public class GameSystem : MonoBehaviour
 		{
 			object returnValue = LuaInject.CallPatch("GameSystem", "SetHeroGroupData", heroList);
 			yield return returnValue;
+			yield break;
 		}
 		yield return new WaitForSeconds (0.01f);
 		List<HeroGroup> tmpList = new List<HeroGroup> ();
@@ -3285,6 +3286,7 @@ public class GameSystem : MonoBehaviour
         {
             object returnValue = LuaInject.CallPatch("GameSystem", "RefreshFonts", this);
             yield return returnValue;
+            yield break;
         }
         yield return new WaitForSeconds(0.3f);
         FontManager.Instance.RefreshFonts();

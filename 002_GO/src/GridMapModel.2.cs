@@ -1668,6 +1668,7 @@ public class GridMapModel
         if (LuaInject.HasPatch("GridMapModel", "OpenOtherStateMap")) {
             object ret = LuaInject.CallPatch("GridMapModel", "OpenOtherStateMap", stateId, centerCityId);
             yield return ret;
+            yield break;
         }
         yield return new UnityEngine.WaitForSeconds(0.2f);
 
@@ -1684,6 +1685,7 @@ public class GridMapModel
         if (LuaInject.HasPatch("GridMapModel", "OpenOtherStateMapCenterTroop")) {
             object ret = LuaInject.CallPatch("GridMapModel", "OpenOtherStateMapCenterTroop", stateId, centerTroopId);
             yield return ret;
+            yield break;
         }
         yield return new UnityEngine.WaitForSeconds(0.2f);
 

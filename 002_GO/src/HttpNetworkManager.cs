@@ -505,6 +505,7 @@ public class HttpNetworkManager
         {
            object r = LuaInject.CallPatch("HttpNetworkManager" , "StartYieldWWW" ,this);
            yield return r; 
+           yield break;
         }
         yield return localWww;
         JsonObject data = (JsonObject)SimpleJson.SimpleJson.DeserializeObject(localWww.text);

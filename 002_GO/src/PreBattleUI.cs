@@ -629,6 +629,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "PlayReverseAlphaGridForSweep"))
         {
             yield return LuaInject.CallPatch(uiName, "PlayReverseAlphaGridForSweep", new object[] { this });
+            yield break;
         }
         yield return null;
         alphaGridTween.from = 0;
@@ -793,6 +794,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "RobberMopUpNextStep"))
         {
             yield return LuaInject.CallPatch(uiName, "RobberMopUpNextStep", new object[] { this });
+            yield break;
         }
         SweepLabel.color = GameSystem.Resources[ResourceId.FreePing].Count >= 1 ? Color.white : Color.red;
         yield return new WaitForSeconds(1f);
@@ -925,6 +927,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "MoveSpringPanelPos"))
         {
             yield return LuaInject.CallPatch(uiName, "MoveSpringPanelPos", new object[] { this, distance });
+            yield break;
         }
         sPringPanel.enabled = true;
         yield return null;
@@ -962,6 +965,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "FangdianFalse"))
         {
             yield return LuaInject.CallPatch(uiName, "FangdianFalse", new object[] { this });
+            yield break;
         }
         yield return new WaitForSeconds(1f);
         fangdian.SetActive(false);
@@ -992,6 +996,7 @@ public class PreBattleUI : BaseUI
         if (LuaInject.HasPatch(uiName, "LoadRobberPreOrInvadePre"))
         {
             yield return LuaInject.CallPatch(uiName, "LoadRobberPreOrInvadePre", new object[] { this, callback });
+            yield break;
         }
         if (robberPrefab == null)
         {

@@ -379,6 +379,7 @@ public class StateMapUI : BaseUI
 		{
 			var ret = LuaInject.CallPatch("StateMapUI", "CenterMap", this, centerId, isCityId);
 			yield return ret;			
+			yield break;
 		}
 		yield return new WaitForSeconds(0.1f);
 		StateMapPage.CenterMap(centerId, isCityId);

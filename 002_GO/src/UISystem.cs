@@ -2410,6 +2410,7 @@ public class UISystem : MonoBehaviour
         if (LuaInject.HasPatch("UISystem", "LoadAtlasResDelay"))
         {
             yield return LuaInject.CallPatch("UISystem", "LoadAtlasResDelay", new object[] { error, bundle, pEnum });
+            yield break;
         }
         var bundleAtlasLoad = bundle.LoadAssetAsync(staticAtlasDict[pEnum].name, typeof(GameObject));
         yield return bundleAtlasLoad ;
@@ -2524,6 +2525,7 @@ public class UISystem : MonoBehaviour
         if (LuaInject.HasPatch("UISystem", "GetWXIconTexture"))
         {
             yield return LuaInject.CallPatch("UISystem", "GetWXIconTexture", new object[] { this, url });
+            yield break;
         }
         string shareIconPath = GetPersitentDataPath.PersistentDataPath + "/temp/share.png";
         string shareIconDir = GetPersitentDataPath.PersistentDataPath + "/temp/";
