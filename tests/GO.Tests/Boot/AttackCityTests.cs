@@ -112,7 +112,11 @@ public class AttackCityInWarTests
     {
         game.Do("Load city textures - Done", "tap('MainUI','ButtonAttackCityOnClick')");
         game.Do("GetMyFamilyCityDataFinish", "tap('GridMapModel','OpenStateMap', 1, 102)");
-        Assert.Equal(new[] { "1", "1" }, game.Look("look('WorldMapModel','toDeclareCityTroopModels.Count')", "look('MapTroopManager','visibleMapTroopModels.Count')"));
+        // The family's troops are placed once their leaders' animations have loaded, some frames after the reply.
+        string[] placed = null;
+        for (var end = System.DateTime.Now.AddSeconds(10); (placed == null || placed[1] != "1") && System.DateTime.Now < end; System.Threading.Thread.Sleep(200))
+            placed = game.Look("look('WorldMapModel','toDeclareCityTroopModels.Count')", "look('MapTroopManager','visibleMapTroopModels.Count')");
+        Assert.Equal(new[] { "1", "1" }, placed);
         game.Do("RefreshCityLogs", "tap(look('StateMapUI','StateMapPage.cityPropertyDict[102]'),'StateCityOnClick')", "StateCitySummaryPanel.ButtonEnterAttackCityOnClick()");
         // The troop falls to Rival and leaves the gate with both armies; Ash beats Rival, then Ash and Elm fall to the guards.
         game.Do("GetCityGateInWarDataFinish", "tap('AttackCityUI','CityGateOnClick', look('AttackCityUI','cityPage.Gate1'))");
