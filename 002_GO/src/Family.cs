@@ -69,6 +69,10 @@ public class Family
             {
                 defenseStateId = cityData.stateId;
             }
+            else
+            {
+                defenseStateId = 0;
+            }
         }
     }
     public int DefenceStateId { get { return defenseStateId; } }
