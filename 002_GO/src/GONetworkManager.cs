@@ -248,7 +248,7 @@ public class GONetworkManager
         string versionText = BaseNetworkManager.Instance.GetVersionText();
         int guestInt = guest ? 1 : 0;
         string _key = string.Format("{0}#{1}#{2}#{3}#{4}#{5}#{6}", BaseNetworkManager.channel, CommonTools.GetDeviceUID(), guestInt, password, userID, versionText, BaseNetworkManager.serverSign);
-		string _forms =string.Format("channel={0}&sdkuid={1}&passwd={2}&sign={3}&imei={4}&isguest={5}&version={6}", BaseNetworkManager.channel, userID, password, CommonTools.Md5Sum(_key), CommonTools.GetDeviceUID(), guestInt, versionText);
+		string _forms =string.Format("channel={0}&sdkuid={1}&passwd={2}&sign={3}&imei={4}&isguest={5}&version={6}", BaseNetworkManager.channel, Uri.EscapeDataString(userID ?? string.Empty), Uri.EscapeDataString(password ?? string.Empty), CommonTools.Md5Sum(_key), CommonTools.GetDeviceUID(), guestInt, versionText);
  
 		HttpNetworkManager.Instance.PostWebRequest(BaseNetworkManager.Instance.accountServerAddress, "slgRegister",
 			_forms, System.Text.Encoding.Default, HttpNetworkManager.ExceptionAction.AutoRetry, callback);
@@ -269,7 +269,7 @@ public class GONetworkManager
     {
         string versionText = BaseNetworkManager.Instance.GetVersionText();
         string _key = string.Format("{0}#{1}#{2}#{3}#{4}#{5}", CommonTools.GetDeviceUID(), BaseNetworkManager.channel, password, userID, versionText, BaseNetworkManager.serverSign);
-		string _forms =string.Format("channel={0}&autouid={1}&sdkuid={2}&passwd={3}&version={4}&sign={5}", BaseNetworkManager.channel, CommonTools.GetDeviceUID(), userID, password, versionText, CommonTools.Md5Sum(_key));
+		string _forms =string.Format("channel={0}&autouid={1}&sdkuid={2}&passwd={3}&version={4}&sign={5}", BaseNetworkManager.channel, CommonTools.GetDeviceUID(), Uri.EscapeDataString(userID ?? string.Empty), Uri.EscapeDataString(password ?? string.Empty), versionText, CommonTools.Md5Sum(_key));
  
 		HttpNetworkManager.Instance.PostWebRequest(BaseNetworkManager.Instance.accountServerAddress, "slgBind",
 			_forms, System.Text.Encoding.Default, HttpNetworkManager.ExceptionAction.AutoRetry, callback);	
@@ -281,7 +281,7 @@ public class GONetworkManager
         string versionText = BaseNetworkManager.Instance.GetVersionText();
 
         string _key = string.Format("{0}#{1}#{2}#{3}#{4}#{5}#{6}#{7}", BaseNetworkManager.channel, deviceId, password, userID, serverId, session, versionText, BaseNetworkManager.serverSign);
-        string _forms = string.Format("channel={0}&sdkuid={1}&passwd={2}&serverid={3}&session={4}&version={5}&deviceId={6}&sign={7}", BaseNetworkManager.channel, userID, password, serverId, session, versionText, deviceId, CommonTools.Md5Sum(_key));
+        string _forms = string.Format("channel={0}&sdkuid={1}&passwd={2}&serverid={3}&session={4}&version={5}&deviceId={6}&sign={7}", BaseNetworkManager.channel, Uri.EscapeDataString(userID ?? string.Empty), Uri.EscapeDataString(password ?? string.Empty), serverId, session, versionText, deviceId, CommonTools.Md5Sum(_key));
 
         HttpNetworkManager.Instance.PostWebRequest(BaseNetworkManager.Instance.accountServerAddress, "slgGetuid",
             _forms, System.Text.Encoding.Default, HttpNetworkManager.ExceptionAction.AutoRetry,
