@@ -59,6 +59,7 @@ public class ArmyJobsTests
 
         game.Do("HandleMakeEquipmentFinish -+ with code:200", "tap('UISystem', 'Instance.commonDlg.CloseButtonOnClick')", build, save);
         Assert.Contains("MADE\t0\ttrue", game.Do("^MADE", "print('MADE', look('GameSystem', 'Resources[Wheat].Count'), look('WorkShop', 'Instance.LeftTime') > 5900)"));
+        Assert.Matches(@"TIMER\t01:[34]\d:\d\d", game.Do("^TIMER", "print('TIMER', look('EquipMakeUI', 'left_time.text'))"));   // the queue's time left, its hour shown
     }
 
     [Fact]
