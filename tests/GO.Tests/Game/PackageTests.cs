@@ -80,6 +80,8 @@ namespace GO.Tests.Game
                 BaseNetworkManager.Instance.accountServerAddress = "http://127.0.0.1:4202/{0}";   // as the entry server's webserver sets it
                 var states = new List<PackageManager.RunState>();
                 package.OnStateChange += states.Add;
+                var synced = new List<string>();   // the sync step's progress: files done of its count
+                package.OnProcess += (done, count, state) => { if (state == PackageManager.RunState.SyncAssetFiles) synced.Add(done + "/" + count); };
 
                 package.ChangeState(PackageManager.RunState.Init);
                 // What GOGameManager's Update runs each frame for the package step.
@@ -94,6 +96,7 @@ namespace GO.Tests.Game
 
                 Assert.Equal(new[] { "Init", "FetchInfo", "PrepareAssetDownload", "DownloadAssets", "SyncAssetFiles", "DownloadTables", "ExtractTables", "VerifyTables", "Finish" },
                     states.ConvertAll(s => s.ToString()));
+                Assert.Equal(new[] { "1/2", "2/2" }, synced);
                 Assert.Equal(2, package.GetLocalDataVersion());
                 Assert.Contains("\"Sign in\"", File.ReadAllText(Path.Combine(persistent, "Tables", "TextData.json")));
                 Assert.Equal(File.ReadAllText(Path.Combine(folder, "assets", "files.txt")), File.ReadAllText(Path.Combine(persistent, "files.txt")));
