@@ -1054,6 +1054,9 @@ public class Constant {
 
         DateTime dateTime = StampToDateTime(time);
         int hour = dateTime.Hour;
+        if (familyTeamEndHourList.Count == 24) {
+            return familyTeamEndHourList[hour];
+        }
         if (hour >= familyTeamStartHourList[0] && hour < familyTeamStartHourList[1]) {
             return familyTeamEndHourList[1];
         }
