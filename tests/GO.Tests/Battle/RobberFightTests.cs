@@ -124,7 +124,8 @@ public class RobberSkipTests
     {
         game.Do("GetRobberInfoFinish -+ with code:200", "tap('CityUI','AttackRobberOnClick')");
         game.Do(@"battleUI\.Show\(\) +: +True", "tap('PreBattleUI','RobberAttackButton')");
-        game.Do("FightCallback", "tap('BattleUI','StartBattleOnClick')");
+        // A drag on the field before the start leaves the camera its turn (the troop details come in as it ends).
+        game.Do("FightCallback", "tap('BattleUI','BattleFieldOnDragStart', nil) tap('BattleUI','StartBattleOnClick')");
         const string Skip = "look('BattleUI','buttonSkipBattleForTroops.activeSelf')";
         for (int i = 0; i < 200 && game.Look(Skip)[0] != "true"; i++) { }
         Assert.Equal(new[] { "true", "true" }, game.Look(Skip, "look('BattleUI','troopDetailsShowing')"));
