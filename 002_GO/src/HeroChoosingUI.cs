@@ -2371,7 +2371,7 @@ public class HeroChoosingUI : BaseUI
             if (resPrefab == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return resPrefab;

@@ -721,7 +721,7 @@ public class ItemHelper
             if (resPrefab == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return resPrefab;
             GameObject tmpGo = resPrefab.GetAsset<GameObject>();
@@ -735,7 +735,7 @@ public class ItemHelper
             if (resPrefab == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return resPrefab;
             GameObject tmpGo = resPrefab.GetAsset<GameObject>();
@@ -749,7 +749,7 @@ public class ItemHelper
             if (resPrefab == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return resPrefab;
             GameObject tmpGo = resPrefab.GetAsset<GameObject>();
