@@ -564,9 +564,9 @@ public class InitHelper
         }
         if (rate >= 1f||rate<0f)
         {
-            OnCurrentHelperFinished();
             mCurrentProgress = ProgressWeight;
             OnPregressChanged(this);
+            OnCurrentHelperFinished();
         }
         else
         {
@@ -602,9 +602,9 @@ public class InitHelper
             LuaInject.CallPatch("InitHelper", "OnInitFinish", new object[] { this });
             return;
         }
-        OnCurrentHelperFinished();
         mCurrentProgress = ProgressWeight;
         OnPregressChanged(this);
+        OnCurrentHelperFinished();
     }
     
     /// <summary>
@@ -635,9 +635,9 @@ public class InitHelper
                 if (methodInfo != null)
                 {
                     methodInfo.Invoke(mGetInitObj(),null);
-                    OnCurrentHelperFinished();
                     mCurrentProgress = ProgressWeight;
                     OnPregressChanged(this);
+                    OnCurrentHelperFinished();
                 }
             }
         }
