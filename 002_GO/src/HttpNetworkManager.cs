@@ -308,7 +308,8 @@ public class HttpNetworkManager
 			// reply first shows the server's msg text.
 			if (BaseNetworkManager.CODE_OK != code)
 			{
-				dialog(data["msg"].ToString(), null, ConfirmStyle.NoButton, XiaoChanStyle.normal, null, null, anyTouchClose: true);
+				object msg;
+				dialog((data.TryGetValue("msg", out msg) && msg != null) ? msg.ToString() : string.Empty, null, ConfirmStyle.NoButton, XiaoChanStyle.normal, null, null, anyTouchClose: true);
 				if (request.callback != null)
 					request.callback(data);
 			}
