@@ -70,6 +70,7 @@ namespace GO.Tests.Game
             CallBackItem leave = Answer("game.buildingHandler.dispatchHero", new JsonObject { ["code"] = 200, ["bid"] = 2, ["heroids"] = new JsonArray(), ["exSpeed"] = 0, ["affectedBuilding"] = new JsonArray() });
             Assert.Empty((JsonArray)leave.msg["heroids"]);
             Assert.Empty(field.Heros);
+            Assert.Equal(Constant.ColorByteToFloat(31, 176, 35, 255), item.heroStateValueLabel.color);   // a free hero's state colour
             Answer("game.familyHandler.groupSignup", new JsonObject { ["code"] = 200, ["formid"] = 2 });
             Assert.Same(hero, storage.CurrentHero);
         }
