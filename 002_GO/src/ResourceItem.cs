@@ -237,13 +237,18 @@ public class ResourceItem : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Removes the city handlers added in Init.
+	/// Removes the city handlers added in Init and the resource handlers added by ResourceNumberType.
 	/// </summary>
 	private void OnDestroy ()
 	{
 		if (City.Instance != null) {
 			City.Instance.Event_LevelChanged -= HandleStoreHouseLevelChanged;
 			City.Instance.Event_LevelChanged -= HandleStoreHouseProduceImpactChanged;
+		}
+		if (resource != null) {
+			resource.Event_CountChanged -= ResourceCountChanged;
+			resource.Event_CountChanged -= ResourceCountChangedForRate;
+			resource.Event_ProduceRateChanged -= ResourceProduceRateChanged;
 		}
 	}
 	
