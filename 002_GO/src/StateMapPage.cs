@@ -661,7 +661,7 @@ public class StateMapPage : MonoBehaviour
             if (prefab == null) 
             { 
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return prefab;
@@ -675,7 +675,7 @@ public class StateMapPage : MonoBehaviour
             if (prefab == null) 
             { 
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return prefab;
@@ -689,7 +689,7 @@ public class StateMapPage : MonoBehaviour
             if (prefab == null) 
             { 
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return prefab;
@@ -705,7 +705,7 @@ public class StateMapPage : MonoBehaviour
                 if (prefab == null) 
                 { 
                     Debug.Log(".............load bundle failed");
-                    yield return null;
+                    yield break;
                 }
 
                 yield return prefab;
@@ -720,7 +720,7 @@ public class StateMapPage : MonoBehaviour
             if (prefab == null) 
             { 
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return prefab;
@@ -734,7 +734,7 @@ public class StateMapPage : MonoBehaviour
             if (prefab == null) 
             { 
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
 
             yield return prefab;
