@@ -141,7 +141,6 @@ public class EquipMakeUI : BaseUI
         }
         else
         {
-            base.SetPageVisible(visible, popStackCount, changeVisibleCount);
             UISystem.Instance.mainUI.ShowFloatButton(true);
             UISystem.Instance.mainUI.ShowTopInfo(true);
             UISystem.Instance.mainUI.ShowPlayerInfoContent(true);
