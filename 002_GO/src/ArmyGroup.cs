@@ -455,6 +455,12 @@ public class ArmyGroup : IHeroStorage
         }
 
         //Replace the hero list of this group with the tmp list
+        foreach (Hero oldHero in mHeroList)
+        {
+            oldHero.Event_ELevelChanged -= RenewMaxSoldierCount;
+            oldHero.Event_LevelChanged -= RenewMaxSoldierCount;
+            oldHero.Event_OfficeLevelChanged -= RenewMaxSoldierCount;
+        }
         mHeroList.Clear();
         foreach (Hero whichHero in whichList)
         {
