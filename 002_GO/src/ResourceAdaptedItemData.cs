@@ -31,7 +31,7 @@ public class ResourceAdaptedItemData : BaseAdaptedItemData
     {
         get
         {
-            return mResource.ResourceData.Quality;
+            return mResource != null ? mResource.ResourceData.Quality : 0;
         }
     }
 
@@ -40,7 +40,7 @@ public class ResourceAdaptedItemData : BaseAdaptedItemData
     /// </summary>
     public override string SpriteName
     {
-        get { return mResource.SpriteNameText; }
+        get { return mResource != null ? mResource.SpriteNameText : string.Empty; }
     }
 
     public override UIAtlas Atlas
@@ -50,7 +50,7 @@ public class ResourceAdaptedItemData : BaseAdaptedItemData
 
     public override string Name
     {
-        get { return mResource.NameText; }
+        get { return mResource != null ? mResource.NameText : string.Empty; }
     }
     
 	public override void ShowInfoDialog()
@@ -72,7 +72,7 @@ public class ResourceAdaptedItemData : BaseAdaptedItemData
 			__ret = LuaInject.CallPatch("ResourceAdaptedItemData", "GetCurrentOwnText", this);
 			return __ret.ToString();
 		}
-		return string.Format(LocalizationTool.GetText("current_own_"), mResource.Count);
+		return string.Format(LocalizationTool.GetText("current_own_"), mResource != null ? mResource.Count : 0);
 	}
 
     public int count;
