@@ -64,6 +64,11 @@ public class CityJobsTests
             "for i = 0, 3 do tap(n,'NoticeButtonOnClick',look(n,'stateList['..i..'].gameObject')) s = s..'|'..look(n,'contentLabel.text') end print('TABS', s, look(n,'stateList[3].Press')) tap(n,'CloseOnClick')");
         Assert.Contains("TABS\tThe realm opens its new state today.|The realm opens its new state today.|Next week: the family siege season.|"
             + "Stroll three times a day for a bonus.|Write to support from the settings page.\tfalse", log);
+
+        // A list with a second notice of a tab (the herald twice) still opens the page.
+        log = game.Do("^TWICE|^lua error", "a = look('InitialUI','noticeJsonData') tap(a,'Add', look('InitialUI','noticeJsonData[1]')) tap('InitialUI','ShowNoticeOnClick') print('TWICE', look(n,'IsVisible'))");
+        game.Do("=>", "tap(a,'RemoveAt', 4) tap(n,'CloseOnClick')");
+        Assert.Contains("TWICE\ttrue", log);
     }
 
     [Fact]
