@@ -1004,7 +1004,7 @@ public class PreBattleUI : BaseUI
             if (request1 == null)
             {
                 Debug.Log(".............load bundle failed");
-                yield return null;
+                yield break;
             }
             yield return request1;
 			var Robberitem = request1.GetAsset<GameObject>();
