@@ -2179,6 +2179,10 @@ public class UISystem : MonoBehaviour
             yield break;
         }
         int resCount = (chatDialogRoot != null ? 1 : 0) + (redBagDialog != null ? 1 : 0);
+        if (resCount >= 2)
+        {
+            callback();
+        }
         if (chatDialogRoot == null)
         {
 
