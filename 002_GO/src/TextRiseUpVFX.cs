@@ -59,6 +59,8 @@ public class TextRiseUpVFX : MonoBehaviour
 			int currentTarget = lastPlayedIndex + 1;
 			if (currentTarget >= textRiseUpSubVFXList.Count)
 				currentTarget = 0;
+			if (textRiseUpSubVFXList[currentTarget] == null)
+				return;
 			textRiseUpSubVFXList[currentTarget].SetText(text);			
 			textRiseUpSubVFXList[currentTarget].SetTextColor(color);			
 			textRiseUpSubVFXList[currentTarget].PlayAnimation();
