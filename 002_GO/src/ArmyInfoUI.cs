@@ -74,14 +74,16 @@ public class ArmyInfoUI : BaseUI
         GameSystem.Instance.Event_ResourceSyncFinished += ResumeChangeAfterResourceSynced;
         GameSystem.Instance.Event_ReenterGame_Finished += ClearChangeAfterReenterGameFinished;
 
-        Event_QuitQueue += (page) =>
+        Event_QuitQueue += SaveAdjustFactorOnQuit;
+    }
+
+    private void SaveAdjustFactorOnQuit(BaseUI page)
+    {
+        if (ArmyInfoItem.AdjustFactor != ArmyInfoItem.OldAdjustFactor)
         {
-            if (ArmyInfoItem.AdjustFactor != ArmyInfoItem.OldAdjustFactor)
-            {
-                PlayerProfile.SaveArmyAdjustFactor(ArmyInfoItem.AdjustFactor);
-                ArmyInfoItem.OldAdjustFactor = ArmyInfoItem.AdjustFactor;
-            }
-        };
+            PlayerProfile.SaveArmyAdjustFactor(ArmyInfoItem.AdjustFactor);
+            ArmyInfoItem.OldAdjustFactor = ArmyInfoItem.AdjustFactor;
+        }
     }
 
 	public static int ARMY_INIT_POS_X = 500;
@@ -91,14 +93,7 @@ public class ArmyInfoUI : BaseUI
         base.UnLoadRes();
         GameSystem.Instance.Event_ResourceSyncFinished -= ResumeChangeAfterResourceSynced;
         GameSystem.Instance.Event_ReenterGame_Finished -= ClearChangeAfterReenterGameFinished;
-        Event_QuitQueue -= (page) =>
-        {
-            if (ArmyInfoItem.AdjustFactor != ArmyInfoItem.OldAdjustFactor)
-            {
-                PlayerProfile.SaveArmyAdjustFactor(ArmyInfoItem.AdjustFactor);
-                ArmyInfoItem.OldAdjustFactor = ArmyInfoItem.AdjustFactor;
-            }
-        };
+        Event_QuitQueue -= SaveAdjustFactorOnQuit;
 
         grid.GetComponent<UICenterOnChild>().onCenter -= UpdateArrowIndicator;
         grid.GetComponent<UICenterOnChild>().onCenter -= ShowNewArmy;
