@@ -22,7 +22,7 @@ public class ActivityHeroChoose: IHeroStorage
 	{
 		get
 		{
-			return  this.heros as IList<Hero>;
+			return  this.heros;
 		}
 		
 		set

@@ -65,7 +65,7 @@ public class AdvancedPomeloClient : PomeloClient
         catch (Exception e)
         {
             if (onUnableConnectAction != null)
-                onUnableConnectAction((e as Exception).ToString());
+                onUnableConnectAction(e.ToString());
             return isSuccess;
         }
     }

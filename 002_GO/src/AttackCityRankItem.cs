@@ -69,7 +69,7 @@ public class AttackCityRankItem : MonoBehaviour
         pointLabel.text = data.nkill.ToString();
         playerId = data.uid;
 
-        nameLabel.text = ((object)data.nick).ToString();
+        nameLabel.text = data.nick.ToString();
         headSprite.HeadIconId = data.icon;
 
         SetRankMsg(data.urank);

@@ -1588,7 +1588,7 @@ public class BattleManager
         }
         if (battleEvents.events.ContainsKey(timePoint) && battleEvents.events[timePoint].Count > 0)
         {
-            CoroutineTool.DoCoroutine(BattleField.Instance.ShowBattleEvent(leftSide, battleEvents.events[timePoint]), (Action)null);
+            CoroutineTool.DoCoroutine(BattleField.Instance.ShowBattleEvent(leftSide, battleEvents.events[timePoint]), null);
         }
     }
 

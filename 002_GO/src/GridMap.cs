@@ -748,7 +748,7 @@ public class GridMap : UnityEngine.MonoBehaviour {
             }
             if (pathType != type || curCell.IsCityTerrain() || index == len) {
                 if (count >= 3) {
-                    int arrowIndex = index - (int)((count + 1) / 2);
+                    int arrowIndex = index - (count + 1) / 2;
                     MapNode arrowCell = GridMap.mapCellModels[localPath[arrowIndex].row, localPath[arrowIndex].column];
                     arrowCell.isArrowPath = true;
                     UnityEngine.Vector3 prevCellPos = GridMap.mapCellModels[localPath[arrowIndex - 1].row, localPath[arrowIndex - 1].column].pos;

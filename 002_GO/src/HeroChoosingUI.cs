@@ -312,7 +312,7 @@ public class HeroChoosingUI : BaseUI
                 //初始化tmpHeroStorage
 
                 tmpHeroStorage = GameSystem.Buildings[(BuildingId)(buildingId)];
-                RefreshTitleLabel(TextManager.GetText(string.Format("building_name_{0}", (int)buildingId)));
+                RefreshTitleLabel(TextManager.GetText(string.Format("building_name_{0}", buildingId)));
                 panel.SetRect(0, 49, 600, 568);
                 topLineSpriteObj.transform.SetYValue("islocal", 274);
                 oneKeyButtonEx.transform.parent.gameObject.SetActive(true);
@@ -2075,10 +2075,10 @@ public class HeroChoosingUI : BaseUI
                 heroList.Add(GameSystem.Heros[(HeroId)Convert.ToInt32(heroIDs[i])]);
             }
 
-            DispatchSuccess(GameSystem.Buildings[(BuildingId)bid], heroList);
+            DispatchSuccess(GameSystem.Buildings[bid], heroList);
 
             //当前建筑加速百分比
-            GameSystem.Buildings[(BuildingId)bid].HeroImpact = exSpeed;
+            GameSystem.Buildings[bid].HeroImpact = exSpeed;
             //受影响的建筑
             JsonArray affectedBuilding = data["affectedBuilding"] as JsonArray;
             for (int i = 0; i < affectedBuilding.Count; i++)

@@ -233,7 +233,7 @@ public class PropResourceItem : MonoBehaviour {
         {
 			
             Debug.Log("prop item onClick.......");
-			((mIResource as Prop) as Prop).DoEffect(UISystem.Instance.resourceDialog.AdjustNumber);
+			(mIResource as Prop).DoEffect(UISystem.Instance.resourceDialog.AdjustNumber);
             
         }
     }

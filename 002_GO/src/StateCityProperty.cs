@@ -246,8 +246,8 @@ public class StateCityProperty : MonoBehaviour
 			if (isHideBrimTroop && (cityType == CityType.Pass))
 			{
 				int rowOrColumn;
-				if (isTransverse) { rowOrColumn = (int)mapCell.row; }
-				else { rowOrColumn = (int)mapCell.column; }
+				if (isTransverse) { rowOrColumn = mapCell.row; }
+				else { rowOrColumn = mapCell.column; }
 			
 				if(rowOrColumn == 0)		// 下面两格
 				{

@@ -758,7 +758,7 @@ public class StateMapPage : MonoBehaviour
             }
             if (UnityEngine.Random.Range(0, 2) == 0)
             {
-                int rd = (int)UnityEngine.Random.Range(0, (int)(gridMap.MapHeight * 0.7));
+                int rd = UnityEngine.Random.Range(0, (int)(gridMap.MapHeight * 0.7));
                 if (rd <= GridMap.MapCellModels.GetUpperBound(0))
                 {
                     cloudPos = GridMap.MapCellModels[rd, 0].pos;
@@ -766,7 +766,7 @@ public class StateMapPage : MonoBehaviour
             }
             else
             {
-                int rd = (int)UnityEngine.Random.Range(0, (int)(gridMap.MapWidth * 0.7));
+                int rd = UnityEngine.Random.Range(0, (int)(gridMap.MapWidth * 0.7));
                 if (rd <= GridMap.MapCellModels.GetUpperBound(1))
                 {
                     cloudPos = GridMap.MapCellModels[0, rd].pos;
@@ -786,7 +786,7 @@ public class StateMapPage : MonoBehaviour
 
         for (int j = 0; j < 4; j++)
         {
-            for (int i = 0; i < (int)(num / 4); i++)
+            for (int i = 0; i < num / 4; i++)
             {
                 int row, column;
 

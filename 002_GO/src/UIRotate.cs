@@ -33,11 +33,11 @@ public class UIRotate : MonoBehaviour {
 		// growing.
 		if(rotateAngle >= 360f)
 		{
-			rotateAngle -= (float)360f;
+			rotateAngle -= 360f;
 		}
 		else if(rotateAngle <= -360f)
 		{
-			rotateAngle += (float)360f;
+			rotateAngle += 360f;
 		}
 
 		gameObject.transform.localRotation = Quaternion.Euler(new Vector3( 0 , 0 , rotateAngle ));

@@ -518,12 +518,12 @@ public class UiSpriteAnimationTween : MonoBehaviour
     {
         if (GetComponent<T>())
         {
-            mTeener = GetComponent<T>() as UITweener;
+            mTeener = GetComponent<T>();
             return mTeener as T;
         }
         else
         {
-            mTeener = gameObject.AddComponent<T>() as UITweener;
+            mTeener = gameObject.AddComponent<T>();
             return mTeener as T;
         }
     }

@@ -108,7 +108,7 @@ public class WorldMapModel
             {
                 WorldMapModel.realmCitys.Add(city.Belong, new List<int>());
             }
-            WorldMapModel.realmCitys[city.Belong].Add((int)city.ID);
+            WorldMapModel.realmCitys[city.Belong].Add(city.ID);
         }
     }
 

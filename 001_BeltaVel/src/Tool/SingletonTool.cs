@@ -25,9 +25,9 @@ namespace BeltaVel.Tool
             static SingletonCreator()
             {
                 //if haveDefaultValue true, that will better.
-                bool haveDefaultValue = (T)default(T) != null;
+                bool haveDefaultValue = default(T) != null;
 
-                instance = (haveDefaultValue) ? (T)default(T) : Activator.CreateInstance<T>();
+                instance = (haveDefaultValue) ? default(T) : Activator.CreateInstance<T>();
             }
         }
 
