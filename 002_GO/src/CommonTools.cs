@@ -700,7 +700,7 @@ public static class CommonTools
     {
         string NumStr;
         string Num = number.ToString();
-        string tmp1 = ""; string returnVal = "";
+        string numeralsWithUnits = ""; string returnVal = "";
         bool numberIsZero = false;
         for (int i = 0; i < Num.Length; i++)
         {
@@ -742,7 +742,7 @@ public static class CommonTools
                     break;
             }
 
-            tmp1 = tmp1 + NumStr;
+            numeralsWithUnits = numeralsWithUnits + NumStr;
 
             //判断单位
             if ((Num.Length - i) > 1 && NumStr != "零")
@@ -772,16 +772,16 @@ public static class CommonTools
                         continue;
                 }
 
-                tmp1 = tmp1 + NumStr;
+                numeralsWithUnits = numeralsWithUnits + NumStr;
 
             }
         }
 
         //替换掉多余的'零零'
         returnVal = "";
-        for (int i = 0; i < tmp1.Length; i++)
+        for (int i = 0; i < numeralsWithUnits.Length; i++)
         {
-            if (tmp1[i] == '零')
+            if (numeralsWithUnits[i] == '零')
             {
                 if (numberIsZero)
                     continue;
@@ -790,7 +790,7 @@ public static class CommonTools
             else
                 numberIsZero = false;
 
-            returnVal += tmp1[i];
+            returnVal += numeralsWithUnits[i];
         }
 
         //删除最后一位的'零'
