@@ -138,16 +138,15 @@ public class InvadeTroop
         }
 
         IEnumerable<Hero> result;
-        result = tempListHero.OrderByDescending(student => student.FinalWisdom).ThenBy(student => student.Id);
-        List<Hero> startlist =  result.ToList<Hero>();
-        if(startlist.Count>0)
+        result = tempListHero.OrderByDescending(hero => hero.FinalWisdom).ThenBy(hero => hero.Id);
+        List<Hero> sortedHeroList =  result.ToList<Hero>();
+        if(sortedHeroList.Count>0)
         {
             for (int i = 0; i < 5;i++ )
             {
-                Debug.Log("获得 一个  可以使用的 ID" + startlist[i].Id);
+                Debug.Log("获得 一个  可以使用的 ID" + sortedHeroList[i].Id);
 
-                long result111 = Convert.ToInt64(startlist[i].Id);
-                return result111;
+                return Convert.ToInt64(sortedHeroList[i].Id);
             }
         }
         else

@@ -251,18 +251,17 @@ public class PreBattleUI : BaseUI
                 heroList.Add(keyValue.Value);
             }
         }
-        IOrderedEnumerable<Hero> answerOrderQuery = heroList.OrderByDescending(student => student.FinalWisdom).ThenBy(student => student.Id);
-        List<Hero> aaaahero = answerOrderQuery.ToList<Hero>();
-        if (aaaahero.Count > 0)
+        IOrderedEnumerable<Hero> heroesByWisdom = heroList.OrderByDescending(hero => hero.FinalWisdom).ThenBy(hero => hero.Id);
+        List<Hero> sortedHeroList = heroesByWisdom.ToList<Hero>();
+        if (sortedHeroList.Count > 0)
         {
             for (int i = 0; i < 5; i++)
             {
-                Debug.Log("获得 一个  可以使用的 ID" + aaaahero[i].Id);
-                CoroutineTool.DoCoroutine(GOSceneManager.Instance.LoadHeroIcon(string.Format("hero_body_{0}", aaaahero[i].HeroData.Image),
+                Debug.Log("获得 一个  可以使用的 ID" + sortedHeroList[i].Id);
+                CoroutineTool.DoCoroutine(GOSceneManager.Instance.LoadHeroIcon(string.Format("hero_body_{0}", sortedHeroList[i].HeroData.Image),
                                      heroTexter, false, 1f),null);
-                heroTexter.flip = aaaahero[i].HeroData.Direction == 1 ? UIBasicSprite.Flip.Horizontally : UIBasicSprite.Flip.Nothing;
-                int heroid = Convert.ToInt32(aaaahero[i].Id);
-                return heroid;
+                heroTexter.flip = sortedHeroList[i].HeroData.Direction == 1 ? UIBasicSprite.Flip.Horizontally : UIBasicSprite.Flip.Nothing;
+                return Convert.ToInt32(sortedHeroList[i].Id);
             }
         }
         else
