@@ -557,8 +557,7 @@ public class GlobalMapManager : MakeLuaPanel
             object ret = LuaInject.CallPatch("GlobalMapManager", "ProvideAdornmentAtlas", new object[]{this, atlasName});
             return (UIAtlas)ret;
         }
-        UIAtlas atlas = null;
-        return atlas;
+        return null;
     }
 
     public Texture2D ProvideCityTexture(string textureName)
