@@ -536,10 +536,7 @@ public class GridMapModel
                         }
                         if (!isContain)
                         {
-                            int tempPass = tempTwoPass.passId1;
-                            tempTwoPass.passId1 = tempTwoPass.passId2;
-                            tempTwoPass.passId2 = tempPass;
-                            statePass.Add(tempTwoPass);
+                            statePass.Add(new StateTwoPass(tempTwoPass.stateId, tempTwoPass.passId2, tempTwoPass.passId1));
                         }
                         while (tempTwoPass.parent != null)
                         {
@@ -560,10 +557,7 @@ public class GridMapModel
                             }
                             if (!isContain)
                             {
-                                int tempPass = tempTwoPass.passId1;
-                                tempTwoPass.passId1 = tempTwoPass.passId2;
-                                tempTwoPass.passId2 = tempPass;
-                                statePass.Add(tempTwoPass);
+                                statePass.Add(new StateTwoPass(tempTwoPass.stateId, tempTwoPass.passId2, tempTwoPass.passId1));
                             }
                         }
                         if (statePathLists.Count == 0 || statePass.Count <= statePathLists[0].Count)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -21,6 +22,39 @@ namespace GO.Tests.Game
             Assert.Equal(new[] { 100, 200, 201, 202, 203, 204, 104, 4 }, path.Select(n => n.siteId));
             Assert.Equal(7 * 2 + 4, path[path.Count - 1].cost);
             Assert.False(model.FindPath(true, 1, 0, 401));
+        }
+
+        // City 901 of state 3, set where the tables and the passes (id, state, state) are looked up.
+        static void PassesToCity901(params int[] passes)
+        {
+            var city = new CityData { ID = 901, StateStr = "3", stateId = 3, siteId = 505, states = new[] { 3, 0 } };
+            DataManager.GetCityDatas().dict[901] = city;
+            DataManager.cityDatas.stateCityDatas[3] = new Dictionary<int, CityData> { [901] = city };
+            var map = DataManager.GetStateMapData(1);
+            DataManager.stateMapDatas.stateMapDatas[3] = map;
+            var pd = DataManager.passDatas = new PassDatas { dict = new(), statePassDatas = new(), statePassIdList = new() };
+            for (int i = 0; i < passes.Length; i += 3)
+            {
+                var d = pd.dict[passes[i]] = new PassData { ID = passes[i], State1 = passes[i + 1], State2 = passes[i + 2] };
+                foreach (int s in new[] { d.State1, d.State2 })
+                {
+                    (pd.statePassDatas.TryGetValue(s, out var ds) ? ds : pd.statePassDatas[s] = new())[d.ID] = d;
+                    (pd.statePassIdList.TryGetValue(s, out var ids) ? ids : pd.statePassIdList[s] = new()).Add(d.ID);
+                }
+            }
+        }
+
+        // Passes 301 and 302 join states 1 and 2, pass 303 states 2 and 3: each route found runs 101, a pass, 303, 901.
+        [Fact]
+        public void PassRoutesRunFromTheStartCityToTheTarget()
+        {
+            PassesToCity901(301, 1, 2, 302, 1, 2, 303, 2, 3);
+            var routes = new List<List<StateTwoPass>>();
+
+            new GridMapModel().FindPassState(routes, 1, 101, 3, 901);
+
+            Assert.NotEmpty(routes);
+            Assert.All(routes, r => Assert.Matches(@"^101>(30[12]) \1>303 303>901$", string.Join(" ", r.Select(p => p.passId1 + ">" + p.passId2))));
         }
     }
 }
