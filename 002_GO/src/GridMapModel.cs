@@ -244,7 +244,7 @@ public class GridMapModel
             List<List<StateTwoPass>> statePathLists = new List<List<StateTwoPass>>();
             FindPassState(statePathLists, startStateId, startCityId, _targetStateId, _targetCityId);
             int tempCost = 0;
-            List<StateTwoPass> bestList = null;
+            List<StateTwoPass> bestList = new List<StateTwoPass>();
             Dictionary<int, StatePath> marchPaths;
             if (isDeclare)
             {

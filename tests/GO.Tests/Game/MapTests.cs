@@ -56,5 +56,18 @@ namespace GO.Tests.Game
             Assert.NotEmpty(routes);
             Assert.All(routes, r => Assert.Matches(@"^101>(30[12]) \1>303 303>901$", string.Join(" ", r.Select(p => p.passId1 + ">" + p.passId2))));
         }
+
+        // States 1, 2, 4 and 3, 5, 6 are two rings of passes with none between them: the march finds no path.
+        [Fact]
+        public void MarchToAStateThatNoPassReachesFindsNoPath()
+        {
+            PassesToCity901(312, 1, 2, 314, 1, 4, 324, 2, 4, 335, 3, 5, 336, 3, 6, 356, 5, 6);
+            var model = new GridMapModel();
+
+            model.MultiStateFindPath(true, 1, 101, 3, 901);
+
+            Assert.Empty(model.statePathListForDeclare);
+            Assert.Equal(0, model.declarePathCost);
+        }
     }
 }
