@@ -605,13 +605,13 @@ public class GridMapModel
                     if (!ContainsStateId(startList1, startStateId2))
                     {
                         AddStateAllPass(tempStatePassList, startStateId2, stateTwoPass.passId2, stateTwoPass);
-                        isGetNewPass = true;
+                        isGetNewPass |= tempStatePassList.Count > 0;
                     }
                     startStateId2 = passDatas[stateTwoPass.passId2].State2;
                     if (!ContainsStateId(startList1, startStateId2))
                     {
                         AddStateAllPass(tempStatePassList, startStateId2, stateTwoPass.passId2, stateTwoPass);
-                        isGetNewPass = true;
+                        isGetNewPass |= tempStatePassList.Count > 0;
                     }
                 }
                 startList1.AddRange(tempStatePassList);
@@ -622,13 +622,13 @@ public class GridMapModel
                     if (!ContainsStateId(targetList1, targetStateId2))
                     {
                         AddStateAllPass(tempStatePassList, targetStateId2, stateTwoPass.passId2, stateTwoPass);
-                        isGetNewPass = true;
+                        isGetNewPass |= tempStatePassList.Count > 0;
                     }
                     targetStateId2 = passDatas[stateTwoPass.passId2].State2;
                     if (!ContainsStateId(targetList1, targetStateId2))
                     {
                         AddStateAllPass(tempStatePassList, targetStateId2, stateTwoPass.passId2, stateTwoPass);
-                        isGetNewPass = true;
+                        isGetNewPass |= tempStatePassList.Count > 0;
                     }
                 }
                 targetList1.AddRange(tempStatePassList);

@@ -57,14 +57,15 @@ namespace GO.Tests.Game
             Assert.All(routes, r => Assert.Matches(@"^101>(30[12]) \1>303 303>901$", string.Join(" ", r.Select(p => p.passId1 + ">" + p.passId2))));
         }
 
-        // States 1, 2, 4 and 3, 5, 6 are two rings of passes with none between them: the march finds no path.
+        // States 1, 2, 4 and 3, 5, 6 are two rings of passes with none between them, state 7 a dead end off state 1: the
+        // march finds no path.
         [Fact]
         public void MarchToAStateThatNoPassReachesFindsNoPath()
         {
-            PassesToCity901(312, 1, 2, 314, 1, 4, 324, 2, 4, 335, 3, 5, 336, 3, 6, 356, 5, 6);
+            PassesToCity901(312, 1, 2, 314, 1, 4, 324, 2, 4, 317, 1, 7, 335, 3, 5, 336, 3, 6, 356, 5, 6);
             var model = new GridMapModel();
 
-            model.MultiStateFindPath(true, 1, 101, 3, 901);
+            Assert.True(System.Threading.Tasks.Task.Run(() => model.MultiStateFindPath(true, 1, 101, 3, 901)).Wait(5000));
 
             Assert.Empty(model.statePathListForDeclare);
             Assert.Equal(0, model.declarePathCost);
