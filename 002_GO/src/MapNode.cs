@@ -244,7 +244,7 @@ public class MapNode
 
         if (pathTerrainName != string.Empty && pathCell == null)
         {
-            pathCell = GridMap.gridMapType == GridMapType.NormalGridMapType ? LuaFramework.Util.CallMethod("FactionBattleUICtrl", "GetDecoMapCellItem", siteId, isRiverCell)[0] as BaseCell
+            pathCell = GridMap.gridMapType == GridMapType.NormalGridMapType ? LuaFramework.Util.CallMethod("FactionBattleUICtrl", "GetPathCellItem")[0] as BaseCell
                        : StateMapUI.Instance.StateMapPage.gridMap.GetPathCellItem();
 
             pathCell.ApplyPathData(this);
@@ -287,7 +287,7 @@ public class MapNode
         {
             if (GridMap.gridMapType == GridMapType.NormalGridMapType)
             {
-                LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeleteMapCellItem", pathCell);
+                LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeletePathCellItem", pathCell);
             }
             else
             {
