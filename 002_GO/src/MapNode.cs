@@ -251,7 +251,7 @@ public class MapNode
 
             if (isArrowPath && arrowCell == null)
             {
-                arrowCell = GridMap.gridMapType == GridMapType.NormalGridMapType ? LuaFramework.Util.CallMethod("FactionBattleUICtrl", "GetDecoMapCellItem")[0] as PathArrow
+                arrowCell = GridMap.gridMapType == GridMapType.NormalGridMapType ? LuaFramework.Util.CallMethod("FactionBattleUICtrl", "GetPathArrowCellItem")[0] as PathArrow
                             : StateMapUI.Instance.StateMapPage.gridMap.GetPathArrowCellItem();
                 arrowCell.transform.localPosition = pos;
                 arrowCell.AdjustDirection(pathDir);
@@ -299,7 +299,7 @@ public class MapNode
             {
                 if (GridMap.gridMapType == GridMapType.NormalGridMapType)
                 {
-                    LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeleteMapCellItem", arrowCell);
+                    LuaFramework.Util.CallMethod("FactionBattleUICtrl", "DeletePathArrowCellItem", arrowCell);
                 }
                 else
                 {
