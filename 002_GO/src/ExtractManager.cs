@@ -373,7 +373,7 @@ public class ExtractManager : MonoBehaviour
                 if (!result)
                 {
                     GameDebugger.Instance.PushLog("extract_failed\n" + moveToFile);
-                    GameLauncher.ShowDialog("extract_failed\n" + moveToFile);
+                    GameLauncher.ShowDialog(TextManager.GetText("extract_failed") + "\n" + moveToFile);
                 }
                 else
                 {
