@@ -394,6 +394,7 @@ public class ExtractManager : MonoBehaviour
         catch (Exception e)
         {
             Debug.LogError(e);
+            GameLauncher.ShowDialog(TextManager.GetText("extract_failed") + "\n" + moveToFile);
         }
     }
 }
