@@ -2,9 +2,8 @@
  * Routes each native platform call through LuaInject. When a script patch is registered under the
  * class name and method name, the call and its arguments go to CallPatch, and the result is
  * converted to the method's return type. Otherwise the method does nothing or returns a fixed
- * fallback. The class keeps no state, so the calls can come in any order. Only two checks skip the
- * patch lookup: the logo switch, which reads Constant.IS_IN_REVIEW, and the game activation at the
- * start of CallInitSdk.
+ * fallback. The class keeps no state, so the calls can come in any order. Only one check skips the
+ * patch lookup: the logo switch, which reads Constant.IS_IN_REVIEW.
  */
 using System;
 
@@ -101,13 +100,10 @@ public class iOSInterfaces
     }
 
     /// <summary>
-    /// ActiveGame runs on GONetworkManager.instance before the patch check, so it happens whether
-    /// or not a patch takes over. Without a patch, ActiveGame is called again through
-    /// GONetworkManager.Instance with the same MainState and 61 arguments.
+    /// Without a patch, reports the activation step 61 of MainState once through
+    /// GONetworkManager.Instance.
     /// </summary>
     public static void CallInitSdk(){
-        GONetworkManager.instance.ActiveGame(GameStateGroup.MainState, 61);
-
         if(LuaInject.HasPatch("iOSInterfaces","CallInitSdk"))
         {
             var _uap = LuaInject.CallPatch("iOSInterfaces","CallInitSdk");

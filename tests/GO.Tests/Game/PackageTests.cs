@@ -45,6 +45,20 @@ namespace GO.Tests.Game
                 .Select(p => p + "|" + Md5(Path.Combine(assets, p)) + "|" + new FileInfo(Path.Combine(assets, p)).Length + "\n")));
         }
 
+        // The login step's activation report (GOGameManager's Login state, no patch registered): queued once.
+        [Fact]
+        public void LoginStepReportsTheActivationOnce()
+        {
+            var queue = HttpNetworkManager.Instance.requestItemQueue;
+            string log = BaseNetworkManager.Instance.logServerAddress;
+            BaseNetworkManager.Instance.logServerAddress = "http://127.0.0.1:4204/{0}";   // as the entry server's logserver sets it
+            Assert.NotNull(GONetworkManager.Instance);   // made by the boot's earlier states
+            int sent = queue.Count(i => i.command == "ActiveGame");
+            iOSInterfaces.CallInitSdk();
+            BaseNetworkManager.Instance.logServerAddress = log;
+            Assert.Equal(sent + 1, queue.Count(i => i.command == "ActiveGame"));
+        }
+
         [Fact]
         public void PackageManagerDownloadsTheChangedTableAPatchAndTheNewerTablePackageFromTheDataServer()
         {
