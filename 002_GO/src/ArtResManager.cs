@@ -169,6 +169,7 @@ public class ArtResManager : MonoBehaviour
         }
 
         yield return wwwRef.www;
+        wwwRef.refCount--;
 
         if (!isLoadFromLocal && string.IsNullOrEmpty(wwwRef.www.error))
         {
@@ -183,10 +184,10 @@ public class ArtResManager : MonoBehaviour
                 firstLoadingWWWDict.Remove(loadPath);
             }
 
+            onFinish(wwwRef.www.error, wwwRef.www.text, wwwRef.www.assetBundle);
+
 			if (wwwRef.www.assetBundle != null && wwwRef.refCount <= 0)
                	wwwRef.www.assetBundle.Unload(false);
-
-            onFinish(wwwRef.www.error, wwwRef.www.text, wwwRef.www.assetBundle);
         }
         if (wwwRef.refCount <= 0)
         {

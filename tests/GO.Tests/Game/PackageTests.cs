@@ -59,6 +59,26 @@ namespace GO.Tests.Game
             Assert.Equal(sent + 1, queue.Count(i => i.command == "ActiveGame"));
         }
 
+        // The login picture's bundle read twice at once for the first pages (UISystem.LoadReplacementFont): each caller gets it
+        // loaded, and it is released after the last one.
+        [Fact]
+        public void FirstRequiredBundleIsLoadedForEachCallerAndReleasedAfterTheLast()
+        {
+            string file = Path.Combine(GetPersitentDataPath.PersistentDataPath, ArtResManager.loginMain_Res_Path);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllBytes(file, new byte[1]);
+            var loaded = new List<bool>();
+            AssetBundle bundle = null;
+            var first = ArtResManager.LoadFirstRequiredData(ArtResManager.loginMain_Res_Path, (e, t, b) => { loaded.Add(b != null); bundle = b; });
+            var second = ArtResManager.LoadFirstRequiredData(ArtResManager.loginMain_Res_Path, (e, t, b) => loaded.Add(b != null));
+            first.MoveNext();
+            second.MoveNext();
+            while (first.MoveNext() || second.MoveNext()) { }
+            File.Delete(file);
+            Assert.Equal(new[] { true, true }, loaded);
+            Assert.True(bundle == null);
+        }
+
         [Fact]
         public void PackageManagerDownloadsTheChangedTableAPatchAndTheNewerTablePackageFromTheDataServer()
         {
