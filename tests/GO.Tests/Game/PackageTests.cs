@@ -45,6 +45,40 @@ namespace GO.Tests.Game
                 .Select(p => p + "|" + Md5(Path.Combine(assets, p)) + "|" + new FileInfo(Path.Combine(assets, p)).Length + "\n")));
         }
 
+        // The login step's activation report (GOGameManager's Login state, no patch registered): queued once.
+        [Fact]
+        public void LoginStepReportsTheActivationOnce()
+        {
+            var queue = HttpNetworkManager.Instance.requestItemQueue;
+            string log = BaseNetworkManager.Instance.logServerAddress;
+            BaseNetworkManager.Instance.logServerAddress = "http://127.0.0.1:4204/{0}";   // as the entry server's logserver sets it
+            Assert.NotNull(GONetworkManager.Instance);   // made by the boot's earlier states
+            int sent = queue.Count(i => i.command == "ActiveGame");
+            iOSInterfaces.CallInitSdk();
+            BaseNetworkManager.Instance.logServerAddress = log;
+            Assert.Equal(sent + 1, queue.Count(i => i.command == "ActiveGame"));
+        }
+
+        // The login picture's bundle read twice at once for the first pages (UISystem.LoadReplacementFont): each caller gets it
+        // loaded, and it is released after the last one.
+        [Fact]
+        public void FirstRequiredBundleIsLoadedForEachCallerAndReleasedAfterTheLast()
+        {
+            string file = Path.Combine(GetPersitentDataPath.PersistentDataPath, ArtResManager.loginMain_Res_Path);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllBytes(file, new byte[1]);
+            var loaded = new List<bool>();
+            AssetBundle bundle = null;
+            var first = ArtResManager.LoadFirstRequiredData(ArtResManager.loginMain_Res_Path, (e, t, b) => { loaded.Add(b != null); bundle = b; });
+            var second = ArtResManager.LoadFirstRequiredData(ArtResManager.loginMain_Res_Path, (e, t, b) => loaded.Add(b != null));
+            first.MoveNext();
+            second.MoveNext();
+            while (first.MoveNext() || second.MoveNext()) { }
+            File.Delete(file);
+            Assert.Equal(new[] { true, true }, loaded);
+            Assert.True(bundle == null);
+        }
+
         [Fact]
         public void PackageManagerDownloadsTheChangedTableAPatchAndTheNewerTablePackageFromTheDataServer()
         {
