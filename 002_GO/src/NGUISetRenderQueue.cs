@@ -95,6 +95,10 @@ public class NGUISetRenderQueue : MonoBehaviour
 				object __temp_res = LuaInject.CallPatch("NGUISetRenderQueue", "RelativePanel", new object[] {this, value});
 				return ;
 			}
+            if (mRelativePanel != null)
+            {
+                UIPanel.RemoveAdditionalRenderQueue(mRelativePanel, SetRenderQueue);
+            }
             mRelativePanel = value;
             needRefresh = true;
             RelativePanelCheck();
