@@ -283,7 +283,7 @@ public class NGUISetRenderQueue : MonoBehaviour
 			object __temp_res = LuaInject.CallPatch("NGUISetRenderQueue", "LateUpdateCheck", new object[] {this });
 			return ;
 		}
-        if ((mRelativePanel != null) && needRefresh)
+        if ((mRelativePanel != null || mType == TypeEnum.ManualSet) && needRefresh)
         {
             RefreshRenderQueue();
             needRefresh = false;
@@ -338,13 +338,16 @@ public class NGUISetRenderQueue : MonoBehaviour
 			object __temp_res = LuaInject.CallPatch("NGUISetRenderQueue", "RefreshRenderQueue", new object[] {this });
 			return ;
 		}
-        if (mRelativePanel == null)
+        if (mRelativePanel == null && mType == TypeEnum.AutoSet)
         {
             return;
         }
 
 
-        UIPanel.RemoveAdditionalRenderQueue(mRelativePanel, SetRenderQueue);
+        if (mRelativePanel != null)
+        {
+            UIPanel.RemoveAdditionalRenderQueue(mRelativePanel, SetRenderQueue);
+        }
 
         //设置
         if (mType == TypeEnum.AutoSet)
