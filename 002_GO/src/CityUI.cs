@@ -300,18 +300,18 @@ public partial class CityUI : BaseUI
 
     public void PlayAnim(string _name, bool isFront = true)
     {
-        // The animation name is always set on CitySpine, also in the back case; CitySpine2 only
-        // receives the skeleton, activation and position.
-        Global.CitySpine.AnimationState.ClearTracks();
-        Global.CitySpine.AnimationName = _name;
+        // The front case plays the animation on CitySpine, the back case on CitySpine2.
         if (isFront)
         {
+            Global.CitySpine.AnimationState.ClearTracks();
+            Global.CitySpine.AnimationName = _name;
             Global.CitySpine.SkeletonDataAsset = actorAsset;
             Global.CitySpine.gameObject.transform.localPosition = new Vector3(Global.StrictCityManWidthPos_1, Global.StrictCityManHeightPos, 0.0f);
         }
         else
         {
             Global.CitySpine2.AnimationState.ClearTracks();
+            Global.CitySpine2.AnimationName = _name;
             Global.CitySpine2.SkeletonDataAsset = actorAsset;
             Global.CitySpine2.gameObject.SetActive(true);
             Global.CitySpine2.gameObject.transform.localPosition = new Vector3(Global.StrictCityManWidthPos_2, Global.StrictCityManHeightPos, 0.0f);
