@@ -2167,6 +2167,10 @@ public class UISystem : MonoBehaviour
 
             callback();
         }
+        else
+        {
+            callback();
+        }
 
     }
 

@@ -110,6 +110,16 @@ public class CityJobsTests
         Assert.Equal(new[] { "0", "The next free gift is not ready yet." }, game.Look("look('GameSystem','Resources[Food].Count') - food", "look('UISystem','instance.commonDlg.contentLabel.text')"));
         game.Do("=>", "tap('UISystem','instance.commonDlg.CloseButtonOnClick')");
     }
+
+    [Fact]
+    public void FirstActPageAnswersEachLoadAlsoOnceItIsLoaded()
+    {
+        const string Load = "tap(UISystem.Instance, 'StartCoroutine', UISystem.Instance:LoadActAnimPage(function() acts = acts + 1 print('ACT', acts) end))";
+        game.Do("^ACT\t1", "acts = 0 " + Load);
+        game.Do("=>", Load);
+        Thread.Sleep(1000);
+        Assert.Equal(new[] { "2" }, game.Look("acts"));
+    }
 }
 
 // The House's levy at city level 4, where the game shows its button while levies are left.
