@@ -131,6 +131,7 @@ public class BackPackUI : BaseUI
         {
 
             case PackTab.Stock_Equipment:
+                stockPage.SetActive(true);
                 CloseALLState();
                 PlayTweenPos(2);
                 lastStockTab = PackTab.Stock_Equipment;
@@ -146,6 +147,7 @@ public class BackPackUI : BaseUI
                 break;
 
             case PackTab.Stock_HeroSoul:
+                stockPage.SetActive(true);
                 CloseALLState();
                 PlayTweenPos(3);
                 lastStockTab = PackTab.Stock_HeroSoul;
@@ -153,6 +155,7 @@ public class BackPackUI : BaseUI
                 break;
 
             case PackTab.Stock_Prop:
+                stockPage.SetActive(true);
                 CloseALLState();
                 PlayTweenPos(0);
                 lastStockTab = PackTab.Stock_Prop;
