@@ -45,8 +45,8 @@ public class SoldierMoveItem : MonoBehaviour
 		if (LuaInject.HasPatch("SoldierMoveItem", "Init")) {
 			LuaInject.CallPatch("SoldierMoveItem", "Init",this,faction);return;}
 		
-        InitAnim();
         this.faction = faction;
+        InitAnim();
         orrionPos = transform.localPosition;
     }
 
