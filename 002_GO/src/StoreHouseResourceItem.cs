@@ -60,6 +60,7 @@ public class StoreHouseResourceItem : MonoBehaviour {
          LuaInject.CallPatch("StoreHouseResourceItem", "Refresh", new object[]{this});
          return;
       }
+		if (resource == null) return;
 		icon.spriteName = resource.SpriteNameText;
 		icon.MakePixelPerfect();
 		resName.text = resource.NameText;

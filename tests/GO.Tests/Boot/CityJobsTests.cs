@@ -31,6 +31,11 @@ public class CityJobsTests
         game.Do("\"isInstant\":0,.*\"bid\":3");
         log = game.Do("^TIMED", "print('TIMED', look('GameSystem','Buildings[Mill].Level'), look('GameSystem','Buildings[Mill].BuildState'), look(tap('CityUI','GetBuildingItemByID', 3), 'nameTex.text'))");
         Assert.Matches(@"TIMED\t2\tBuilt\t.*2", log);
+
+        // The top bar's wood item lets go of its resource without an error, and is given it again.
+        string wood = "'TopResourceItemCtrl', 'resourceItems[\"Wood\"].Resource'";
+        Assert.Equal("true", game.Look("pcall(look, " + wood + ", nil)")[0]);
+        game.Do("=>", "look(" + wood + ", look('GameSystem', 'Resources[Wood]'))");
     }
 
     [Fact]
