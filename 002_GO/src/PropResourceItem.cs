@@ -196,6 +196,7 @@ public class PropResourceItem : MonoBehaviour {
         }
         if (mResource.Count <= 0)
         {
+            countLabel.text = "0";
             return;
         }
         
