@@ -60,6 +60,7 @@ public class PropResourceItem : MonoBehaviour {
 
 
             mResource = (ResObject)value;
+            mIResource = value;
 
 
             if (mResource != null) {
