@@ -43,6 +43,8 @@ public class GetRandomHeroSoulEffect : BasePropEffect
             GameSystem.HeroCards[heroId].Count = System.Convert.ToInt32(data["spiritNum"]);
 
             System.Collections.Generic.List<RewardData> rewards = new System.Collections.Generic.List<RewardData>(){new RewardData(ItemType.HeroPiece,(int)heroId,dlt)};
+            UISystem.ShowRewardDialog(LocalizationTool.GetText("receive"), LocalizationTool.GetText("confirm"), new RewardDataObject() { rewardList = rewards });
+            LuaFramework.Util.CallMethod("BackPackUICtrl", "UpdateNow");
         }
     }
 }

@@ -15,7 +15,7 @@ using Xunit;
 // and the robber and invade fights (the AP, the robbers, the first legion, relative gold);
 // Army (city level 2): the hero jobs (gold, relative food, the family, the legions' heroes and names), the army and
 // workshop pages (the first legion's soldiers, wheat), the training (relative food and diamonds) and the backpack's props
-// (AP among them);
+// (AP and a soul of hero 1001 among them);
 // Map (city level 2, 4 AP): the maps (the siege's phase), the stroll (the AP, the diamonds) and the task claim (the tasks).
 [CollectionDefinition("City")] public class CityCollection : ICollectionFixture<CityGame> { }
 [CollectionDefinition("Army")] public class ArmyCollection : ICollectionFixture<CityLevel2Game> { }
