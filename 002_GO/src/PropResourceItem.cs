@@ -60,6 +60,7 @@ public class PropResourceItem : MonoBehaviour {
 
 
             mResource = (ResObject)value;
+            mIResource = value;
 
 
             if (mResource != null) {
@@ -196,6 +197,7 @@ public class PropResourceItem : MonoBehaviour {
         }
         if (mResource.Count <= 0)
         {
+            countLabel.text = "0";
             return;
         }
         
